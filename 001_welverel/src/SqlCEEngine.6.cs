@@ -1,0 +1,81 @@
+using System.Windows.Forms;
+using System.Data;
+using System.Data.SqlServerCe;
+
+using quavivel;
+using shdgprda;
+using velletro;
+using shdgwacp;
+
+using shdgspco;
+
+
+namespace welverel
+{
+	public partial class SqlCEEngine
+	{
+		private static string       sh_DBMaxDBSizeKey = "";
+		private static string       sh_DBTableVersionKey = "";
+		private static string       sh_DBMaxBufferSizeKey = "";
+		private static string       sh_DBPathKey = "";
+		private static string       sh_DBFileNameKey = "";
+		private static string       sh_DBTableNameKey = "";
+		private static string       sh_DBStringCommandKey = "";
+		
+		private static string       sh_DBPasswordKey = "";
+		private static bool         sh_DeUpdatatDBKey = false;
+
+         private static string       sh_SqlCeExceptionMessage = "";
+         private static string       sh_ExceptionMessage = "";
+         private static string       sh_Diacritice = IniDatCiteste.sh_DiacriticeInit();        // Text cu diacritice
+
+
+         /// <summary>
+         /// Saves sh_DataTableDosare to the "Dosare" table, only when that table exists in the
+         /// database and the in-memory table holds at least one row. Any exception is swallowed, so
+         /// callers get no sign of failure.
+         /// </summary>
+         public static void WriteTableDosare()
+         {
+             sh_DBTableName = "Dosare";
+
+             SqlCeConnection connA = new SqlCeConnection(sh_DatabaseConnectString());
+
+             try
+             {
+                 if (sh_DBTableExists(sh_DBTableName, sh_DatabaseConnectString()) == true)
+                 {
+                     // This replaces the connection created above, so the first instance is never
+                     // closed by the finally block.
+                     connA = new SqlCeConnection(sh_DatabaseConnectString());
+
+                     if (connA.State == ConnectionState.Open)
+                     {
+                         connA.Close();
+                     }
+
+                     connA.Open();
+
+                     // With zero rows nothing is written, so an empty in-memory table never clears
+                     // the stored rows.
+                     if (sh_DataTableDosare.Rows.Count >= 1)
+                     {
+                         SqlCEEngine.UpdateTable(sh_DBTableName, sh_DataTableDosare);
+                     }
+
+                 }
+             }
+             catch
+             {
+                 return;
+             }
+             finally
+             {
+                 // Runs on every path, including the early return from catch.
+                 connA.Close();
+             }
+         }
+
+		
+	}
+}

@@ -1,0 +1,6 @@
+namespace norlaria
+{
+    public partial class AtribuireVariabile
+    {
+    }
+}
