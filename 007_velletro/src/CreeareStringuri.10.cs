@@ -1,9 +1,6 @@
 using System;
 using System.Collections;
 using System.Windows.Forms;
-using CodPIN;
-using PName;
-using Ini;
 
 namespace velletro
 {

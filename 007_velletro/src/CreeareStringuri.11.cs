@@ -11,7 +11,7 @@ namespace velletro
 	/// without them under the same key. A key added to one list must also be added to the other, or
 	/// one variant comes back empty.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 		
 		/// <summary>

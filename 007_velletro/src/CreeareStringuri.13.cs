@@ -13,7 +13,7 @@ namespace velletro
     /// variant must therefore be added or renumbered under the same key in the other list, or one
     /// variant comes back empty.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Preluare Limba

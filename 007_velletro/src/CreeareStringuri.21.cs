@@ -9,7 +9,7 @@ using System.Windows.Forms;
 /// plus 10346: Text0043 reads 10389, Text0060 reads 10406 and Text0082 reads 10428. A new pair must
 /// keep that offset, or its label comes back empty.
 /// </summary>
-public class CreeareStringuri {
+public partial class CreeareStringuri {
             /// <summary>
             /// Returns the text of entry 10389 from the list with diacritics. If no entry starts
             /// with "10389=", the result is an empty string. An entry holding only "10389=" also

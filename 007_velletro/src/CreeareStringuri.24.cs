@@ -12,7 +12,7 @@ namespace velletro
 	/// text under the same key. Every method scans the list the same way, so the rules noted in the
 	/// first method hold for all of them.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 
         /// <summary>

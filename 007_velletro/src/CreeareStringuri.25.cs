@@ -10,7 +10,7 @@ namespace velletro
     /// the one without, using the same key. A message must therefore keep the same number in both
     /// tables.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Text0201 from the table with diacritics, key 10547 (10546 + 1). Every method below

@@ -12,7 +12,7 @@ namespace velletro
     /// Text0319 reads key 10665. A new method has to keep that offset, or it will return a
     /// neighbouring text.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Returns text 280 with diacritics, from key 10626. If no line carries that key, it

@@ -13,7 +13,7 @@ namespace velletro
 	/// 10771, and Text0416 to Text0438 add 10361 (0438 gives 10799). Take the key from the lists,
 	/// not from the name. All methods follow the matching rules written out in Text0398FaraDiacri.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{ 
 		/// <summary>
 		/// Эта функция ищет в списке строку на румынском языке с соответствующим переводом.

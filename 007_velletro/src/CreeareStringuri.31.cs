@@ -10,7 +10,7 @@ namespace velletro
     // ----      CreeareStringuri
     // ----
     // ---------------------
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
 
         #region Determina limba cu diacritice

@@ -9,7 +9,7 @@ namespace velletro
 /// the key: each key is written into its own method, and names and keys stop moving in step after
 /// Text0925.
 /// </summary>
-public class CreeareStringuri {
+public partial class CreeareStringuri {
 
 /// <summary>
 /// Returns the text stored under key 11483 in the diacritics table, or an empty string when no line

@@ -12,7 +12,7 @@ namespace velletro
     /// not the key. For example, Text1031 reads 11667, Text1043 reads 11677 and Text1072 reads
     /// 11730.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Returns the value of key 11667 from the list without diacritics, or "" when no line has

@@ -9,7 +9,7 @@ namespace velletro
 	/// in FaraDiacri read the one without, so a CuDiacri/FaraDiacri pair with the same number
 	/// shares the same key. The table is fetched again on every call.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 		/// <summary>
 		/// Looks up key 11844 in the table without diacritics. The return value is an empty string

@@ -11,7 +11,7 @@ namespace velletro
 	/// reads 11923 and Text1230 reads 11962. The Cu and Fara methods that share a name number read
 	/// the same key from different tables.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 
 		/// <summary>

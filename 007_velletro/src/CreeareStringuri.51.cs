@@ -10,7 +10,7 @@ namespace velletro
 	/// same key, each in its own list. Every method repeats the lookup of the first one below, so a
 	/// change to that lookup must be made in all of them.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 		/// <summary>
 		/// Key 12045 in the list with diacritics. Nothing is kept between calls, so the list is

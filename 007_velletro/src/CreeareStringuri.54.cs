@@ -8,7 +8,7 @@ namespace velletro {
 	/// Text1428 reads "12230=" and Text1467 reads "12269=". The CuDiacri and FaraDiacri methods
 	/// with the same number share a key and differ only in the list they search.
 	/// </summary>
-	public class CreeareStringuri {
+	public partial class CreeareStringuri {
 		/// <summary>
 		/// Reads key "12230=" (1428 + 10802) from the list without diacritics. The list is fetched
 		/// again on every call and is only read here, never changed.

@@ -10,7 +10,7 @@ namespace velletro
     /// exists in only one list prints as "" in the other form. Every method follows the same lookup
     /// rules described in the first one.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Text 1507 without diacritics, key 12309.

@@ -11,7 +11,7 @@ namespace velletro
     /// Text1547 reads key 12349 and Text1586 reads key 12388. A CuDiacri/FaraDiacri pair uses the
     /// same key, so both tables must hold a phrase under the same number.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Returns the value of key 12349 from the diacritic table, or an empty string when it is

@@ -12,7 +12,7 @@ namespace velletro
 	/// empty string rather than an exception, so callers cannot tell a missing key from a key
 	/// stored with empty text.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 		//___________________________________________________________________________________________________________________________
 		[STAThread]

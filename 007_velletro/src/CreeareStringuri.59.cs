@@ -12,7 +12,7 @@ namespace velletro
     /// method name plus 10927: Text1626 reads 12553 and Text1665 reads 12592. No method keeps state
     /// between calls.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         #region CSC
 		/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using velletro.forms;
 using System.Resources;
 using System.Windows.Forms;
 using System.Collections;

@@ -1,5 +1,4 @@
 using System;
-using shdgcnst;
 using System.Windows.Forms;
 using System.Collections;
 
@@ -11,7 +10,7 @@ namespace velletro //VELLETRO
     /// same key, so a key change has to be made in both. The number in a method name is not the
     /// key. The key is that number plus 10950, so Text1784 reads entry 12734.
     /// </summary>
-    public class CreeareStringuri //VELLETRO
+    public partial class CreeareStringuri //VELLETRO
     {
        /// <summary>
        /// Returns the text stored under key 12734 in the table with diacritics, or an empty string

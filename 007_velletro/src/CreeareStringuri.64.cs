@@ -11,7 +11,7 @@ namespace velletro
     /// table with diacritics and in the table without, respectively. Every method follows the same
     /// scan and returns an empty string when its key is absent.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Text1823 reads key 12773 from the table without diacritics. For 1823 to 1845 the key is

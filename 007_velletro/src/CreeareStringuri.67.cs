@@ -12,7 +12,7 @@ namespace velletro
     /// entries are skipped, and every other entry must be at least six characters. The last match
     /// wins. All copies of the key text are removed, and "" means the key was not found.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Returns the text stored under key 12934 in the list with diacritics. The number in the

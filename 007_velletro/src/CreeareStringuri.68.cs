@@ -11,7 +11,7 @@ namespace velletro
     /// same code. All bodies follow the first one. They differ only in the table and the code
     /// string, which appears twice in each body.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
 {
 /// <summary>
 /// Text 1981 without diacritics, code 12973.

@@ -10,7 +10,7 @@ namespace velletro
 	/// lists must keep the same numbering. The key is 13000 plus the Text number minus 2008:
 	/// Text2021 reads 13013, Text2060 reads 13052.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 		/// <summary>
 		/// Returns the text stored under key 13013 in the LimbaRoCuDiacritice list, or an empty

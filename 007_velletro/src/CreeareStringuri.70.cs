@@ -10,7 +10,7 @@ namespace velletro
 	/// LimbaRoFaraDiacritice. The number in a method name is not the key it looks up, so when a
 	/// text is added or moved, the key inside the body is what must be right.
 	/// </summary>
-	public class CreeareStringuri   //Aceasta clasa creeazapropozitiile de mai jos
+	public partial class CreeareStringuri   //Aceasta clasa creeazapropozitiile de mai jos
 	{
 
  #region 

@@ -12,7 +12,7 @@ namespace velletro
     /// 13143), and from 2142 on it is the field number plus 11023 (2142 -&gt; 13165, 2178 -&gt;
     /// 13201).
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Returns the label for field 2139 from the table without diacritics, by key 13143, or ""

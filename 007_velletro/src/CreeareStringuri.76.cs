@@ -11,7 +11,7 @@ namespace velletro
     /// in a method name is not the key: for 2297 to 2308 the key is the number plus 11041 (2297 +
     /// 11041 = 13338), and after that the offset changes several times.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         #region Metode Pentru preluarea de Text din limba Rom
 

@@ -10,7 +10,7 @@ namespace velletro
     /// variants to match. Every method follows the same steps, and the first one carries the
     /// detailed notes.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Label00Text conform ordonanta 409

@@ -10,7 +10,7 @@ namespace velletro
 	/// methods come in pairs that share a key, so both lists must use the same key for the same
 	/// caption. A key absent from the list yields an empty string, never null.
 	/// </summary>
-	public class CreeareStringuri
+	public partial class CreeareStringuri
 	{
 #region AfisareaLabelurilor_
 		//... text label

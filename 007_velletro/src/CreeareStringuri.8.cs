@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Windows;
 using System.IO;//pt StreamWriter
 using System.Collections;//arrayList
-using s = velletro.clasaGenerala.GlobalDate;
-using velletro.clasaGenerala;
 
 
 namespace velletro

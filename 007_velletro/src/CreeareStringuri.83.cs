@@ -10,7 +10,7 @@ namespace velletro
     /// CuDiacri/FaraDiacri pair shares one key, so both tables need an entry under that key for the
     /// two spellings to agree.
     /// </summary>
-    public class CreeareStringuri
+    public partial class CreeareStringuri
     {
         /// <summary>
         /// Returns entry 11799 from the table without diacritics, or "" if absent.

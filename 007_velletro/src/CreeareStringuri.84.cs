@@ -7,7 +7,7 @@ namespace velletro
 	/// Static lookups of Romanian UI texts by numeric key; each text has a variant with diacritics
 	/// and one without, read from separate tables, and every call reloads the whole table.
 	/// </summary>
-	public class CreeareStringuri	
+	public partial class CreeareStringuri	
 	{
 		/// <summary>
 		/// STAThread only affects a program entry point, so on this method it has no effect.
