@@ -1,7 +1,7 @@
 namespace elrolor {
-    using shdgcrpd.PdfSharp.PdfSharp.Drawing;
-    using shdgcrpd.PdfSharp.PdfSharp.Drawing.Layout;
-    using shdgcrpd.PdfSharp.PdfSharp.Pdf;
+    using PdfSharp.Drawing;
+    using PdfSharp.Drawing.Layout;
+    using PdfSharp.Pdf;
 
     public partial class AtribuireVariabileTiparire {
         /// <summary>
@@ -78,23 +78,20 @@ namespace elrolor {
             double height = page.Height;
             XGraphics graphics3 = XGraphics.FromPdfPage(page);
             XTextFormatter tf = new XTextFormatter(graphics3);
-            // Unicode encoding and full embedding on the graphics object let text with characters
-            // beyond the basic Latin set render correctly in the saved file.
-            graphics3.MUH = PdfFontEncoding.Unicode;
-            graphics3.MFEH = PdfFontEmbedding.Always;
+            // PDFsharp 6 has no encoding or embedding setting on the graphics object; the Unicode
+            // encoding of the font options below lets characters beyond basic Latin render.
             XStringFormat format3 = new XStringFormat();
             XRect rect;
-            // The fonts are created with no embedding even though the graphics object asks for
-            // full embedding. The fonts' own options decide what this code requests.
+            // The fonts' own options decide the encoding and embedding.
             XPdfFontOptions options = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.None);
             // Five sizes are used. 12 pt is for the network address and contractor name, 11 pt for
             // the operator and subscriber lines, 10 pt for the address block, 8 pt for most
             // labels, and 7 pt for the appliance list and small notes.
-            XFont font3 = new XFont("Times New Roman", 12.0, XFontStyle.Regular, options);
-            XFont font5 = new XFont("Times New Roman", 11.0, XFontStyle.Regular, options);
-            XFont font9 = new XFont("Times New Roman", 10.0, XFontStyle.Regular, options);
-            XFont font11 = new XFont("Times New Roman", 8.0, XFontStyle.Regular, options);
-            XFont font12 = new XFont("Times New Roman", 7.0, XFontStyle.Regular, options);
+            XFont font3 = new XFont("Times New Roman", 12.0, XFontStyleEx.Regular, options);
+            XFont font5 = new XFont("Times New Roman", 11.0, XFontStyleEx.Regular, options);
+            XFont font9 = new XFont("Times New Roman", 10.0, XFontStyleEx.Regular, options);
+            XFont font11 = new XFont("Times New Roman", 8.0, XFontStyleEx.Regular, options);
+            XFont font12 = new XFont("Times New Roman", 7.0, XFontStyleEx.Regular, options);
 
             // XPdfForm page numbers start at 1, so this selects the first page of the template.
             form.PageNumber = 1;

@@ -1,14 +1,8 @@
-using shdgca;
 using System.Windows.Forms;
-using shdgpg;
-using shdgfma;
 
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
-using shdgfdf;
-using shdgfr;
 using PdfSharp.Drawing.Layout;
-using shdgggp;
 
 namespace elrolor
 {
@@ -46,21 +40,19 @@ namespace elrolor
             double pageHeight = page.Height;
             XGraphics gfx = XGraphics.FromPdfPage(page);
             XTextFormatter txf = new XTextFormatter(gfx);
-            gfx.MUH = PdfFontEncoding.Unicode;
-            gfx.MFEH = PdfFontEmbedding.Always;
             XStringFormat format = new XStringFormat();
 
             XRect XRgf;
 
 #pragma warning disable 612,618
-            // Fonts are created with embedding off here, while the graphics object above asks for
-            // Unicode and full embedding; these are obsolete constructors, which is why the
+            // Fonts are created with Unicode encoding and embedding off here; these are obsolete
+            // constructors, which is why the
             // warnings are suppressed around them.
             XPdfFontOptions fntTimesNewRoman = new XPdfFontOptions(PdfFontEncoding.Unicode, PdfFontEmbedding.None);
-            XFont fontComentarii = new XFont("Times New Roman", 12, XFontStyle.Regular, fntTimesNewRoman);
-            XFont fontDenumire = new XFont("Times New Roman", 11, XFontStyle.Regular, fntTimesNewRoman);
-            XFont fontVar = new XFont("Times New Roman", 8, XFontStyle.Regular, fntTimesNewRoman);
-            XFont fontVar2 = new XFont("Times New Roman", 7, XFontStyle.Regular, fntTimesNewRoman);
+            XFont fontComentarii = new XFont("Times New Roman", 12, XFontStyleEx.Regular, fntTimesNewRoman);
+            XFont fontDenumire = new XFont("Times New Roman", 11, XFontStyleEx.Regular, fntTimesNewRoman);
+            XFont fontVar = new XFont("Times New Roman", 8, XFontStyleEx.Regular, fntTimesNewRoman);
+            XFont fontVar2 = new XFont("Times New Roman", 7, XFontStyleEx.Regular, fntTimesNewRoman);
 #pragma warning restore 612,618
 
             // Only the first page of the template is used, stretched over the whole new page, so

@@ -1,13 +1,12 @@
 using System;
-using shdgcrpd.PdfSharp.PdfSharp.Drawing;
-using shdgcrpd.PdfSharp.PdfSharp.Drawing.Layout;
-using shdgcrpd.PdfSharp.PdfSharp.Pdf;
-using shdgcrpd.PdfSharp.PdfSharp.Pdf.IO;
-using static quavivel.Cale;
+using PdfSharp.Drawing;
+using PdfSharp.Drawing.Layout;
+using PdfSharp.Pdf;
+using PdfSharp.Pdf.IO;
 
 namespace elrolor
 {
-    public class AtribuireVariabileTiparire
+    public partial class AtribuireVariabileTiparire
     {
         public static string sh_Text0414;
         public static string sh_Text0754;
@@ -103,10 +102,6 @@ namespace elrolor
 
             XTextFormatter tf = new XTextFormatter(xGraphics);
 
-            // These are set before any text is drawn so that every string on the page uses the
-            // same settings.
-            xGraphics.MUH = PdfFontEncoding.Unicode;
-            xGraphics.MFEH = PdfFontEmbedding.Always;
 
             XRect xRect = new XRect();
             new XStringFormat();
@@ -114,10 +109,10 @@ namespace elrolor
             // Despite the names, xFont6 is 11 pt, xFont7 is 8 pt and xFont8 is 7 pt. Coordinates
             // below are in points from the top-left corner of the page. The last text box ends at
             // 822 + 17 = 839, which still fits the 842 pt height of the default A4 page.
-            XFont xFont = new XFont( "Times New Roman", 12, XFontStyle.Regular, xOptions);
-            XFont xFont6 = new XFont("Times New Roman", 11, XFontStyle.Regular, xOptions);
-            XFont xFont7 = new XFont("Times New Roman", 8, XFontStyle.Regular, xOptions);
-            XFont xFont8 = new XFont("Times New Roman", 7, XFontStyle.Regular, xOptions);
+            XFont xFont = new XFont( "Times New Roman", 12, XFontStyleEx.Regular, xOptions);
+            XFont xFont6 = new XFont("Times New Roman", 11, XFontStyleEx.Regular, xOptions);
+            XFont xFont7 = new XFont("Times New Roman", 8, XFontStyleEx.Regular, xOptions);
+            XFont xFont8 = new XFont("Times New Roman", 7, XFontStyleEx.Regular, xOptions);
 
             // === XPdfForm - Draw the template page
             XPDFSchitaBransament.PageNumber = 1;

@@ -1,5 +1,3 @@
-using bd = shdgcrpd.clsparBD;
-using ind = quavivel.clsparIndDebit;
 using velletro;
 
 namespace elrolor

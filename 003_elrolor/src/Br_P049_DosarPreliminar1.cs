@@ -3,7 +3,6 @@ using System.Text;
 using System.Data.Sql;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using DevExpress.XtraPrinting;
 
 using quavivel;
 

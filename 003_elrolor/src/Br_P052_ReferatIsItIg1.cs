@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using shdgcrpd.Properties;
 using velletro;
 
 namespace elrolor

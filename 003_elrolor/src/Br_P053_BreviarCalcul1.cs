@@ -2,7 +2,6 @@ using System;
 using System.Text;
 
 using quavivel;
-using shdgcrpd;
 using System.Data;
 using velletro;
 using elrolor;

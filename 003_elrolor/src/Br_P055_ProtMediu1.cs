@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using shdgcrpd;
 using quavivel;
 using velletro;
 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Resources;
 using quavivel;
 using velletro;
-using shdgcrpd;
 using System.IO;
 using System.Text;
 using System.Drawing;

@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using System.IO;
-using shdgcrpd;
 
 namespace elrolor
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Drawing;
 using System.Data;
-using shdgcrpd;
 using quavivel;
 using velletro;
 

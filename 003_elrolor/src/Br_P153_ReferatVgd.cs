@@ -6,7 +6,6 @@ using System.Drawing.Imaging;
 using System.Data;
 using System.Data.SqlClient;
 using System.Windows.Forms;
-using MELTATECCrystalRaportDesigner;
 
 namespace elrolor
 {

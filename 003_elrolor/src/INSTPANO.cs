@@ -5,9 +5,6 @@ namespace elrolor
     using System.Text;
     using System.Data.Odbc;
     using System.IO;
-    using telnora01;
-    using telnora02;
-    using telnora03;
 
     public partial class In_P011_Tabele
     {

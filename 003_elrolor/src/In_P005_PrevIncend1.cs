@@ -6,7 +6,6 @@ using System.Data.SqlClient;
 using System.Drawing.Printing;
 using quavivel;
 using velletro;
-using shdgcrpd;
 
 
 

@@ -1,4 +1,3 @@
-using ixvilio;
 using quavivel;
 using System;
 using System.IO;

@@ -40,7 +40,7 @@ namespace elrolor
 
             // The watermark fields are written before any page content, so the page fields that
             // follow are drawn over them in the same static content.
-            if (!velletro.AtribuireVariabileTiparire.sh_ProgInreg)
+            if (!AtribuireVariabileTiparire.sh_ProgInreg)
             {
                 sw.WriteLine("");
                 // Five copies of the same silver text are placed at x=69, 250 units apart
@@ -51,7 +51,7 @@ namespace elrolor
                 // The three strings are concatenated first and escaped once as a whole. Escaping
                 // the joined text is the same as escaping each part, because no single character
                 // to be escaped spans two parts.
-                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text1041 + velletro.AtribuireVariabileTiparire.sh_Text1040 + velletro.AtribuireVariabileTiparire.sh_Text1042) + "</text>");
+                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text1041 + AtribuireVariabileTiparire.sh_Text1040 + AtribuireVariabileTiparire.sh_Text1042) + "</text>");
                 sw.WriteLine(@"<font family=""Times New Roman"" size=""32""  style=""Bold""></font>");
                 sw.WriteLine(@"<foregroundColor color=""Silver""></foregroundColor>");
                 sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -59,7 +59,7 @@ namespace elrolor
                 sw.WriteLine("</textField>");
                 sw.WriteLine("");
                 sw.WriteLine(@"<textField x=""69"" y=""300"" width=""720"" height=""100"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text1041 + velletro.AtribuireVariabileTiparire.sh_Text1040 + velletro.AtribuireVariabileTiparire.sh_Text1042) + "</text>");
+                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text1041 + AtribuireVariabileTiparire.sh_Text1040 + AtribuireVariabileTiparire.sh_Text1042) + "</text>");
                 sw.WriteLine(@"<font family=""Times New Roman"" size=""32""  style=""Bold""></font>");
                 sw.WriteLine(@"<foregroundColor color=""Silver""></foregroundColor>");
                 sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -67,7 +67,7 @@ namespace elrolor
                 sw.WriteLine("</textField>");
                 sw.WriteLine("");
                 sw.WriteLine(@"<textField x=""69"" y=""550"" width=""720"" height=""100"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text1041 + velletro.AtribuireVariabileTiparire.sh_Text1040 + velletro.AtribuireVariabileTiparire.sh_Text1042) + "</text>");
+                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text1041 + AtribuireVariabileTiparire.sh_Text1040 + AtribuireVariabileTiparire.sh_Text1042) + "</text>");
                 sw.WriteLine(@"<font family=""Times New Roman"" size=""32""  style=""Bold""></font>");
                 sw.WriteLine(@"<foregroundColor color=""Silver""></foregroundColor>");
                 sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -75,7 +75,7 @@ namespace elrolor
                 sw.WriteLine("</textField>");
                 sw.WriteLine("");
                 sw.WriteLine(@"<textField x=""69"" y=""800"" width=""720"" height=""100"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text1041 + velletro.AtribuireVariabileTiparire.sh_Text1040 + velletro.AtribuireVariabileTiparire.sh_Text1042) + "</text>");
+                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text1041 + AtribuireVariabileTiparire.sh_Text1040 + AtribuireVariabileTiparire.sh_Text1042) + "</text>");
                 sw.WriteLine(@"<font family=""Times New Roman"" size=""32""  style=""Bold""></font>");
                 sw.WriteLine(@"<foregroundColor color=""Silver""></foregroundColor>");
                 sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -83,7 +83,7 @@ namespace elrolor
                 sw.WriteLine("</textField>");
                 sw.WriteLine("");
                 sw.WriteLine(@"<textField x=""69"" y=""1050"" width=""720"" height=""100"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text1041 + velletro.AtribuireVariabileTiparire.sh_Text1040 + velletro.AtribuireVariabileTiparire.sh_Text1042) + "</text>");
+                sw.WriteLine(@"<text horAlignment=""Center"" verAlignment=""Middle"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text1041 + AtribuireVariabileTiparire.sh_Text1040 + AtribuireVariabileTiparire.sh_Text1042) + "</text>");
                 sw.WriteLine(@"<font family=""Times New Roman"" size=""32""  style=""Bold""></font>");
                 sw.WriteLine(@"<foregroundColor color=""Silver""></foregroundColor>");
                 sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -104,7 +104,7 @@ namespace elrolor
             sw.WriteLine(@"<pictureBox x=""80"" y=""30"" width=""670"" height=""220"" stretch=""false""  horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
             // The image path goes through the same escaping as displayed text, so a path
             // containing "&" or an apostrophe still produces valid XML.
-            sw.WriteLine("<file>" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_ImagineFondDosarExec) + "</file>");
+            sw.WriteLine("<file>" + ReplaceForXML(AtribuireVariabileTiparire.sh_ImagineFondDosarExec) + "</file>");
             sw.WriteLine(@"<border width=""0"" color=""Transparent""></border>");
             sw.WriteLine("</pictureBox>");
 
@@ -115,7 +115,7 @@ namespace elrolor
             sw.WriteLine(@"<textField x=""69"" y=""253"" width=""722"" height=""30"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
             // Only the first element of sh_Proiect is printed. The array must have at least one
             // element, or this line throws an exception.
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0001 + velletro.AtribuireVariabileTiparire.sh_Proiect[0]) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0001 + AtribuireVariabileTiparire.sh_Proiect[0]) + "</text>");
             sw.WriteLine(@"<font family=""Times New Roman"" size=""12""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -127,7 +127,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""69"" y=""273"" width=""330"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0002) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0002) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""12""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -136,7 +136,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""319"" y=""296"" width=""250"" height=""34"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0003) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0003) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""16""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -176,7 +176,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""538"" y=""415"" width=""182"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0006) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0006) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -185,7 +185,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""538"" y=""470"" width=""182"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0007) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0007) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -201,7 +201,7 @@ namespace elrolor
             // gap. Values are placed 2 to 3 units higher than their labels so that the 12-point
             // bold value lines up with the 10-point label.
             sw.WriteLine(@"<textField x=""69"" y=""510"" width=""85"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0008) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0008) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -212,7 +212,7 @@ namespace elrolor
             sw.WriteLine(@"<textField x=""156"" y=""508"" width=""635"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
             // As with sh_Proiect, only the first beneficiary name is printed, so sh_BeneficiarNume
             // must not be empty.
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_BeneficiarNume[0]) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_BeneficiarNume[0]) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""12""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -225,7 +225,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""69"" y=""534"" width=""85"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0009) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0009) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -234,7 +234,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""156"" y=""531"" width=""635"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Abonat) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Abonat) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""12""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -247,7 +247,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""69"" y=""555"" width=""85"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0010) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0010) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -259,7 +259,7 @@ namespace elrolor
             // 10-point text at the same y as their labels, because the label and value fonts are
             // the same size.
             sw.WriteLine(@"<textField x=""156"" y=""555"" width=""635"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_AdresaPCmic) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_AdresaPCmic) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -272,7 +272,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""69"" y=""576"" width=""85"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0019) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0019) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -281,7 +281,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""156"" y=""576"" width=""635"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_LocalitatePCmare) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_LocalitatePCmare) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -359,8 +359,8 @@ namespace elrolor
             // sh_Text0023 and sh_Text0024 is part of the field text. This is how the value is
             // split across two lines in the 100-unit-wide box.
             sw.WriteLine(@"<textField x=""538"" y=""712"" width=""100"" height=""45"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0023));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0024) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0023));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0024) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -384,7 +384,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""211"" y=""789"" width=""580"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_InstAutProiDosarNume) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_InstAutProiDosarNume) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""12""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -397,7 +397,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""69"" y=""816"" width=""140"" height=""22"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0026) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0026) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""10"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -406,7 +406,7 @@ namespace elrolor
 
             sw.WriteLine("");
             sw.WriteLine(@"<textField x=""211"" y=""814"" width=""580"" height=""26"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_InstAutProiDosarAutComplexa) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_InstAutProiDosarAutComplexa) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""12""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -423,16 +423,16 @@ namespace elrolor
             // is the order of the printed paragraphs.
             sw.WriteLine(@"<textField x=""69"" y=""870"" width=""720"" height=""160"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
             sw.WriteLine(@"<text horAlignment=""Left"" verAlignment=""Top"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0027));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0028));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0028));
             sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0029));
             sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0030));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0031));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0032));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0033));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0034));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0031));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0032));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0033));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0034));
             sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0035));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0036));
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0037) + "</text>");
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0036));
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0037) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""8"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -454,7 +454,7 @@ namespace elrolor
             // separators added, so any spacing or units must already be part of sh_Text0041,
             // sh_Text1096 and sh_Text1097. Null meter values are treated as empty by string
             // concatenation and do not throw at this point.
-            sw.WriteLine(ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0041 + AtribuireVariabileTiparire.sh_ContorTip + AtribuireVariabileTiparire.sh_Text1096 + AtribuireVariabileTiparire.sh_ContorDebitMaxim + AtribuireVariabileTiparire.sh_Text1097) + "</text>");
+            sw.WriteLine(ReplaceForXML(AtribuireVariabileTiparire.sh_Text0041 + AtribuireVariabileTiparire.sh_ContorTip + AtribuireVariabileTiparire.sh_Text1096 + AtribuireVariabileTiparire.sh_ContorDebitMaxim + AtribuireVariabileTiparire.sh_Text1097) + "</text>");
             sw.WriteLine(@"<font family=""Arial"" size=""11""  style=""Bold""></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");
@@ -469,7 +469,7 @@ namespace elrolor
             // with the right edge of the wide fields (69 + 722 = 791). Its border color is Black,
             // but it has width 0, so no border is drawn.
             sw.WriteLine(@"<textField x=""568"" y=""1115"" width=""224"" height=""20"" horAlignment=""None"" verAlignment=""None"" Selectable=""True"">");
-            sw.WriteLine(@"<text horAlignment=""Right"" verAlignment=""Middle"">" + ReplaceForXML(velletro.AtribuireVariabileTiparire.sh_Text0414) + "</text>");
+            sw.WriteLine(@"<text horAlignment=""Right"" verAlignment=""Middle"">" + ReplaceForXML(AtribuireVariabileTiparire.sh_Text0414) + "</text>");
             sw.WriteLine(@"<font family=""Times New Roman"" size=""7"" ></font>");
             sw.WriteLine(@"<foregroundColor color=""Black""></foregroundColor>");
             sw.WriteLine(@"<backgroundColor color=""Transparent""></backgroundColor>");

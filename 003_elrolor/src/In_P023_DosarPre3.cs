@@ -3,7 +3,6 @@ using System.Text;
 using System.IO;
 using velletro;
 using quavivel;
-using shdgcrpd;
 using System.Windows.Forms;
 
 namespace elrolor

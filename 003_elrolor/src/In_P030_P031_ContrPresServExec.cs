@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO;
 using quavivel;
-using shdgcrpd;
 
 namespace elrolor
 {

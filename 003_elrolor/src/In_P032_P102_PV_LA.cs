@@ -2,8 +2,6 @@ using System;
 using System.Data.Common;
 using System.Text;
 
-using shdcrpd;
-using shdg;
 
 namespace elrolor
 {

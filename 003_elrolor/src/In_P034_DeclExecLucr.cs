@@ -7,7 +7,6 @@ using System.Drawing.Printing;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
 using velletro;
-using ras;
 
 namespace elrolor
 {

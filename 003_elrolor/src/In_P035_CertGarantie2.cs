@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Data.OleDb;
-using velletro.AtribuireVariabileTiparire;
+using static elrolor.AtribuireVariabileTiparire;
 
 namespace elrolor {
     public class In_P035_CertGarantie2 {

@@ -1,19 +1,11 @@
-using shdgrepo;
 using elrolor;
 
 using System;
 using System.Data.SqlClient;
 using System.Text;
 using System.Windows.Forms;
-using sh_classlib;
-using sh_classcrpd;
 using System.IO;
 
-using DevExpress.Data;
-using DevExpress.Utils;
-using DevExpress.XtraReports.UI;
-using DevExpress.XtraPrinting;
-using DevExpress.XtraPrinting.Drawing;
 using System.Drawing.Printing;
 using System.Drawing.Text;
 

@@ -3,7 +3,6 @@ using System;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using shdgcrpd;
 using velletro;
 using quavivel;
 

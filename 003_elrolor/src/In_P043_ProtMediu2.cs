@@ -1,5 +1,4 @@
 using System;
-using shdgcrpd;
 using velletro;
 using quavivel;
 using elrolor;

@@ -2,23 +2,11 @@ using System;
 using System.Text;
 using System.IO;
 using System.Data.SqlClient;
-using shdgwsdg;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
-using shdgmrpd;
 using quavivel;
 using velletro;
-using shdgprin;
-using shdgprde;
-using shdgprdp;
-using shdgcrpd;
-using shdgcrd2;
-using shdgUIpd;
-using shdgUIEdt;
-using shdgUIDlg;
-using shdgvcad;
-using shdgengn;
 
 namespace elrolor
 {

@@ -12,7 +12,6 @@ using System.Security.Cryptography;
 
 using velletro;
 using quavivel;
-using shdgcrpd;
 
 
 namespace elrolor

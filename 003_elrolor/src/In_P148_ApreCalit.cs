@@ -111,31 +111,31 @@ namespace elrolor
 
             // The background image goes in first, so it is the first row written and drawn beneath
             // the later text.
-            Utile.AddingPictureToTable(AtribuireVariabileTiparire.sh_ImagineFondDosarExec, false, 80, 30, 220, 670);
+            Utile.AddingPictureToTable(AtribuireVariabileTiparire.sh_ImagineFondDosarExec, false, 80, 30, 220, 670, 0, "Transparent", 1);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2071,
                                        new Font("Times New Roman", 9), "Black", "Transparent",
-                                       "Right", "Top", false, 70, 260, 26, 700);
+                                       "Right", "Top", false, 70, 260, 26, 700, 0, "Transparent", 0);
 
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2072,
                                            new Font("Times New Roman", 9, FontStyle.Bold), "Black", "Transparent",
-                                           "Center", "Top", false, 70, 290, 28, 700);
+                                           "Center", "Top", false, 70, 290, 28, 700, 0, "Transparent", 0);
 
             // The contractor's details are joined into one wrapping paragraph. Empty fields leave
             // only the fixed text around them.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2073 + AtribuireVariabileTiparire.sh_ExecutantDosarNume + AtribuireVariabileTiparire.sh_Text2074 + AtribuireVariabileTiparire.sh_ExecutantDosarAdresaSediu + AtribuireVariabileTiparire.sh_Text2075 + AtribuireVariabileTiparire.sh_ExecutantDosarNrRegCom + AtribuireVariabileTiparire.sh_Text2076 + AtribuireVariabileTiparire.sh_ExecutantDosarCUI + AtribuireVariabileTiparire.sh_TextPu,
                                            new Font("Times New Roman", 9), "Black", "Transparent",
-                                           "Justified", "Top", true, 70, 280, 0, 700);
+                                           "Justified", "Top", true, 70, 280, 0, 700, 0, "Transparent", 0);
 
             // Only sh_Proiect[0] is used, so the array must not be empty.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2077 + AtribuireVariabileTiparire.sh_Proiect[0] + AtribuireVariabileTiparire.sh_Text2078 + AtribuireVariabileTiparire.sh_ExecutantDosarAutANRE + AtribuireVariabileTiparire.sh_Text2079 + AtribuireVariabileTiparire.sh_ExecutantDosarAutANRETip + AtribuireVariabileTiparire.sh_TextPu,
                                  new Font("Times New Roman", 9), "Black", "Transparent",
-                                 "Justified", "Top", true, 70, 0, 0, 700);
+                                 "Justified", "Top", true, 70, 0, 0, 700, 0, "Transparent", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2080 + AtribuireVariabileTiparire.sh_BeneficiarNume[0] + AtribuireVariabileTiparire.sh_TextPu,
                                   new Font("Times New Roman", 9), "Black", "Transparent",
-                                  "Justified", "Top", true, 70, 0, 0, 700);
+                                  "Justified", "Top", true, 70, 0, 0, 700, 0, "Transparent", 0);
 
             // Keeps the y position where the table header starts, so the left header cells can
             // later be sized to the full height of the right header block.
@@ -143,24 +143,24 @@ namespace elrolor
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2081,
                                        new Font("Times New Roman", 7), "Black", "Transparent",
-                                       "Center", "Top", true, 470, 20, 0, 300);
+                                       "Center", "Top", true, 470, 20, 0, 300, 0, "Transparent", 0);
 
             // A narrow column of width 70 at x 700 within the header block, in a smaller font.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2082,
                                     new Font("Times New Roman", 6), "Black", "Transparent",
-                                    "Justified", "Top", true, 700, 0, 0, 70);
+                                    "Justified", "Top", true, 700, 0, 0, 70, 0, "Transparent", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2083,
                                         new Font("Times New Roman", 7), "Black", "Transparent",
-                                        "Center", "Top", true, 470, 0, 0, 300);
+                                        "Center", "Top", true, 470, 0, 0, 300, 0, "Transparent", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2084,
                                         new Font("Times New Roman", 7), "Black", "Transparent",
-                                        "Center", "Top", true, 470, 0, 0, 300);
+                                        "Center", "Top", true, 470, 0, 0, 300, 0, "Transparent", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2085,
                                       new Font("Times New Roman", 7), "Black", "Transparent",
-                                      "Center", "Top", true, 470, 0, 0, 300);
+                                      "Center", "Top", true, 470, 0, 0, 300, 0, "Transparent", 0);
 
             // The header height is sh_CoordYJos - sh_CoordYSus. For example, a start of 300 and an
             // end of 360 give 60-unit cells at y 310, matching the 20 offset and its first-row
@@ -172,17 +172,17 @@ namespace elrolor
             // with the block's first offset.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2086,
                                             new Font("Times New Roman", 9), "Black", "Transparent",
-                                            "Center", "Middle", false, 70, 10 + sh_CoordYSus, sh_CoordYJos - sh_CoordYSus, 40, 1, "Black");
+                                            "Center", "Middle", false, 70, 10 + sh_CoordYSus, sh_CoordYJos - sh_CoordYSus, 40, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2087,
                                              new Font("Times New Roman", 9), "Black", "Transparent",
-                                             "Center", "Middle", false, 110, 10 + sh_CoordYSus, sh_CoordYJos - sh_CoordYSus, 360, 1, "Black");
+                                             "Center", "Middle", false, 110, 10 + sh_CoordYSus, sh_CoordYJos - sh_CoordYSus, 360, 1, "Black", 0);
 
             // A blank bordered box over x 470-770 frames the stacked header texts, which were
             // placed without borders.
             Utile.AddingTextToTable(" ",
                                             new Font("Times New Roman", 9), "Black", "Transparent",
-                                            "Center", "Middle", false, 470, 10 + sh_CoordYSus, sh_CoordYJos - sh_CoordYSus, 300, 1, "Black");
+                                            "Center", "Middle", false, 470, 10 + sh_CoordYSus, sh_CoordYJos - sh_CoordYSus, 300, 1, "Black", 0);
 
             // contor numbers the criteria rows. It goes up once per row before that row is drawn,
             // so the first row shows 1.
@@ -197,7 +197,7 @@ namespace elrolor
             // the whole row.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2088,
                                              new Font("Times New Roman", 9), "Black", "Transparent",
-                                             "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black");
+                                             "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black", 0);
 
             // Copied right away, since each later AddingTextToTable call may overwrite
             // Utile.sh_InaltimeAnterioara.
@@ -206,51 +206,51 @@ namespace elrolor
             // Number cell: x 70, width 40, ending at 110 where the criterion column begins.
             Utile.AddingTextToTable(contor.ToString().Trim(),
                                            new Font("Times New Roman", 9), "Black", "Transparent",
-                                           "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black");
+                                           "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black", 0);
 
             // Ten score cells, each 30 wide, from x 470 to 770. They match the header block at 470
             // with width 300.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1,
                                             new Font("Times New Roman", 9), "Black", "Transparent",
-                                            "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                            "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra2,
                                            new Font("Times New Roman", 9), "Black", "Transparent",
-                                           "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                           "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra3,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra4,
                                            new Font("Times New Roman", 9), "Black", "Transparent",
-                                           "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                           "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra5,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra6,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra7,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra8,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra9,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             // The last column's label is made by joining the digit 1 with the digit 0 text, not by
             // a separate field.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1 + AtribuireVariabileTiparire.sh_textCifra0,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
 
             // The gap before the next row is added to the shared cursor. The five rows use gaps of
@@ -263,52 +263,52 @@ namespace elrolor
             // score cells.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2089,
                                              new Font("Times New Roman", 9), "Black", "Transparent",
-                                             "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black");
+                                             "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(contor.ToString().Trim(),
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black");
+                                          "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra2,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra3,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra4,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra5,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra6,
                                        new Font("Times New Roman", 9), "Black", "Transparent",
-                                       "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                       "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra7,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra8,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra9,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1 + AtribuireVariabileTiparire.sh_textCifra0,
                                             new Font("Times New Roman", 9), "Black", "Transparent",
-                                            "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                            "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.sh_CoordY = Utile.sh_CoordY + 12;
             contor = contor + 1;
@@ -317,53 +317,53 @@ namespace elrolor
             // Third criterion row, same pattern.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2090,
                                       new Font("Times New Roman", 9), "Black", "Transparent",
-                                      "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black");
+                                      "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black", 0);
 
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(contor.ToString().Trim(),
                                               new Font("Times New Roman", 9), "Black", "Transparent",
-                                              "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black");
+                                              "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra2,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra3,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra4,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra5,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra6,
                                        new Font("Times New Roman", 9), "Black", "Transparent",
-                                       "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                       "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra7,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra8,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra9,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1 + AtribuireVariabileTiparire.sh_textCifra0,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.sh_CoordY = Utile.sh_CoordY + 18;
             contor = contor + 1;
@@ -372,53 +372,53 @@ namespace elrolor
             // Fourth criterion row. The gap before it is 18 instead of 12.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2091,
                                       new Font("Times New Roman", 9), "Black", "Transparent",
-                                      "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black");
+                                      "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black", 0);
 
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(contor.ToString().Trim(),
                                               new Font("Times New Roman", 9), "Black", "Transparent",
-                                              "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black");
+                                              "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra2,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra3,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra4,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra5,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra6,
                                        new Font("Times New Roman", 9), "Black", "Transparent",
-                                       "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                       "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra7,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra8,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra9,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1 + AtribuireVariabileTiparire.sh_textCifra0,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.sh_CoordY = Utile.sh_CoordY + 18;
             contor = contor + 1;
@@ -427,53 +427,53 @@ namespace elrolor
             // Fifth and last criterion row.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2092,
                                      new Font("Times New Roman", 9), "Black", "Transparent",
-                                     "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black");
+                                     "Justified", "Middle", true, 110, 0, 0, 360, 1, "Black", 0);
 
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(contor.ToString().Trim(),
                                               new Font("Times New Roman", 9), "Black", "Transparent",
-                                              "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black");
+                                              "Center", "Middle", false, 70, sh_CoordY, sh_InaltimeAnterioara, 40, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 470, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra2,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 500, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra3,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 530, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra4,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 560, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra5,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 590, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra6,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 620, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra7,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 650, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra8,
                                         new Font("Times New Roman", 9), "Black", "Transparent",
-                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                        "Center", "Middle", false, 680, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra9,
                                          new Font("Times New Roman", 9), "Black", "Transparent",
-                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                         "Center", "Middle", false, 710, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_textCifra1 + AtribuireVariabileTiparire.sh_textCifra0,
                                           new Font("Times New Roman", 9), "Black", "Transparent",
-                                          "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black");
+                                          "Center", "Middle", false, 740, sh_CoordY, sh_InaltimeAnterioara, 30, 1, "Black", 0);
 
             // The table ends here. What follows is the total line under the criteria.
             Utile.sh_CoordY = Utile.sh_CoordY + 12;
@@ -484,12 +484,12 @@ namespace elrolor
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2093,
                                              new Font("Times New Roman", 9), "Black", "Transparent",
-                                             "Justified", "Middle", true, 70, 0, 0, 490);
+                                             "Justified", "Middle", true, 70, 0, 0, 490, 0, "Transparent", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2094,
                                             new Font("Times New Roman", 9), "Black", "Transparent",
-                                            "Justified", "Middle", true, 70, 0, 0, 490);
+                                            "Justified", "Middle", true, 70, 0, 0, 490, 0, "Transparent", 0);
 
             // The frame height is the sum of both stacked texts. For example, 14 + 14 gives a
             // 28-unit box.
@@ -499,19 +499,19 @@ namespace elrolor
             // height is only known then.
             Utile.AddingTextToTable(" ",
                                    new Font("Times New Roman", 9), "Black", "Transparent",
-                                   "Center", "Middle", false, 70, sh_CoordY2, sh_InaltimeAnterioara, 490, 1, "Black");
+                                   "Center", "Middle", false, 70, sh_CoordY2, sh_InaltimeAnterioara, 490, 1, "Black", 0);
 
             // Total box at x 560, width 210. It overlaps the 490-wide frame from 560 to 560, so
             // together they span 70 to 770.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2095,
                                             new Font("Times New Roman", 9), "Black", "Transparent",
-                                            "Center", "Middle", false, 560, sh_CoordY2, sh_InaltimeAnterioara, 210, 1, "Black");
+                                            "Center", "Middle", false, 560, sh_CoordY2, sh_InaltimeAnterioara, 210, 1, "Black", 0);
 
             Utile.sh_CoordY = Utile.sh_CoordY + 12;
             // A full-width paragraph, 700 wide, 10 below the total area.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2096,
                                                 new Font("Times New Roman", 9), "Black", "Transparent",
-                                                "Justified", "Top", true, 70, 10, 0, 700);
+                                                "Justified", "Top", true, 70, 10, 0, 700, 0, "Transparent", 0);
 
             // The signature section uses two 350-wide columns. The left one at x 70 wraps and sets
             // the height, and the right one at x 420 reuses that top and height.
@@ -519,26 +519,26 @@ namespace elrolor
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2097,
                                                 new Font("Times New Roman", 9), "Black", "Transparent",
-                                                "Justified", "Top", true, 70, 10, 0, 350);
+                                                "Justified", "Top", true, 70, 10, 0, 350, 0, "Transparent", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             // Right column: its y adds the same 10 that the left call used as an offset, so both
             // start level.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2098,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", false, 420, sh_CoordY2 + 10, sh_InaltimeAnterioara, 350);
+                                                    "Justified", "Top", false, 420, sh_CoordY2 + 10, sh_InaltimeAnterioara, 350, 0, "Transparent", 0);
 
             sh_CoordY2 = Utile.sh_CoordY;
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2099,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", true, 70, 0, 0, 350);
+                                                    "Justified", "Top", true, 70, 0, 0, 350, 0, "Transparent", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             // Here the left call has no offset, so the right call uses sh_CoordY2 alone.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2100,
                                                   new Font("Times New Roman", 9), "Black", "Transparent",
-                                                  "Justified", "Top", false, 420, sh_CoordY2, sh_InaltimeAnterioara, 350);
+                                                  "Justified", "Top", false, 420, sh_CoordY2, sh_InaltimeAnterioara, 350, 0, "Transparent", 0);
 
             sh_CoordY2 = Utile.sh_CoordY;
 
@@ -546,36 +546,36 @@ namespace elrolor
             // item, or indexing it throws.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2101 + AtribuireVariabileTiparire.sh_BeneficiarNume[0],
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", true, 70, 15, 0, 350);
+                                                    "Justified", "Top", true, 70, 15, 0, 350, 0, "Transparent", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             // The offset of 15 is repeated on the right so it stays level with the left text.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2102 + AtribuireVariabileTiparire.sh_InstAutExecDosarNume,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", false, 420, sh_CoordY2 + 15, sh_InaltimeAnterioara, 350);
+                                                    "Justified", "Top", false, 420, sh_CoordY2 + 15, sh_InaltimeAnterioara, 350, 0, "Transparent", 0);
 
             sh_CoordY2 = Utile.sh_CoordY;
 
             // The next two pairs follow the same left/right pattern with a 15-unit offset.
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2103,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", true, 70, 15, 0, 350);
+                                                    "Justified", "Top", true, 70, 15, 0, 350, 0, "Transparent", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2104,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", false, 420, sh_CoordY2 + 15, sh_InaltimeAnterioara, 350);
+                                                    "Justified", "Top", false, 420, sh_CoordY2 + 15, sh_InaltimeAnterioara, 350, 0, "Transparent", 0);
 
             sh_CoordY2 = Utile.sh_CoordY;
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2105,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", true, 70, 15, 0, 350);
+                                                    "Justified", "Top", true, 70, 15, 0, 350, 0, "Transparent", 0);
             sh_InaltimeAnterioara = Utile.sh_InaltimeAnterioara;
 
             Utile.AddingTextToTable(AtribuireVariabileTiparire.sh_Text2106,
                                                     new Font("Times New Roman", 9), "Black", "Transparent",
-                                                    "Justified", "Top", false, 420, sh_CoordY2 + 15, sh_InaltimeAnterioara, 350);
+                                                    "Justified", "Top", false, 420, sh_CoordY2 + 15, sh_InaltimeAnterioara, 350, 0, "Transparent", 0);
 
             // Runs after every box has been added, so it sees the complete table.
             Utile.AddingSameTextToTable();
