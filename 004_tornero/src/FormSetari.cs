@@ -803,7 +803,8 @@ namespace tornero
 
         /// <summary>
         /// Closing is always cancelled and the form is only hidden, so the same instance and its
-        /// panels can be shown again. The OK flag decides between saving and resetting. Because of
+        /// panels can be shown again. The OK flag, or the OK dialog result (Mono raises FormClosing
+        /// before OK's Click), decides between saving and resetting. Because of
         /// this, after OK the save runs here again, having already run in the click handler when
         /// Apply was enabled.
         /// </summary>
@@ -811,7 +812,7 @@ namespace tornero
         {
             e.Cancel = true;
             Visible = false;
-            if (_DeAcordClicked)
+            if (_DeAcordClicked || DialogResult == DialogResult.OK)
             {
                 SeSalveazaSetarile();
             }

@@ -281,9 +281,8 @@ public static void DoApply()
 			sh_DataRow["RandModificat"] = false;
 			welverel.SqlCEEngine.sh_DataTableDateUtile.Rows.Add(sh_DataRow);
 			
-			// The new row is the last one in the DataTable, so this index also counts soft-deleted
-			// rows before it.
-			sh_IndexComboBoxFirme = welverel.SqlCEEngine.sh_DataTableDateUtile.Rows.Count - 1;
+			// The new row is the last live one, and the combo lists live rows only.
+			sh_IndexComboBoxFirme = welverel.SqlCEEngine.sh_DataTableDateUtile.Select("RandSters = false").Length - 1;
 		}
 		// Se adauga instalatorii
 		sh_l = 0;
@@ -342,10 +341,6 @@ public static void DoApply()
 				{
 					if (welverel.SqlCEEngine.sh_DataTableDateUtile.Rows[sh_i]["RandSters"].ToString().Trim()  ==  "False")
 					{
-						// sh_j becomes 0 or more as soon as any not-deleted row is passed,
-						// including the row just marked deleted. It stays -1 only when the table
-						// holds no such row, and that choice sets the combo index to 0 or -1
-						// below.
 						sh_j += 1;
 						if (welverel.SqlCEEngine.sh_DataTableDateUtile.Rows[sh_i]["PrIdKey"].ToString().Trim()  ==  sh_IdRandDeSters)
 						{
@@ -362,7 +357,7 @@ public static void DoApply()
 			}
 			
 			// Se pune activ randul 0 sau -1 in combo-ul Firma
-			if (sh_j  >=  0)
+			if (welverel.SqlCEEngine.sh_DataTableDateUtile.Select("RandSters = false").Length  >=  1)
 			{
 				sh_IndexComboBoxFirme = 0;
 			}

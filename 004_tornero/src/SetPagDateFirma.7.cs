@@ -67,7 +67,7 @@ namespace tornero
             if (this.comboBoxSocietTipAutoriz.SelectedIndex == 0)
             {
                 // "PE" enables every section and field this handler controls.
-                base.sh_SocietTipAutoriz = "PE";
+                sh_SocietTipAutoriz = "PE";
                 this.groupBox02.Enabled = true;
                 this.groupBox03.Enabled = true;
                 this.groupBox04.Enabled = true;
@@ -131,7 +131,7 @@ namespace tornero
                 // "P_" keeps groupBox02, 04, 05, 06, 15, the VaPro price fields and the ANRE Proi
                 // fields. It disables groupBox03, 07, 08, 09, 13, 14, the PretRefer/PretSupl
                 // fields, the Val* fields and the ANRE Exec fields.
-                base.sh_SocietTipAutoriz = "P_";
+                sh_SocietTipAutoriz = "P_";
                 this.groupBox02.Enabled = true;
                 this.groupBox03.Enabled = false;
                 this.groupBox04.Enabled = true;
@@ -194,7 +194,7 @@ namespace tornero
             {
                 // "_E" is the exact mirror of "P_": each control enabled there is disabled here
                 // and vice versa.
-                base.sh_SocietTipAutoriz = "_E";
+                sh_SocietTipAutoriz = "_E";
                 this.groupBox02.Enabled = false;
                 this.groupBox03.Enabled = true;
                 this.groupBox04.Enabled = false;
@@ -256,11 +256,11 @@ namespace tornero
             // This runs after the enable switches, so a change is marked only once the new section
             // layout is in place. While the page is being filled (tracking off), picking a type
             // changes the layout without marking the settings as changed.
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
                 // The flag is set before DoConfigChange is called. Every change handler on this
                 // page keeps that order.
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -272,36 +272,36 @@ namespace tornero
         /// </summary>
         private void dateTimePickerAutANREExecEliberare_ValueChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerAutANREExecExpirare_ValueChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerAutANREProiEliberare_ValueChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerAutANREProiExpirare_ValueChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -315,29 +315,29 @@ namespace tornero
             // This check is independent of sh_SeIaInSeamaModificareaDinControale, so the
             // write-back happens even while change tracking is off, as long as an add or modify of
             // this group is in progress.
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
                 // The argument order is the add flag first, then the modify flag. The Proi
                 // handlers pass "P" and the RespAQ handlers pass "R", each with their own pair of
                 // flags.
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerInstAutExecValabilPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -347,26 +347,26 @@ namespace tornero
         /// </summary>
         private void dateTimePickerInstAutProiEmisaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerInstAutProiValabilPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -377,26 +377,26 @@ namespace tornero
         /// </summary>
         private void dateTimePickerRespAQEmisaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerRespAQValabilPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -406,45 +406,45 @@ namespace tornero
         /// </summary>
         private void dateTimePickerSudorOlValabilPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerSudorPeValabilPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerVerifMLPATA1AtestatANREValabilaPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerVerifMLPATIGAtestatANREValabilaPanaLa_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void dateTimePickerApSudPEDataRev_ValueChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -457,14 +457,13 @@ namespace tornero
         /// </summary>
         private void SetPagDateFirma_Enter(object sender, EventArgs e)
         {
-            base.sh_SeIaInSeamaModificareaDinControale = false;
+            sh_SeIaInSeamaModificareaDinControale = false;
             FormareDateComboFirma();
             FormareDTSInstalatori();
             Initializare();
-            // sh_IndexComboDeReadus must be -1 or lie within comboBoxFirme's items, or setting
-            // SelectedIndex throws ArgumentOutOfRangeException. Setting it raises the combo's
-            // SelectedIndexChanged event while tracking is still off.
-            comboBoxFirme.SelectedIndex = sh_IndexComboDeReadus;
+            // The index is kept within comboBoxFirme's items (-1 when there is no firm). Setting it
+            // raises the combo's SelectedIndexChanged event while tracking is still off.
+            comboBoxFirme.SelectedIndex = Math.Min(sh_IndexComboDeReadus, comboBoxFirme.Items.Count - 1);
 
         }
 
@@ -494,9 +493,9 @@ namespace tornero
         /// </summary>
         private void shTextBoxWithButtonCaleActeAchizitieFitinguriPe_TextChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -515,9 +514,9 @@ namespace tornero
 
         private void shTextBoxWithButtonCaleActeAparatSuduraPe_TextChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -536,9 +535,9 @@ namespace tornero
 
         private void shTextBoxWithButtonCaleAutIscirPeSudor_TextChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -563,9 +562,9 @@ namespace tornero
 
         private void shTextBoxWithButtonCaleLogo_TextChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -584,9 +583,9 @@ namespace tornero
 
         private void shTextBoxWithButtonVerifMLPATA1CalePdf_TextChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -605,9 +604,9 @@ namespace tornero
 
         private void shTextBoxWithButtonVerifMLPATIGCalePdf_TextChanged(object sender, System.EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -615,144 +614,144 @@ namespace tornero
 
         private void textBoxAdminDomStab_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxAdminNume_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxAutANREExec_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxAutANREExecTip_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxAutANREProi_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxAutANREProiTip_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxBanca_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCartusAprobat_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCartusDesenat_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCartusExecutat_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCartusProiectat_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCartusVerificat_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCont_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxCUI_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxEmail_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxFax_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -763,65 +762,65 @@ namespace tornero
         /// </summary>
         private void textBoxInstAutExecAutGrad_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutExecAutNumar_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutExecAutTip_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutExecDomStab_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutExecNume_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoExecSeModifica || base.sh_InstAutoExecSeAdauga)
+            if (sh_InstAutoExecSeModifica || sh_InstAutoExecSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoExecSeAdauga, base.sh_InstAutoExecSeModifica, "E");
+                AdaugareModificareInstalatori(sh_InstAutoExecSeAdauga, sh_InstAutoExecSeModifica, "E");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -831,65 +830,65 @@ namespace tornero
         /// </summary>
         private void textBoxInstAutProiAutGrad_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutProiAutNumar_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutProiAutTip_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutProiDomStab_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxInstAutProiNume_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_InstAutoProiSeModifica || base.sh_InstAutoProiSeAdauga)
+            if (sh_InstAutoProiSeModifica || sh_InstAutoProiSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_InstAutoProiSeAdauga, base.sh_InstAutoProiSeModifica, "P");
+                AdaugareModificareInstalatori(sh_InstAutoProiSeAdauga, sh_InstAutoProiSeModifica, "P");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -899,45 +898,45 @@ namespace tornero
         /// </summary>
         private void textBoxNumeFirma_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxPretRefer_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxPretSupl_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxPunctLucru_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxRegCom_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -948,39 +947,39 @@ namespace tornero
         /// </summary>
         private void textBoxRespAQAutGrad_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxRespAQAutNumar_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxRespAQAutTip_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
@@ -988,26 +987,26 @@ namespace tornero
 
         private void textBoxRespAQDomStab_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }
 
         private void textBoxRespAQNume_TextChanged(object sender, EventArgs e)
         {
-            if (base.sh_RespAQSeModifica || base.sh_RespAQSeAdauga)
+            if (sh_RespAQSeModifica || sh_RespAQSeAdauga)
             {
-                AdaugareModificareInstalatori(base.sh_RespAQSeAdauga, base.sh_RespAQSeModifica, "R");
+                AdaugareModificareInstalatori(sh_RespAQSeAdauga, sh_RespAQSeModifica, "R");
             }
-            if (base.sh_SeIaInSeamaModificareaDinControale)
+            if (sh_SeIaInSeamaModificareaDinControale)
             {
-                base.sh_ConfigChangeEvent = true;
+                sh_ConfigChangeEvent = true;
                 DoConfigChange(e);
             }
         }

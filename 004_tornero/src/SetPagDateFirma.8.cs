@@ -8,7 +8,7 @@ using System.Security.Cryptography.X509Certificates;
 
 namespace tornero
 {
-	public partial class SetPagDateFirma: elrolor.SetPag_PanouInitial
+	public partial class SetPagDateFirma: SetPag_PanouInitial
 	{		
 		/// <summary>
 		/// A change counts only while sh_SeIaInSeamaModificareaDinControale is true. While it is
@@ -21,7 +21,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -31,7 +31,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -41,7 +41,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -51,7 +51,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -61,7 +61,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 				
@@ -71,7 +71,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -81,7 +81,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 				
@@ -91,7 +91,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		private void textBoxValDezafTrons_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -110,7 +110,7 @@ namespace tornero
 		/// </summary>
 		void textBoxValDezafTrons_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxValDezafTrons.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxValDezafTrons.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxValDezafTrons.Text="";
 		    }
@@ -119,7 +119,7 @@ namespace tornero
 		    	double valori;
 		    	valori=Convert.ToDouble(textBoxValDezafTrons.Text);
 		    	
-		    	valori=base.Rotunjire(valori, 2);
+		    	valori=Rotunjire(valori, 2);
 		    	
 		    	textBoxValDezafTrons.Text=valori.ToString("N");
 		    }
@@ -130,7 +130,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		private void textBoxValRemDef_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -143,7 +143,7 @@ namespace tornero
 		
 		void textBoxValRemDef_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxValRemDef.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxValRemDef.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxValRemDef.Text="";
 		    }
@@ -152,7 +152,7 @@ namespace tornero
 		    	double valori;
 		    	valori=Convert.ToDouble(textBoxValRemDef.Text);
 		    	
-		    	valori=base.Rotunjire(valori, 2);
+		    	valori=Rotunjire(valori, 2);
 		    	
 		    	textBoxValRemDef.Text=valori.ToString("N");
 		    }
@@ -163,7 +163,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		private void textBoxValRTP_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -176,7 +176,7 @@ namespace tornero
 		
 		void textBoxValRTP_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxValRTP.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxValRTP.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxValRTP.Text="";
 		    }
@@ -185,7 +185,7 @@ namespace tornero
 		    	double valori;
 		    	valori=Convert.ToDouble(textBoxValRTP.Text);
 		    	
-		    	valori=base.Rotunjire(valori, 2);
+		    	valori=Rotunjire(valori, 2);
 		    	
 		    	textBoxValRTP.Text=valori.ToString("N");
 		    }
@@ -196,7 +196,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		private void textBoxValVTP_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
@@ -209,7 +209,7 @@ namespace tornero
 		
 		void textBoxValVTP_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxValVTP.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxValVTP.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxValVTP.Text="";
 		    }
@@ -218,7 +218,7 @@ namespace tornero
 		    	double valori;
 		    	valori=Convert.ToDouble(textBoxValVTP.Text);
 		    	
-		    	valori=base.Rotunjire(valori, 2);
+		    	valori=Rotunjire(valori, 2);
 		    	
 		    	textBoxValVTP.Text=valori.ToString("N");
 		    }
@@ -229,7 +229,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -247,7 +247,7 @@ namespace tornero
 		/// </summary>
 		void textBoxVaProAutPF_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxVaProAutPF.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxVaProAutPF.Text, NumberStyles.Currency)==false)
 		    {
 		    	// Invalid input both clears the box and zeroes this component, so the total below
 		    	// no longer counts it.
@@ -257,7 +257,7 @@ namespace tornero
 		    }
 		    else
 		    {
-		    	textBoxVaProAutPF.Text=base.Rotunjire(Convert.ToDouble(textBoxVaProAutPF.Text),2).ToString("N");
+		    	textBoxVaProAutPF.Text=Rotunjire(Convert.ToDouble(textBoxVaProAutPF.Text),2).ToString("N");
 		    	sh_VAuF=Convert.ToDouble(textBoxVaProAutPF.Text);
 		    }
 		    
@@ -285,7 +285,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -302,7 +302,7 @@ namespace tornero
 		/// </summary>
 		void textBoxVaProAutPJ_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxVaProAutPJ.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxVaProAutPJ.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxVaProAutPJ.Text="";
 		    	
@@ -310,7 +310,7 @@ namespace tornero
 		    }
 		    else
 		    {
-		    	textBoxVaProAutPJ.Text=base.Rotunjire(Convert.ToDouble(textBoxVaProAutPJ.Text),2).ToString("N");
+		    	textBoxVaProAutPJ.Text=Rotunjire(Convert.ToDouble(textBoxVaProAutPJ.Text),2).ToString("N");
 		    	sh_VAuJ=Convert.ToDouble(textBoxVaProAutPJ.Text);
 		    }
 		    
@@ -332,7 +332,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -346,7 +346,7 @@ namespace tornero
 		
 		void textBoxVaProProPF_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxVaProProPF.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxVaProProPF.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxVaProProPF.Text="";
 		    	
@@ -354,7 +354,7 @@ namespace tornero
 		    }
 		    else
 		    {
-		    	textBoxVaProProPF.Text=base.Rotunjire(Convert.ToDouble(textBoxVaProProPF.Text),2).ToString("N");
+		    	textBoxVaProProPF.Text=Rotunjire(Convert.ToDouble(textBoxVaProProPF.Text),2).ToString("N");
 		    	
 		    	sh_VPrF=Convert.ToDouble(textBoxVaProProPF.Text);
 		    }
@@ -377,7 +377,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 				
@@ -391,7 +391,7 @@ namespace tornero
 		
 		void textBoxVaProProPJ_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxVaProProPJ.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxVaProProPJ.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxVaProProPJ.Text="";
 		    	
@@ -399,7 +399,7 @@ namespace tornero
 		    }
 		    else
 		    {
-		    	textBoxVaProProPJ.Text=base.Rotunjire(Convert.ToDouble(textBoxVaProProPJ.Text),2).ToString("N");
+		    	textBoxVaProProPJ.Text=Rotunjire(Convert.ToDouble(textBoxVaProProPJ.Text),2).ToString("N");
 		    	
 		    	sh_VPrJ=Convert.ToDouble(textBoxVaProProPJ.Text);
 		    }
@@ -422,7 +422,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -436,7 +436,7 @@ namespace tornero
 		
 		void textBoxVaProVerPF_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxVaProVerPF.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxVaProVerPF.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxVaProVerPF.Text="";
 		    	
@@ -444,7 +444,7 @@ namespace tornero
 		    }
 		    else
 		    {
-		    	textBoxVaProVerPF.Text=base.Rotunjire(Convert.ToDouble(textBoxVaProVerPF.Text),2).ToString("N");
+		    	textBoxVaProVerPF.Text=Rotunjire(Convert.ToDouble(textBoxVaProVerPF.Text),2).ToString("N");
 		    	sh_VAvF=Convert.ToDouble(textBoxVaProVerPF.Text);
 		    }
 		    
@@ -466,7 +466,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -480,7 +480,7 @@ namespace tornero
 		
 		void textBoxVaProVerPJ_Leave(object sender, System.EventArgs e)
 		{
-		    if(base.EsteNumeric(textBoxVaProVerPJ.Text, NumberStyles.Currency)==false)
+		    if(EsteNumeric(textBoxVaProVerPJ.Text, NumberStyles.Currency)==false)
 		    {
 		    	textBoxVaProVerPJ.Text="";
 		    	
@@ -488,7 +488,7 @@ namespace tornero
 		    }
 		    else
 		    {
-		    	textBoxVaProVerPJ.Text=base.Rotunjire(Convert.ToDouble(textBoxVaProVerPJ.Text),2).ToString("N");
+		    	textBoxVaProVerPJ.Text=Rotunjire(Convert.ToDouble(textBoxVaProVerPJ.Text),2).ToString("N");
 		    	sh_VAvJ=Convert.ToDouble(textBoxVaProVerPJ.Text);
 		    }
 		    
@@ -510,7 +510,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -520,7 +520,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -530,7 +530,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -540,7 +540,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -550,7 +550,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -560,7 +560,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -570,7 +570,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -580,7 +580,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 
@@ -590,7 +590,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -604,7 +604,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -614,7 +614,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -624,7 +624,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		   }
 		}
 		
@@ -634,7 +634,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -644,7 +644,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		/// <summary>
@@ -673,9 +673,9 @@ namespace tornero
 	    			
 	    		comboBoxFirme.Enabled=true;
 	    			
-	    		// The combo is refilled first, so the saved index must lie in -1 to Count-1 of the
-	    		// new list; otherwise setting SelectedIndex throws ArgumentOutOfRangeException.
-	    		comboBoxFirme.SelectedIndex=sh_IndexComboDeReadus;
+	    		// The combo is refilled first, so the saved index is kept within -1 to Count-1 of
+	    		// the new list (-1 when there is no firm).
+	    		comboBoxFirme.SelectedIndex=Math.Min(sh_IndexComboDeReadus, comboBoxFirme.Items.Count-1);
 			}
 			
 			if(sh_SeApasaRevocare)
@@ -709,7 +709,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -720,7 +720,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		void textBoxVerifANREVgAtestatANRENr_TextChanged(object sender, System.EventArgs e)
@@ -729,7 +729,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -739,7 +739,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -750,7 +750,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 		
@@ -777,7 +777,7 @@ namespace tornero
 		    {
 		    	sh_ConfigChangeEvent=true;
 		    	
-		    	base.DoConfigChange(e);
+		    	DoConfigChange(e);
 		    }
 		}
 

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using welverel;
-using shdgcrzb.Zip;
+using ICSharpCode.SharpZipLib.Zip;
 using quavivel;
 using velletro;
 
@@ -12,7 +12,6 @@ using System.Globalization;
 using System.IO;
 using System.Threading;
 
-using shdgcrzb.Zip.Compression.Streams;
 
 namespace shdgzbac
 {
@@ -321,10 +320,10 @@ namespace shdgzbac
             {
                 // Only top-level items with an extension are archived. Subfolders and
                 // extension-less files are left out.
-                if (fileInfo.Extension != "")
+                if (fileInfo is FileInfo && fileInfo.Extension != "")
                 {
                     byte[] buffer = new byte[4096];
-                    sh_sourceFile = di + fileInfo.ToString();                        // original file
+                    sh_sourceFile = di + fileInfo.Name;                        // original file
                     FileStream fileStreamIn = new FileStream(sh_sourceFile, FileMode.Open, FileAccess.Read);
                     // The entry name is the source path with the data folder removed and
                     // backslashes turned into "/". For example "C:\Data\x.sdf" becomes "x.sdf".
