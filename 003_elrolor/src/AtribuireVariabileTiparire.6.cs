@@ -5,6 +5,18 @@ namespace elrolor
     public partial class AtribuireVariabileTiparire
     {
         /// <summary>
+        /// The register and consumer tables get their columns once, on the first use of the class,
+        /// before the register (norlaria ControlRegistruUnic) or the dossier data fill their rows.
+        /// The PDF font resolver is set here too, once, before any sketch draws text.
+        /// </summary>
+        static AtribuireVariabileTiparire()
+        {
+            FormareTablaRegistruUnic();
+            FormareTablaConsumatoriVtpRtp();
+            RezolvitorFonturi.Inregistreaza();
+        }
+
+        /// <summary>
         /// Builds only the column layout of the single project register and adds no rows. The names
         /// here are the keys other code uses to fill and print the table, so renaming one means
         /// renaming it wherever it is read.
