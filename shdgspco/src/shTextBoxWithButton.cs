@@ -12,19 +12,18 @@ namespace shdgspco.shTextBoxWithButton
     public class shTextBoxWithButton : UserControl
     {
         private readonly TextBox sh_TextBox;
-        private readonly Button sh_Button;
+        private readonly ButonRasfoire sh_Button;
 
         public event EventHandler Button_Click;
 
         public shTextBoxWithButton()
         {
             sh_TextBox = new TextBox();
-            sh_Button = new Button();
+            sh_Button = new ButonRasfoire();
 
             this.SuspendLayout();
             sh_Button.Dock = DockStyle.Right;
             sh_Button.Width = 24;
-            sh_Button.Text = "...";
             sh_Button.TabIndex = 1;
             sh_Button.UseVisualStyleBackColor = true;
             sh_Button.Click += new EventHandler(sh_Button_Click);
@@ -65,6 +64,21 @@ namespace shdgspco.shTextBoxWithButton
         {
             EventHandler handler = Button_Click;
             if (handler != null) handler(this, e);
+        }
+    
+        /// <summary>
+        /// The browse button. Its "..." is drawn over the whole face, because a button's own text
+        /// area at the text box's 20-pixel height is too low to show it.
+        /// </summary>
+        private class ButonRasfoire : Button
+        {
+            protected override void OnPaint(PaintEventArgs pevent)
+            {
+                base.OnPaint(pevent);
+                TextRenderer.DrawText(pevent.Graphics, "...", this.Font, this.ClientRectangle,
+                    this.Enabled ? this.ForeColor : System.Drawing.SystemColors.GrayText,
+                    TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.NoPadding);
+            }
         }
     }
 }
