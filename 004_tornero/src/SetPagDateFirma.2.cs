@@ -17,16 +17,15 @@ namespace tornero
         private void AdaugareModificareInstalatori(Boolean sh_Adauga, Boolean sh_Modifica, String sh_TipInstalatorExePro)
         {
             // With an empty table this pass does nothing. Only one row is changed per call: the
-            // loop stops at the first row whose trimmed PrIdKey equals any of the three keys
-            // marked for change, and it fills that row from the panel that owns the key. The type
-            // argument plays no part here.
+            // loop stops at the first row whose trimmed PrIdKey equals the key marked for change
+            // in the panel of the type argument, and it fills that row from that panel.
             if (sh_Modifica && sh_DataTableSurogatInstalatori.Rows.Count >= 1)
             {
                 for (int i = 0; i < sh_DataTableSurogatInstalatori.Rows.Count; i++)
                 {
                     // Keys are compared after Trim, so stored values with trailing padding still
                     // match.
-                    if (sh_DataTableSurogatInstalatori.Rows[i]["PrIdKey"].ToString().Trim() == sh_InstAutoExecPrIdKeyDeModificat)
+                    if (sh_TipInstalatorExePro == "E" && sh_DataTableSurogatInstalatori.Rows[i]["PrIdKey"].ToString().Trim() == sh_InstAutoExecPrIdKeyDeModificat)
                     {
                         sh_DataTableSurogatInstalatori.Rows[i]["Nume"] = textBoxInstAutExecNume.Text.Trim();
                         sh_DataTableSurogatInstalatori.Rows[i]["AutTip"] = textBoxInstAutExecAutTip.Text.Trim();
@@ -43,7 +42,7 @@ namespace tornero
                         sh_DataTableSurogatInstalatori.Rows[i]["RandModificat"] = sh_Modifica;
                         break;
                     }
-                    else if (sh_DataTableSurogatInstalatori.Rows[i]["PrIdKey"].ToString().Trim() == sh_InstAutoProiPrIdKeyDeModificat)
+                    else if (sh_TipInstalatorExePro == "P" && sh_DataTableSurogatInstalatori.Rows[i]["PrIdKey"].ToString().Trim() == sh_InstAutoProiPrIdKeyDeModificat)
                     {
                         sh_DataTableSurogatInstalatori.Rows[i]["Nume"] = textBoxInstAutProiNume.Text.Trim();
                         sh_DataTableSurogatInstalatori.Rows[i]["AutTip"] = textBoxInstAutProiAutTip.Text.Trim();
@@ -57,7 +56,7 @@ namespace tornero
                         sh_DataTableSurogatInstalatori.Rows[i]["RandModificat"] = sh_Modifica;
                         break;
                     }
-                    else if (sh_DataTableSurogatInstalatori.Rows[i]["PrIdKey"].ToString().Trim() == sh_RespAQPrIdKeyDeModificat)
+                    else if (sh_TipInstalatorExePro == "R" && sh_DataTableSurogatInstalatori.Rows[i]["PrIdKey"].ToString().Trim() == sh_RespAQPrIdKeyDeModificat)
                     {
                         sh_DataTableSurogatInstalatori.Rows[i]["Nume"] = textBoxRespAQNume.Text.Trim();
                         sh_DataTableSurogatInstalatori.Rows[i]["AutTip"] = textBoxRespAQAutTip.Text.Trim();

@@ -280,6 +280,8 @@ public static void DoApply()
 			sh_DataRow["RandNou"] = true;
 			sh_DataRow["RandModificat"] = false;
 			welverel.SqlCEEngine.sh_DataTableDateUtile.Rows.Add(sh_DataRow);
+			// Installers added while New was pressed carry no company yet; they get this key below.
+			sh_IdInregistrareInDB = sh_DataRow["PrIdKey"].ToString();
 			
 			// The new row is the last live one, and the combo lists live rows only.
 			sh_IndexComboBoxFirme = welverel.SqlCEEngine.sh_DataTableDateUtile.Select("RandSters = false").Length - 1;
@@ -313,7 +315,7 @@ public static void DoApply()
 					sh_DataRow["StersDe"] = System.DBNull.Value;
 					sh_DataRow["OperatDe"] = "User";
 					sh_DataRow["InData"] = DateTime.Now;
-					sh_DataRow["Firma"] = sh_DataTableSurogatInstalatori.Rows[sh_i]["Firma"];
+					sh_DataRow["Firma"] = sh_DataTableSurogatInstalatori.Rows[sh_i]["Firma"].ToString() == "" ? sh_IdInregistrareInDB : sh_DataTableSurogatInstalatori.Rows[sh_i]["Firma"];
 					sh_DataRow["Nume"] = sh_DataTableSurogatInstalatori.Rows[sh_i]["Nume"];
 					sh_DataRow["AutTipProExe"] = sh_DataTableSurogatInstalatori.Rows[sh_i]["AutTipProExe"];
 					sh_DataRow["AutTip"] = sh_DataTableSurogatInstalatori.Rows[sh_i]["AutTip"];
