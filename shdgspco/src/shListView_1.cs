@@ -44,6 +44,20 @@ namespace shdgspco.shListView_1
             AplicaUmbrire();
         }
 
+        /// <summary>
+        /// Items added before the list has its window are sorted all at once when it gets one;
+        /// the sorter first learns their order here, so equal items stay in the order added.
+        /// </summary>
+        protected override void CreateHandle()
+        {
+            ListViewColumnSorter sortator = this.ListViewItemSorter as ListViewColumnSorter;
+            if (sortator != null)
+            {
+                foreach (ListViewItem item in this.Items) sortator.Ordine(item);
+            }
+            base.CreateHandle();
+        }
+
         protected override void OnHandleCreated(EventArgs e)
         {
             base.OnHandleCreated(e);

@@ -38,6 +38,24 @@ namespace Parts.Tests
             Assert.Equal(new[] { "1", "3", "2" }, lista.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
         }
 
+        [Fact]
+        public void FaraColoanaAleasaListaPastreazaOrdineaAdaugarii()
+        {
+            // As the open-dossier list: sorter attached and Sorting set before the rows are added
+            // one by one; the last added (newest) row must stay last.
+            shListView_1 lista = new shListView_1();
+            lista.View = View.Details;
+            lista.Columns.Add("Nr");
+            ListViewColumnSorter sortator = new ListViewColumnSorter();
+            lista.ListViewItemSorter = sortator;
+            lista.Sorting = SortOrder.Ascending;
+            IntPtr fereastra = lista.Handle;
+            for (int i = 1; i <= 40; i++) lista.Items.AddRange(new[] { new ListViewItem(i.ToString()) });
+
+            Assert.Equal(Enumerable.Range(1, 40).Select(i => i.ToString()).ToArray(),
+                lista.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray());
+        }
+
         /// <summary>The ribbon with the mouse click a user gives it.</summary>
         class RibbonApasat : Ribbon
         {
