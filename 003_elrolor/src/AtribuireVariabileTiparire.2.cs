@@ -35,10 +35,14 @@ namespace elrolor
 
         }
 
+        /// <summary>
+        /// The program folder, where the sketch templates ship beside this assembly; it ends with
+        /// the platform's directory separator.
+        /// </summary>
         [STAThreadAttribute()]
         public static string sh_CaleAplicatie()
         {
-            return (new DirectoryInfo(Application.StartupPath + @"\")).ToString();
+            return (new DirectoryInfo(Path.GetDirectoryName(typeof(AtribuireVariabileTiparire).Assembly.Location) + Path.DirectorySeparatorChar)).ToString();
         }
 
         public static void CalculDistante()
