@@ -11,7 +11,6 @@ using quavivel;
 using shdgprda;
 using velletro;
 using shdgspco;
-using shdgvaco;
 
 namespace norlaria
     {

@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using welverel;
 using shdgprda;
-using shdgvaco;
 using shdgspco;
 using shdgexpa;
 
@@ -61,10 +60,9 @@ namespace norlaria
                 if (sh_PrIdKey == "DosarNouDuplicat")
                     sh_textBoxProiect2 = sh_textBoxProiect2 + "_A";
                 sh_Rand["Numar2"] = sh_textBoxProiect2;
-                // For a duplicate, sh_CodLinie is moved to the new key so that later saves in the
-                // update branch edit the copy rather than the source file.
-                if (sh_PrIdKey == "DosarNouDuplicat")
-                    sh_CodLinie = sh_PrIdKeyNou;
+                // sh_CodLinie is moved to the new key so that later saves in the update branch
+                // edit this row (for a duplicate, the copy rather than the source file).
+                sh_CodLinie = sh_PrIdKeyNou;
                 // Convert.ToDateTime throws FormatException on text it cannot parse. Every date
                 // field below has the same requirement.
                 sh_Rand["DataDos"] = Convert.ToDateTime(sh_dateTimePickerDataProiect);

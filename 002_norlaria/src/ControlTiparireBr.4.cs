@@ -19,7 +19,7 @@ namespace norlaria
         {
             // Editions "0" and "1" count different sets of boxes. For any other value of sh_Editie
             // neither branch runs and the print button keeps its previous state.
-            if (this.sh_Editie == "0")
+            if (sh_Editie == "0")
             {
                 // Edition "0" ignores boxes 08, 10, 17, 20, 22, 31, 33, 40, 41 and 42. A tick on
                 // any of these alone leaves print disabled in this edition.
@@ -35,7 +35,7 @@ namespace norlaria
 
             // This is a separate if, not an else. Both blocks are read, but sh_Editie can match
             // only one of them.
-            if (this.sh_Editie == "1")
+            if (sh_Editie == "1")
             {
                 // Edition "1" counts every box that the select-all handler sets. This list must be
                 // kept in step with the box set in checkBoxBrTot_CheckedChanged.
@@ -86,7 +86,7 @@ namespace norlaria
         {
             // This mirrors TiparireVerificare, but the box lists here are kept separately. The
             // same ticks can enable print and leave preview disabled.
-            if (this.sh_Editie == "0")
+            if (sh_Editie == "0")
             {
                 // Preview for edition "0" ignores the same boxes that the print check ignores in
                 // edition "0".
@@ -103,7 +103,7 @@ namespace norlaria
             // Preview for edition "1" still ignores boxes 10, 17, 22, 33, 40, 41 and 42, although
             // the print check counts them. With only box 40 ticked, print is enabled and preview
             // is not.
-            if (this.sh_Editie == "1")
+            if (sh_Editie == "1")
             {
                 if (this.checkBoxBrP01_2.Checked == true || this.checkBoxBrP02_2.Checked == true || this.checkBoxBrP03_2.Checked == true || this.checkBoxBrP04_2.Checked == true || this.checkBoxBrP05_2.Checked == true || this.checkBoxBrP06_2.Checked == true || this.checkBoxBrP07_2.Checked == true || this.checkBoxBrP08_2.Checked == true || this.checkBoxBrP09_2.Checked == true || this.checkBoxBrP11_2.Checked == true || this.checkBoxBrP12_2.Checked == true || this.checkBoxBrP13_2.Checked == true || this.checkBoxBrP14_2.Checked == true || this.checkBoxBrP49_2.Checked == true || this.checkBoxBrP15_2.Checked == true || this.checkBoxBrP52_2.Checked == true || this.checkBoxBrP43_2.Checked == true || this.checkBoxBrP46_2.Checked == true || this.checkBoxBrP16_2.Checked == true || this.checkBoxBrP56_2.Checked == true || this.checkBoxBrP18_2.Checked == true || this.checkBoxBrP19_2.Checked == true || this.checkBoxBrP20_2.Checked == true || this.checkBoxBrP21_2.Checked == true || this.checkBoxBrP23_2.Checked == true || this.checkBoxBrP24_2.Checked == true || this.checkBoxBrP25_2.Checked == true || this.checkBoxBrP26_2.Checked == true || this.checkBoxBrP50_2.Checked == true || this.checkBoxBrP27_2.Checked == true || this.checkBoxBrP53_2.Checked == true || this.checkBoxBrP44_2.Checked == true || this.checkBoxBrP47_2.Checked == true || this.checkBoxBrP28_2.Checked == true || this.checkBoxBrP29_2.Checked == true || this.checkBoxBrP30_2.Checked == true || this.checkBoxBrP31_2.Checked == true || this.checkBoxBrP32_2.Checked == true || this.checkBoxBrP34_2.Checked == true || this.checkBoxBrP35_2.Checked == true || this.checkBoxBrP36_2.Checked == true || this.checkBoxBrP37_2.Checked == true || this.checkBoxBrP51_2.Checked == true || this.checkBoxBrP38_2.Checked == true || this.checkBoxBrP54_2.Checked == true || this.checkBoxBrP45_2.Checked == true || this.checkBoxBrP48_2.Checked == true || this.checkBoxBrP39_2.Checked == true || this.checkBoxBrP55_2.Checked == true)
                 {

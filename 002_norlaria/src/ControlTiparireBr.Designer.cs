@@ -750,14 +750,6 @@ namespace norlaria
 
         #region Aditional_Functions
 
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
 
         #endregion
         #endregion

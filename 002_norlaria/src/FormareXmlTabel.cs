@@ -8,7 +8,6 @@ using shdgprda;
 using elrolor;
 using quavivel;
 using velletro;
-using shdgvaco;
 
 using System.IO;  // has BufferedStream
 using System.Text; //has StringBuilder in it
