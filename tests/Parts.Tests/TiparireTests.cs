@@ -1,0 +1,148 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using elrolor;
+using norlaria;
+using quavivel;
+using shdgfoti;
+using welverel;
+using Xunit;
+
+namespace Parts.Tests
+{
+    /// <summary>
+    /// Printing as the program joins it: the open dossier is copied into the print fields
+    /// (CreeareDateTiparire), the selection panel's writers leave the page layouts, and the page
+    /// renderer draws them on a printer.
+    /// </summary>
+    [Collection("Setari")]
+    public class TiparireTests
+    {
+        const string Filigran = "FILIGRAN";
+
+        public TiparireTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ro-RO");
+        }
+
+        /// <summary>A new database seeded as at start-up, a new dossier, the print texts loaded.</summary>
+        static void DosarDeschis(bool inregistrat)
+        {
+            string dir = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "dosare-" + Guid.NewGuid().ToString("N")) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            IniDatScrie.sh_CaleDBInit = dir;
+            IniDatScrie.sh_NumeDBInit = "shdgdb.sdf";
+            IniDatScrie.sh_MemoDate();
+            SqlCEEngine.CreateEntireDatabase();
+            welverel.Utile.UpgradeDatabase();
+            welverel.Utile.PopuleazaTableleGoale();
+            SqlCEEngine.ReadTableDateUtile();
+            SqlCEEngine.ReadTableOperatori();
+            AtribuireVariabileTiparire.IncarcaTexteDinLanguage();
+            AtribuireVariabileTiparire.sh_Text1040 = Filigran;
+
+            AtribuireVariabile.DosarNou();
+            AtribuireVariabile.sh_ProgInreg = inregistrat;
+            AtribuireVariabile.sh_textBoxBeneficiar = "Ion Popescu";
+            AtribuireVariabile.sh_textBoxAbonat = "Ion Popescu";
+            ControlTiparireBr.sh_Editie = "1";
+            foreach (var camp in typeof(AtribuireVariabile).GetFields().Where(f => f.Name.StartsWith("sh_checkBoxBrP") && f.Name.EndsWith("_2")))
+                camp.SetValue(null, "0");
+            AtribuireVariabile.sh_checkBoxBrP01_2 = "1";   // cover (shdgd046)
+            AtribuireVariabile.sh_checkBoxBrP06_2 = "1";   // payment statement (shdgd051)
+            StergerePaginiExistente.StergerePagini();
+        }
+
+        static List<string> PaginiScrise()
+        {
+            ControlTiparireBr.FormareDateTiparire();
+            return WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini());
+        }
+
+        static List<Bitmap> Previzualizare(WeSeRe randare)
+        {
+            PreviewPrintController previzualizare = new PreviewPrintController();
+            randare.sh_Document.PrintController = previzualizare;
+            randare.sh_Document.Print();
+            return previzualizare.GetPreviewPageInfo().Select(p => new Bitmap(p.Image)).ToList();
+        }
+
+        static int PixeliArgintii(Bitmap b)
+        {
+            int n = 0;
+            for (int y = 0; y < b.Height; y += 3)
+                for (int x = 0; x < b.Width; x += 3)
+                {
+                    Color c = b.GetPixel(x, y);
+                    if (c.A > 0 && Math.Abs(c.R - 192) < 3 && Math.Abs(c.G - 192) < 3 && Math.Abs(c.B - 192) < 3) n++;
+                }
+            return n;
+        }
+
+        static string Rulare(string program, string argumente)
+        {
+            ProcessStartInfo start = new ProcessStartInfo(program, argumente) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            try
+            {
+                using (Process p = Process.Start(start)) { string iesire = p.StandardOutput.ReadToEnd(); p.WaitForExit(); return p.ExitCode == 0 ? iesire : null; }
+            }
+            catch (System.ComponentModel.Win32Exception) { return null; }
+        }
+
+        [Fact]
+        public void TiparireaRapidaDaOSinguraLucrareCuAmbeleDocumente()
+        {
+            DosarDeschis(true);
+            List<string> pagini = PaginiScrise();
+
+            Assert.Equal(new[] { "shdgd046.xml", "shdgd051.xml" }, pagini.Select(Path.GetFileName).OrderBy(n => n));
+            Assert.Contains("Ion Popescu", File.ReadAllText(pagini.Single(f => f.EndsWith("shdgd051.xml"))));
+            WeSeRe randare = new WeSeRe(pagini);
+            Assert.Equal(2, randare.sh_NumarPagini);
+
+            // With the CUPS PDF printer (install.sh), a fast print is one job of two pages.
+            string imprimanta = new PrinterSettings().PrinterName;
+            string pdfDir = "/root/PDF";
+            if (Rulare("lpstat", "-r") == null || imprimanta != "PDF" || !Directory.Exists(pdfDir))
+            {
+                Assert.Equal(2, Previzualizare(randare).Count);
+                return;
+            }
+            HashSet<string> inainte = new HashSet<string>(Directory.GetFiles(pdfDir));
+            randare.sh_Document.PrintController = new StandardPrintController();
+            randare.sh_Document.Print();
+            string[] noi = new string[0];
+            for (int i = 0; i < 60 && noi.Length == 0; i++)
+            {
+                Thread.Sleep(500);
+                noi = Directory.GetFiles(pdfDir).Where(f => !inainte.Contains(f)).ToArray();
+            }
+            Thread.Sleep(1000);
+            Assert.Single(noi);
+            Assert.Contains("Pages:           2", Rulare("pdfinfo", "\"" + noi[0] + "\""));
+        }
+
+        [Fact]
+        public void FiligranulApareDoarPentruProgramulNeinregistrat()
+        {
+            DosarDeschis(false);
+            string neinregistrat = File.ReadAllText(PaginiScrise().First(f => f.EndsWith("shdgd046.xml")));
+            int argintiu = Previzualizare(new WeSeRe(WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini()).Where(f => f.EndsWith("shdgd046.xml")))).Sum(PixeliArgintii);
+
+            DosarDeschis(true);
+            string inregistrat = File.ReadAllText(PaginiScrise().First(f => f.EndsWith("shdgd046.xml")));
+            int argintiuInregistrat = Previzualizare(new WeSeRe(WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini()).Where(f => f.EndsWith("shdgd046.xml")))).Sum(PixeliArgintii);
+
+            Assert.Contains(Filigran, neinregistrat);
+            Assert.True(argintiu > 100, "silver pixels: " + argintiu);
+            Assert.DoesNotContain(Filigran, inregistrat);
+            Assert.Equal(0, argintiuInregistrat);
+        }
+    }
+}
