@@ -43,6 +43,17 @@ namespace norlaria
             this.textBoxBeneficiar = new System.Windows.Forms.TextBox();
             this.label05 = new System.Windows.Forms.Label();
             this.textBoxAbonat = new System.Windows.Forms.TextBox();
+            this.label41 = new System.Windows.Forms.Label();
+            this.comboBoxTarif = new System.Windows.Forms.ComboBox();
+            this.label42 = new System.Windows.Forms.Label();
+            this.comboBoxOperator = new System.Windows.Forms.ComboBox();
+            this.label43 = new System.Windows.Forms.Label();
+            this.comboBoxProiectant = new System.Windows.Forms.ComboBox();
+            this.comboBoxInstAutoProi = new System.Windows.Forms.ComboBox();
+            this.label44 = new System.Windows.Forms.Label();
+            this.comboBoxExecutant = new System.Windows.Forms.ComboBox();
+            this.comboBoxInstAutoExec = new System.Windows.Forms.ComboBox();
+            this.comboBoxRespAQ = new System.Windows.Forms.ComboBox();
             this.groupBoxDS = new System.Windows.Forms.GroupBox();
             this.comboBoxDSPreStr = new System.Windows.Forms.ComboBox();
             this.label06 = new System.Windows.Forms.Label();
@@ -120,17 +131,6 @@ namespace norlaria
             this.textBoxTelefon = new System.Windows.Forms.TextBox();
             this.label40 = new System.Windows.Forms.Label();
             this.textBoxFax = new System.Windows.Forms.TextBox();
-            this.label41 = new System.Windows.Forms.Label();
-            this.comboBoxTarif = new System.Windows.Forms.ComboBox();
-            this.label42 = new System.Windows.Forms.Label();
-            this.comboBoxOperator = new System.Windows.Forms.ComboBox();
-            this.label43 = new System.Windows.Forms.Label();
-            this.comboBoxProiectant = new System.Windows.Forms.ComboBox();
-            this.comboBoxInstAutoProi = new System.Windows.Forms.ComboBox();
-            this.label44 = new System.Windows.Forms.Label();
-            this.comboBoxExecutant = new System.Windows.Forms.ComboBox();
-            this.comboBoxInstAutoExec = new System.Windows.Forms.ComboBox();
-            this.comboBoxRespAQ = new System.Windows.Forms.ComboBox();
             this.buttonContractAcces = new System.Windows.Forms.Button();
             this.buttonReceptori = new System.Windows.Forms.Button();
             this.buttonMateriale = new System.Windows.Forms.Button();
@@ -156,6 +156,7 @@ namespace norlaria
             this.label01.Size = new System.Drawing.Size(126, 17);
             this.label01.TabIndex = 0;
             this.label01.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label01.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxProiect1
             // 
@@ -172,6 +173,7 @@ namespace norlaria
             this.label02.Size = new System.Drawing.Size(126, 17);
             this.label02.TabIndex = 2;
             this.label02.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label02.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxProiect2
             // 
@@ -188,6 +190,7 @@ namespace norlaria
             this.label03.Size = new System.Drawing.Size(126, 17);
             this.label03.TabIndex = 4;
             this.label03.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label03.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerDataProiect
             // 
@@ -217,6 +220,7 @@ namespace norlaria
             this.groupBoxTipPersoana.Size = new System.Drawing.Size(166, 72);
             this.groupBoxTipPersoana.TabIndex = 7;
             this.groupBoxTipPersoana.TabStop = false;
+            this.groupBoxTipPersoana.BackColor = System.Drawing.Color.Transparent;
             // 
             // radioButtonPF
             // 
@@ -225,6 +229,7 @@ namespace norlaria
             this.radioButtonPF.Size = new System.Drawing.Size(150, 21);
             this.radioButtonPF.TabIndex = 8;
             this.radioButtonPF.UseVisualStyleBackColor = true;
+            this.radioButtonPF.BackColor = System.Drawing.Color.Transparent;
             this.radioButtonPF.CheckedChanged += new System.EventHandler(this.radioButtonPF_CheckedChanged);
             // 
             // radioButtonPJ
@@ -234,6 +239,7 @@ namespace norlaria
             this.radioButtonPJ.Size = new System.Drawing.Size(150, 21);
             this.radioButtonPJ.TabIndex = 9;
             this.radioButtonPJ.UseVisualStyleBackColor = true;
+            this.radioButtonPJ.BackColor = System.Drawing.Color.Transparent;
             this.radioButtonPJ.CheckedChanged += new System.EventHandler(this.radioButtonPJ_CheckedChanged);
             // 
             // label04
@@ -243,6 +249,7 @@ namespace norlaria
             this.label04.Size = new System.Drawing.Size(126, 17);
             this.label04.TabIndex = 10;
             this.label04.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label04.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBeneficiar
             // 
@@ -259,6 +266,7 @@ namespace norlaria
             this.label05.Size = new System.Drawing.Size(126, 17);
             this.label05.TabIndex = 12;
             this.label05.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label05.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxAbonat
             // 
@@ -267,6 +275,112 @@ namespace norlaria
             this.textBoxAbonat.Size = new System.Drawing.Size(190, 21);
             this.textBoxAbonat.TabIndex = 13;
             this.textBoxAbonat.TextChanged += new System.EventHandler(this.textBoxAbonat_TextChanged);
+            // 
+            // label41
+            // 
+            this.label41.Location = new System.Drawing.Point(8, 233);
+            this.label41.Name = "label41";
+            this.label41.Size = new System.Drawing.Size(126, 17);
+            this.label41.TabIndex = 14;
+            this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label41.BackColor = System.Drawing.Color.Transparent;
+            // 
+            // comboBoxTarif
+            // 
+            this.comboBoxTarif.Location = new System.Drawing.Point(138, 230);
+            this.comboBoxTarif.Name = "comboBoxTarif";
+            this.comboBoxTarif.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxTarif.TabIndex = 15;
+            this.comboBoxTarif.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxTarif.FormattingEnabled = true;
+            this.comboBoxTarif.SelectedIndexChanged += new System.EventHandler(this.comboBoxTarif_SelectedIndexChanged);
+            // 
+            // label42
+            // 
+            this.label42.Location = new System.Drawing.Point(8, 257);
+            this.label42.Name = "label42";
+            this.label42.Size = new System.Drawing.Size(126, 17);
+            this.label42.TabIndex = 16;
+            this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label42.BackColor = System.Drawing.Color.Transparent;
+            // 
+            // comboBoxOperator
+            // 
+            this.comboBoxOperator.Location = new System.Drawing.Point(138, 254);
+            this.comboBoxOperator.Name = "comboBoxOperator";
+            this.comboBoxOperator.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxOperator.TabIndex = 17;
+            this.comboBoxOperator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxOperator.FormattingEnabled = true;
+            this.comboBoxOperator.SelectedIndexChanged += new System.EventHandler(this.comboBoxOperator_SelectedIndexChanged);
+            // 
+            // label43
+            // 
+            this.label43.Location = new System.Drawing.Point(8, 281);
+            this.label43.Name = "label43";
+            this.label43.Size = new System.Drawing.Size(126, 17);
+            this.label43.TabIndex = 18;
+            this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label43.BackColor = System.Drawing.Color.Transparent;
+            // 
+            // comboBoxProiectant
+            // 
+            this.comboBoxProiectant.Location = new System.Drawing.Point(138, 278);
+            this.comboBoxProiectant.Name = "comboBoxProiectant";
+            this.comboBoxProiectant.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxProiectant.TabIndex = 19;
+            this.comboBoxProiectant.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxProiectant.FormattingEnabled = true;
+            this.comboBoxProiectant.SelectedIndexChanged += new System.EventHandler(this.comboBoxProiectant_SelectedIndexChanged);
+            // 
+            // comboBoxInstAutoProi
+            // 
+            this.comboBoxInstAutoProi.Location = new System.Drawing.Point(138, 302);
+            this.comboBoxInstAutoProi.Name = "comboBoxInstAutoProi";
+            this.comboBoxInstAutoProi.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxInstAutoProi.TabIndex = 20;
+            this.comboBoxInstAutoProi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxInstAutoProi.FormattingEnabled = true;
+            this.comboBoxInstAutoProi.SelectedIndexChanged += new System.EventHandler(this.comboBoxInstAutoProi_SelectedIndexChanged);
+            // 
+            // label44
+            // 
+            this.label44.Location = new System.Drawing.Point(8, 329);
+            this.label44.Name = "label44";
+            this.label44.Size = new System.Drawing.Size(126, 17);
+            this.label44.TabIndex = 21;
+            this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label44.BackColor = System.Drawing.Color.Transparent;
+            // 
+            // comboBoxExecutant
+            // 
+            this.comboBoxExecutant.Location = new System.Drawing.Point(138, 326);
+            this.comboBoxExecutant.Name = "comboBoxExecutant";
+            this.comboBoxExecutant.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxExecutant.TabIndex = 22;
+            this.comboBoxExecutant.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxExecutant.FormattingEnabled = true;
+            this.comboBoxExecutant.SelectedIndexChanged += new System.EventHandler(this.comboBoxExecutant_SelectedIndexChanged);
+            // 
+            // comboBoxInstAutoExec
+            // 
+            this.comboBoxInstAutoExec.Location = new System.Drawing.Point(138, 350);
+            this.comboBoxInstAutoExec.Name = "comboBoxInstAutoExec";
+            this.comboBoxInstAutoExec.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxInstAutoExec.TabIndex = 23;
+            this.comboBoxInstAutoExec.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxInstAutoExec.FormattingEnabled = true;
+            this.comboBoxInstAutoExec.SelectedIndexChanged += new System.EventHandler(this.comboBoxInstAutoExec_SelectedIndexChanged);
+            // 
+            // comboBoxRespAQ
+            // 
+            this.comboBoxRespAQ.Location = new System.Drawing.Point(138, 374);
+            this.comboBoxRespAQ.Name = "comboBoxRespAQ";
+            this.comboBoxRespAQ.Size = new System.Drawing.Size(190, 21);
+            this.comboBoxRespAQ.TabIndex = 24;
+            this.comboBoxRespAQ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxRespAQ.FormattingEnabled = true;
+            this.comboBoxRespAQ.SelectedIndexChanged += new System.EventHandler(this.comboBoxRespAQ_SelectedIndexChanged);
             // 
             // groupBoxDS
             // 
@@ -292,18 +406,19 @@ namespace norlaria
             this.groupBoxDS.Controls.Add(this.label15);
             this.groupBoxDS.Controls.Add(this.comboBoxDSJudet);
             this.groupBoxDS.Controls.Add(this.buttonCopiereLaPC);
-            this.groupBoxDS.Location = new System.Drawing.Point(8, 230);
+            this.groupBoxDS.Location = new System.Drawing.Point(340, 8);
             this.groupBoxDS.Name = "groupBoxDS";
             this.groupBoxDS.Size = new System.Drawing.Size(336, 318);
-            this.groupBoxDS.TabIndex = 14;
+            this.groupBoxDS.TabIndex = 25;
             this.groupBoxDS.TabStop = false;
+            this.groupBoxDS.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxDSPreStr
             // 
             this.comboBoxDSPreStr.Location = new System.Drawing.Point(138, 18);
             this.comboBoxDSPreStr.Name = "comboBoxDSPreStr";
             this.comboBoxDSPreStr.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxDSPreStr.TabIndex = 15;
+            this.comboBoxDSPreStr.TabIndex = 26;
             this.comboBoxDSPreStr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxDSPreStr.FormattingEnabled = true;
             this.comboBoxDSPreStr.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSPreStr_SelectedIndexChanged);
@@ -313,15 +428,16 @@ namespace norlaria
             this.label06.Location = new System.Drawing.Point(8, 45);
             this.label06.Name = "label06";
             this.label06.Size = new System.Drawing.Size(126, 17);
-            this.label06.TabIndex = 16;
+            this.label06.TabIndex = 27;
             this.label06.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label06.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSStr
             // 
             this.textBoxDSStr.Location = new System.Drawing.Point(138, 42);
             this.textBoxDSStr.Name = "textBoxDSStr";
             this.textBoxDSStr.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSStr.TabIndex = 17;
+            this.textBoxDSStr.TabIndex = 28;
             this.textBoxDSStr.TextChanged += new System.EventHandler(this.textBoxDSStr_TextChanged);
             // 
             // label07
@@ -329,15 +445,16 @@ namespace norlaria
             this.label07.Location = new System.Drawing.Point(8, 69);
             this.label07.Name = "label07";
             this.label07.Size = new System.Drawing.Size(126, 17);
-            this.label07.TabIndex = 18;
+            this.label07.TabIndex = 29;
             this.label07.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label07.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSNr
             // 
             this.textBoxDSNr.Location = new System.Drawing.Point(138, 66);
             this.textBoxDSNr.Name = "textBoxDSNr";
             this.textBoxDSNr.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSNr.TabIndex = 19;
+            this.textBoxDSNr.TabIndex = 30;
             this.textBoxDSNr.TextChanged += new System.EventHandler(this.textBoxDSNr_TextChanged);
             // 
             // label08
@@ -345,15 +462,16 @@ namespace norlaria
             this.label08.Location = new System.Drawing.Point(8, 93);
             this.label08.Name = "label08";
             this.label08.Size = new System.Drawing.Size(126, 17);
-            this.label08.TabIndex = 20;
+            this.label08.TabIndex = 31;
             this.label08.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label08.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSBl
             // 
             this.textBoxDSBl.Location = new System.Drawing.Point(138, 90);
             this.textBoxDSBl.Name = "textBoxDSBl";
             this.textBoxDSBl.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSBl.TabIndex = 21;
+            this.textBoxDSBl.TabIndex = 32;
             this.textBoxDSBl.TextChanged += new System.EventHandler(this.textBoxDSBl_TextChanged);
             // 
             // label09
@@ -361,15 +479,16 @@ namespace norlaria
             this.label09.Location = new System.Drawing.Point(8, 117);
             this.label09.Name = "label09";
             this.label09.Size = new System.Drawing.Size(126, 17);
-            this.label09.TabIndex = 22;
+            this.label09.TabIndex = 33;
             this.label09.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label09.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSSc
             // 
             this.textBoxDSSc.Location = new System.Drawing.Point(138, 114);
             this.textBoxDSSc.Name = "textBoxDSSc";
             this.textBoxDSSc.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSSc.TabIndex = 23;
+            this.textBoxDSSc.TabIndex = 34;
             this.textBoxDSSc.TextChanged += new System.EventHandler(this.textBoxDSSc_TextChanged);
             // 
             // label10
@@ -377,15 +496,16 @@ namespace norlaria
             this.label10.Location = new System.Drawing.Point(8, 141);
             this.label10.Name = "label10";
             this.label10.Size = new System.Drawing.Size(126, 17);
-            this.label10.TabIndex = 24;
+            this.label10.TabIndex = 35;
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label10.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSEt
             // 
             this.textBoxDSEt.Location = new System.Drawing.Point(138, 138);
             this.textBoxDSEt.Name = "textBoxDSEt";
             this.textBoxDSEt.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSEt.TabIndex = 25;
+            this.textBoxDSEt.TabIndex = 36;
             this.textBoxDSEt.TextChanged += new System.EventHandler(this.textBoxDSEt_TextChanged);
             // 
             // label11
@@ -393,15 +513,16 @@ namespace norlaria
             this.label11.Location = new System.Drawing.Point(8, 165);
             this.label11.Name = "label11";
             this.label11.Size = new System.Drawing.Size(126, 17);
-            this.label11.TabIndex = 26;
+            this.label11.TabIndex = 37;
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label11.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSAp
             // 
             this.textBoxDSAp.Location = new System.Drawing.Point(138, 162);
             this.textBoxDSAp.Name = "textBoxDSAp";
             this.textBoxDSAp.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSAp.TabIndex = 27;
+            this.textBoxDSAp.TabIndex = 38;
             this.textBoxDSAp.TextChanged += new System.EventHandler(this.textBoxDSAp_TextChanged);
             // 
             // label12
@@ -409,15 +530,16 @@ namespace norlaria
             this.label12.Location = new System.Drawing.Point(8, 189);
             this.label12.Name = "label12";
             this.label12.Size = new System.Drawing.Size(126, 17);
-            this.label12.TabIndex = 28;
+            this.label12.TabIndex = 39;
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label12.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSSect
             // 
             this.textBoxDSSect.Location = new System.Drawing.Point(138, 186);
             this.textBoxDSSect.Name = "textBoxDSSect";
             this.textBoxDSSect.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSSect.TabIndex = 29;
+            this.textBoxDSSect.TabIndex = 40;
             this.textBoxDSSect.TextChanged += new System.EventHandler(this.textBoxDSSect_TextChanged);
             // 
             // label13
@@ -425,15 +547,16 @@ namespace norlaria
             this.label13.Location = new System.Drawing.Point(8, 213);
             this.label13.Name = "label13";
             this.label13.Size = new System.Drawing.Size(126, 17);
-            this.label13.TabIndex = 30;
+            this.label13.TabIndex = 41;
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label13.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSLocalit
             // 
             this.textBoxDSLocalit.Location = new System.Drawing.Point(138, 210);
             this.textBoxDSLocalit.Name = "textBoxDSLocalit";
             this.textBoxDSLocalit.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSLocalit.TabIndex = 31;
+            this.textBoxDSLocalit.TabIndex = 42;
             this.textBoxDSLocalit.TextChanged += new System.EventHandler(this.textBoxDSLocalit_TextChanged);
             // 
             // label14
@@ -441,15 +564,16 @@ namespace norlaria
             this.label14.Location = new System.Drawing.Point(8, 237);
             this.label14.Name = "label14";
             this.label14.Size = new System.Drawing.Size(126, 17);
-            this.label14.TabIndex = 32;
+            this.label14.TabIndex = 43;
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label14.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDSCP
             // 
             this.textBoxDSCP.Location = new System.Drawing.Point(138, 234);
             this.textBoxDSCP.Name = "textBoxDSCP";
             this.textBoxDSCP.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDSCP.TabIndex = 33;
+            this.textBoxDSCP.TabIndex = 44;
             this.textBoxDSCP.TextChanged += new System.EventHandler(this.textBoxDSCP_TextChanged);
             // 
             // label15
@@ -457,15 +581,16 @@ namespace norlaria
             this.label15.Location = new System.Drawing.Point(8, 261);
             this.label15.Name = "label15";
             this.label15.Size = new System.Drawing.Size(126, 17);
-            this.label15.TabIndex = 34;
+            this.label15.TabIndex = 45;
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label15.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxDSJudet
             // 
             this.comboBoxDSJudet.Location = new System.Drawing.Point(138, 258);
             this.comboBoxDSJudet.Name = "comboBoxDSJudet";
             this.comboBoxDSJudet.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxDSJudet.TabIndex = 35;
+            this.comboBoxDSJudet.TabIndex = 46;
             this.comboBoxDSJudet.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxDSJudet.FormattingEnabled = true;
             this.comboBoxDSJudet.SelectedIndexChanged += new System.EventHandler(this.comboBoxDSJudet_SelectedIndexChanged);
@@ -475,7 +600,7 @@ namespace norlaria
             this.buttonCopiereLaPC.Location = new System.Drawing.Point(8, 282);
             this.buttonCopiereLaPC.Name = "buttonCopiereLaPC";
             this.buttonCopiereLaPC.Size = new System.Drawing.Size(320, 26);
-            this.buttonCopiereLaPC.TabIndex = 36;
+            this.buttonCopiereLaPC.TabIndex = 47;
             this.buttonCopiereLaPC.UseVisualStyleBackColor = true;
             this.buttonCopiereLaPC.Click += new System.EventHandler(this.buttonCopiereLaPC_Click);
             // 
@@ -503,18 +628,19 @@ namespace norlaria
             this.groupBoxPC.Controls.Add(this.label25);
             this.groupBoxPC.Controls.Add(this.comboBoxPCJudet);
             this.groupBoxPC.Controls.Add(this.buttonCopiereLaDS);
-            this.groupBoxPC.Location = new System.Drawing.Point(356, 8);
+            this.groupBoxPC.Location = new System.Drawing.Point(340, 332);
             this.groupBoxPC.Name = "groupBoxPC";
             this.groupBoxPC.Size = new System.Drawing.Size(336, 318);
-            this.groupBoxPC.TabIndex = 37;
+            this.groupBoxPC.TabIndex = 48;
             this.groupBoxPC.TabStop = false;
+            this.groupBoxPC.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxPCPreStr
             // 
             this.comboBoxPCPreStr.Location = new System.Drawing.Point(138, 18);
             this.comboBoxPCPreStr.Name = "comboBoxPCPreStr";
             this.comboBoxPCPreStr.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxPCPreStr.TabIndex = 38;
+            this.comboBoxPCPreStr.TabIndex = 49;
             this.comboBoxPCPreStr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxPCPreStr.FormattingEnabled = true;
             this.comboBoxPCPreStr.SelectedIndexChanged += new System.EventHandler(this.comboBoxPCPreStr_SelectedIndexChanged);
@@ -524,15 +650,16 @@ namespace norlaria
             this.label16.Location = new System.Drawing.Point(8, 45);
             this.label16.Name = "label16";
             this.label16.Size = new System.Drawing.Size(126, 17);
-            this.label16.TabIndex = 39;
+            this.label16.TabIndex = 50;
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label16.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCStr
             // 
             this.textBoxPCStr.Location = new System.Drawing.Point(138, 42);
             this.textBoxPCStr.Name = "textBoxPCStr";
             this.textBoxPCStr.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCStr.TabIndex = 40;
+            this.textBoxPCStr.TabIndex = 51;
             this.textBoxPCStr.TextChanged += new System.EventHandler(this.textBoxPCStr_TextChanged);
             // 
             // label17
@@ -540,15 +667,16 @@ namespace norlaria
             this.label17.Location = new System.Drawing.Point(8, 69);
             this.label17.Name = "label17";
             this.label17.Size = new System.Drawing.Size(126, 17);
-            this.label17.TabIndex = 41;
+            this.label17.TabIndex = 52;
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label17.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCNr
             // 
             this.textBoxPCNr.Location = new System.Drawing.Point(138, 66);
             this.textBoxPCNr.Name = "textBoxPCNr";
             this.textBoxPCNr.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCNr.TabIndex = 42;
+            this.textBoxPCNr.TabIndex = 53;
             this.textBoxPCNr.TextChanged += new System.EventHandler(this.textBoxPCNr_TextChanged);
             // 
             // label18
@@ -556,15 +684,16 @@ namespace norlaria
             this.label18.Location = new System.Drawing.Point(8, 93);
             this.label18.Name = "label18";
             this.label18.Size = new System.Drawing.Size(126, 17);
-            this.label18.TabIndex = 43;
+            this.label18.TabIndex = 54;
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label18.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCBl
             // 
             this.textBoxPCBl.Location = new System.Drawing.Point(138, 90);
             this.textBoxPCBl.Name = "textBoxPCBl";
             this.textBoxPCBl.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCBl.TabIndex = 44;
+            this.textBoxPCBl.TabIndex = 55;
             this.textBoxPCBl.TextChanged += new System.EventHandler(this.textBoxPCBl_TextChanged);
             // 
             // label19
@@ -572,15 +701,16 @@ namespace norlaria
             this.label19.Location = new System.Drawing.Point(8, 117);
             this.label19.Name = "label19";
             this.label19.Size = new System.Drawing.Size(126, 17);
-            this.label19.TabIndex = 45;
+            this.label19.TabIndex = 56;
             this.label19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label19.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCSc
             // 
             this.textBoxPCSc.Location = new System.Drawing.Point(138, 114);
             this.textBoxPCSc.Name = "textBoxPCSc";
             this.textBoxPCSc.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCSc.TabIndex = 46;
+            this.textBoxPCSc.TabIndex = 57;
             this.textBoxPCSc.TextChanged += new System.EventHandler(this.textBoxPCSc_TextChanged);
             // 
             // label20
@@ -588,15 +718,16 @@ namespace norlaria
             this.label20.Location = new System.Drawing.Point(8, 141);
             this.label20.Name = "label20";
             this.label20.Size = new System.Drawing.Size(126, 17);
-            this.label20.TabIndex = 47;
+            this.label20.TabIndex = 58;
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label20.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCEt
             // 
             this.textBoxPCEt.Location = new System.Drawing.Point(138, 138);
             this.textBoxPCEt.Name = "textBoxPCEt";
             this.textBoxPCEt.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCEt.TabIndex = 48;
+            this.textBoxPCEt.TabIndex = 59;
             this.textBoxPCEt.TextChanged += new System.EventHandler(this.textBoxPCEt_TextChanged);
             // 
             // label21
@@ -604,15 +735,16 @@ namespace norlaria
             this.label21.Location = new System.Drawing.Point(8, 165);
             this.label21.Name = "label21";
             this.label21.Size = new System.Drawing.Size(126, 17);
-            this.label21.TabIndex = 49;
+            this.label21.TabIndex = 60;
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label21.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCAp
             // 
             this.textBoxPCAp.Location = new System.Drawing.Point(138, 162);
             this.textBoxPCAp.Name = "textBoxPCAp";
             this.textBoxPCAp.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCAp.TabIndex = 50;
+            this.textBoxPCAp.TabIndex = 61;
             this.textBoxPCAp.TextChanged += new System.EventHandler(this.textBoxPCAp_TextChanged);
             // 
             // label22
@@ -620,15 +752,16 @@ namespace norlaria
             this.label22.Location = new System.Drawing.Point(8, 189);
             this.label22.Name = "label22";
             this.label22.Size = new System.Drawing.Size(126, 17);
-            this.label22.TabIndex = 51;
+            this.label22.TabIndex = 62;
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label22.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCSect
             // 
             this.textBoxPCSect.Location = new System.Drawing.Point(138, 186);
             this.textBoxPCSect.Name = "textBoxPCSect";
             this.textBoxPCSect.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCSect.TabIndex = 52;
+            this.textBoxPCSect.TabIndex = 63;
             this.textBoxPCSect.TextChanged += new System.EventHandler(this.textBoxPCSect_TextChanged);
             // 
             // label23
@@ -636,15 +769,16 @@ namespace norlaria
             this.label23.Location = new System.Drawing.Point(8, 213);
             this.label23.Name = "label23";
             this.label23.Size = new System.Drawing.Size(126, 17);
-            this.label23.TabIndex = 53;
+            this.label23.TabIndex = 64;
             this.label23.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label23.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCLocalit
             // 
             this.textBoxPCLocalit.Location = new System.Drawing.Point(138, 210);
             this.textBoxPCLocalit.Name = "textBoxPCLocalit";
             this.textBoxPCLocalit.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCLocalit.TabIndex = 54;
+            this.textBoxPCLocalit.TabIndex = 65;
             this.textBoxPCLocalit.TextChanged += new System.EventHandler(this.textBoxPCLocalit_TextChanged);
             // 
             // label24
@@ -652,15 +786,16 @@ namespace norlaria
             this.label24.Location = new System.Drawing.Point(8, 237);
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(126, 17);
-            this.label24.TabIndex = 55;
+            this.label24.TabIndex = 66;
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label24.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxPCCP
             // 
             this.textBoxPCCP.Location = new System.Drawing.Point(138, 234);
             this.textBoxPCCP.Name = "textBoxPCCP";
             this.textBoxPCCP.Size = new System.Drawing.Size(190, 21);
-            this.textBoxPCCP.TabIndex = 56;
+            this.textBoxPCCP.TabIndex = 67;
             this.textBoxPCCP.TextChanged += new System.EventHandler(this.textBoxPCCP_TextChanged);
             // 
             // label25
@@ -668,15 +803,16 @@ namespace norlaria
             this.label25.Location = new System.Drawing.Point(8, 261);
             this.label25.Name = "label25";
             this.label25.Size = new System.Drawing.Size(126, 17);
-            this.label25.TabIndex = 57;
+            this.label25.TabIndex = 68;
             this.label25.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label25.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxPCJudet
             // 
             this.comboBoxPCJudet.Location = new System.Drawing.Point(138, 258);
             this.comboBoxPCJudet.Name = "comboBoxPCJudet";
             this.comboBoxPCJudet.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxPCJudet.TabIndex = 58;
+            this.comboBoxPCJudet.TabIndex = 69;
             this.comboBoxPCJudet.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxPCJudet.FormattingEnabled = true;
             this.comboBoxPCJudet.SelectedIndexChanged += new System.EventHandler(this.comboBoxPCJudet_SelectedIndexChanged);
@@ -686,7 +822,7 @@ namespace norlaria
             this.buttonCopiereLaDS.Location = new System.Drawing.Point(8, 282);
             this.buttonCopiereLaDS.Name = "buttonCopiereLaDS";
             this.buttonCopiereLaDS.Size = new System.Drawing.Size(320, 26);
-            this.buttonCopiereLaDS.TabIndex = 59;
+            this.buttonCopiereLaDS.TabIndex = 70;
             this.buttonCopiereLaDS.UseVisualStyleBackColor = true;
             this.buttonCopiereLaDS.Click += new System.EventHandler(this.buttonCopiereLaDS_Click);
             // 
@@ -722,26 +858,28 @@ namespace norlaria
             this.groupBoxDA.Controls.Add(this.textBoxTelefon);
             this.groupBoxDA.Controls.Add(this.label40);
             this.groupBoxDA.Controls.Add(this.textBoxFax);
-            this.groupBoxDA.Location = new System.Drawing.Point(704, 8);
+            this.groupBoxDA.Location = new System.Drawing.Point(688, 8);
             this.groupBoxDA.Name = "groupBoxDA";
             this.groupBoxDA.Size = new System.Drawing.Size(336, 384);
-            this.groupBoxDA.TabIndex = 60;
+            this.groupBoxDA.TabIndex = 71;
             this.groupBoxDA.TabStop = false;
+            this.groupBoxDA.BackColor = System.Drawing.Color.Transparent;
             // 
             // label26
             // 
             this.label26.Location = new System.Drawing.Point(8, 21);
             this.label26.Name = "label26";
             this.label26.Size = new System.Drawing.Size(126, 17);
-            this.label26.TabIndex = 61;
+            this.label26.TabIndex = 72;
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label26.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCISN
             // 
             this.textBoxCISN.Location = new System.Drawing.Point(138, 18);
             this.textBoxCISN.Name = "textBoxCISN";
             this.textBoxCISN.Size = new System.Drawing.Size(190, 21);
-            this.textBoxCISN.TabIndex = 62;
+            this.textBoxCISN.TabIndex = 73;
             this.textBoxCISN.TextChanged += new System.EventHandler(this.textBoxCISN_TextChanged);
             // 
             // label27
@@ -749,15 +887,16 @@ namespace norlaria
             this.label27.Location = new System.Drawing.Point(8, 45);
             this.label27.Name = "label27";
             this.label27.Size = new System.Drawing.Size(126, 17);
-            this.label27.TabIndex = 63;
+            this.label27.TabIndex = 74;
             this.label27.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label27.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCICNP
             // 
             this.textBoxCICNP.Location = new System.Drawing.Point(138, 42);
             this.textBoxCICNP.Name = "textBoxCICNP";
             this.textBoxCICNP.Size = new System.Drawing.Size(190, 21);
-            this.textBoxCICNP.TabIndex = 64;
+            this.textBoxCICNP.TabIndex = 75;
             this.textBoxCICNP.TextChanged += new System.EventHandler(this.textBoxCICNP_TextChanged);
             // 
             // label28
@@ -765,15 +904,16 @@ namespace norlaria
             this.label28.Location = new System.Drawing.Point(8, 69);
             this.label28.Name = "label28";
             this.label28.Size = new System.Drawing.Size(126, 17);
-            this.label28.TabIndex = 65;
+            this.label28.TabIndex = 76;
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label28.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerCIDE
             // 
             this.dateTimePickerCIDE.Location = new System.Drawing.Point(138, 66);
             this.dateTimePickerCIDE.Name = "dateTimePickerCIDE";
             this.dateTimePickerCIDE.Size = new System.Drawing.Size(190, 21);
-            this.dateTimePickerCIDE.TabIndex = 66;
+            this.dateTimePickerCIDE.TabIndex = 77;
             this.dateTimePickerCIDE.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dateTimePickerCIDE.ValueChanged += new System.EventHandler(this.dateTimePickerCIDE_ValueChanged);
             // 
@@ -782,15 +922,16 @@ namespace norlaria
             this.label29.Location = new System.Drawing.Point(8, 93);
             this.label29.Name = "label29";
             this.label29.Size = new System.Drawing.Size(126, 17);
-            this.label29.TabIndex = 67;
+            this.label29.TabIndex = 78;
             this.label29.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label29.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCISEIP
             // 
             this.textBoxCISEIP.Location = new System.Drawing.Point(138, 90);
             this.textBoxCISEIP.Name = "textBoxCISEIP";
             this.textBoxCISEIP.Size = new System.Drawing.Size(190, 21);
-            this.textBoxCISEIP.TabIndex = 68;
+            this.textBoxCISEIP.TabIndex = 79;
             this.textBoxCISEIP.TextChanged += new System.EventHandler(this.textBoxCISEIP_TextChanged);
             // 
             // label30
@@ -798,15 +939,16 @@ namespace norlaria
             this.label30.Location = new System.Drawing.Point(8, 117);
             this.label30.Name = "label30";
             this.label30.Size = new System.Drawing.Size(126, 17);
-            this.label30.TabIndex = 69;
+            this.label30.TabIndex = 80;
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label30.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxRepLeg
             // 
             this.textBoxRepLeg.Location = new System.Drawing.Point(138, 114);
             this.textBoxRepLeg.Name = "textBoxRepLeg";
             this.textBoxRepLeg.Size = new System.Drawing.Size(190, 21);
-            this.textBoxRepLeg.TabIndex = 70;
+            this.textBoxRepLeg.TabIndex = 81;
             this.textBoxRepLeg.TextChanged += new System.EventHandler(this.textBoxRepLeg_TextChanged);
             // 
             // label31
@@ -814,15 +956,16 @@ namespace norlaria
             this.label31.Location = new System.Drawing.Point(8, 141);
             this.label31.Name = "label31";
             this.label31.Size = new System.Drawing.Size(126, 17);
-            this.label31.TabIndex = 71;
+            this.label31.TabIndex = 82;
             this.label31.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label31.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxRegCom
             // 
             this.textBoxRegCom.Location = new System.Drawing.Point(138, 138);
             this.textBoxRegCom.Name = "textBoxRegCom";
             this.textBoxRegCom.Size = new System.Drawing.Size(190, 21);
-            this.textBoxRegCom.TabIndex = 72;
+            this.textBoxRegCom.TabIndex = 83;
             this.textBoxRegCom.TextChanged += new System.EventHandler(this.textBoxRegCom_TextChanged);
             // 
             // label32
@@ -830,15 +973,16 @@ namespace norlaria
             this.label32.Location = new System.Drawing.Point(8, 165);
             this.label32.Name = "label32";
             this.label32.Size = new System.Drawing.Size(126, 17);
-            this.label32.TabIndex = 73;
+            this.label32.TabIndex = 84;
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label32.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCIF
             // 
             this.textBoxCIF.Location = new System.Drawing.Point(138, 162);
             this.textBoxCIF.Name = "textBoxCIF";
             this.textBoxCIF.Size = new System.Drawing.Size(190, 21);
-            this.textBoxCIF.TabIndex = 74;
+            this.textBoxCIF.TabIndex = 85;
             this.textBoxCIF.TextChanged += new System.EventHandler(this.textBoxCIF_TextChanged);
             // 
             // label33
@@ -846,15 +990,16 @@ namespace norlaria
             this.label33.Location = new System.Drawing.Point(8, 189);
             this.label33.Name = "label33";
             this.label33.Size = new System.Drawing.Size(126, 17);
-            this.label33.TabIndex = 75;
+            this.label33.TabIndex = 86;
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label33.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxCalDes
             // 
             this.comboBoxCalDes.Location = new System.Drawing.Point(138, 186);
             this.comboBoxCalDes.Name = "comboBoxCalDes";
             this.comboBoxCalDes.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxCalDes.TabIndex = 76;
+            this.comboBoxCalDes.TabIndex = 87;
             this.comboBoxCalDes.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBoxCalDes.FormattingEnabled = true;
             this.comboBoxCalDes.SelectedIndexChanged += new System.EventHandler(this.comboBoxCalDes_SelectedIndexChanged);
@@ -864,15 +1009,16 @@ namespace norlaria
             this.label34.Location = new System.Drawing.Point(8, 213);
             this.label34.Name = "label34";
             this.label34.Size = new System.Drawing.Size(126, 17);
-            this.label34.TabIndex = 77;
+            this.label34.TabIndex = 88;
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label34.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBanca
             // 
             this.textBoxBanca.Location = new System.Drawing.Point(138, 210);
             this.textBoxBanca.Name = "textBoxBanca";
             this.textBoxBanca.Size = new System.Drawing.Size(190, 21);
-            this.textBoxBanca.TabIndex = 78;
+            this.textBoxBanca.TabIndex = 89;
             this.textBoxBanca.TextChanged += new System.EventHandler(this.textBoxBanca_TextChanged);
             // 
             // label35
@@ -880,15 +1026,16 @@ namespace norlaria
             this.label35.Location = new System.Drawing.Point(8, 237);
             this.label35.Name = "label35";
             this.label35.Size = new System.Drawing.Size(126, 17);
-            this.label35.TabIndex = 79;
+            this.label35.TabIndex = 90;
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label35.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDirGen
             // 
             this.textBoxDirGen.Location = new System.Drawing.Point(138, 234);
             this.textBoxDirGen.Name = "textBoxDirGen";
             this.textBoxDirGen.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDirGen.TabIndex = 80;
+            this.textBoxDirGen.TabIndex = 91;
             this.textBoxDirGen.TextChanged += new System.EventHandler(this.textBoxDirGen_TextChanged);
             // 
             // label36
@@ -896,15 +1043,16 @@ namespace norlaria
             this.label36.Location = new System.Drawing.Point(8, 261);
             this.label36.Name = "label36";
             this.label36.Size = new System.Drawing.Size(126, 17);
-            this.label36.TabIndex = 81;
+            this.label36.TabIndex = 92;
             this.label36.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label36.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBancaCont
             // 
             this.textBoxBancaCont.Location = new System.Drawing.Point(138, 258);
             this.textBoxBancaCont.Name = "textBoxBancaCont";
             this.textBoxBancaCont.Size = new System.Drawing.Size(190, 21);
-            this.textBoxBancaCont.TabIndex = 82;
+            this.textBoxBancaCont.TabIndex = 93;
             this.textBoxBancaCont.TextChanged += new System.EventHandler(this.textBoxBancaCont_TextChanged);
             // 
             // label37
@@ -912,15 +1060,16 @@ namespace norlaria
             this.label37.Location = new System.Drawing.Point(8, 285);
             this.label37.Name = "label37";
             this.label37.Size = new System.Drawing.Size(126, 17);
-            this.label37.TabIndex = 83;
+            this.label37.TabIndex = 94;
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label37.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDirEco
             // 
             this.textBoxDirEco.Location = new System.Drawing.Point(138, 282);
             this.textBoxDirEco.Name = "textBoxDirEco";
             this.textBoxDirEco.Size = new System.Drawing.Size(190, 21);
-            this.textBoxDirEco.TabIndex = 84;
+            this.textBoxDirEco.TabIndex = 95;
             this.textBoxDirEco.TextChanged += new System.EventHandler(this.textBoxDirEco_TextChanged);
             // 
             // label38
@@ -928,15 +1077,16 @@ namespace norlaria
             this.label38.Location = new System.Drawing.Point(8, 309);
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(126, 17);
-            this.label38.TabIndex = 85;
+            this.label38.TabIndex = 96;
             this.label38.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label38.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxEmail
             // 
             this.textBoxEmail.Location = new System.Drawing.Point(138, 306);
             this.textBoxEmail.Name = "textBoxEmail";
             this.textBoxEmail.Size = new System.Drawing.Size(190, 21);
-            this.textBoxEmail.TabIndex = 86;
+            this.textBoxEmail.TabIndex = 97;
             this.textBoxEmail.TextChanged += new System.EventHandler(this.textBoxEmail_TextChanged);
             // 
             // label39
@@ -944,15 +1094,16 @@ namespace norlaria
             this.label39.Location = new System.Drawing.Point(8, 333);
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(126, 17);
-            this.label39.TabIndex = 87;
+            this.label39.TabIndex = 98;
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label39.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxTelefon
             // 
             this.textBoxTelefon.Location = new System.Drawing.Point(138, 330);
             this.textBoxTelefon.Name = "textBoxTelefon";
             this.textBoxTelefon.Size = new System.Drawing.Size(190, 21);
-            this.textBoxTelefon.TabIndex = 88;
+            this.textBoxTelefon.TabIndex = 99;
             this.textBoxTelefon.TextChanged += new System.EventHandler(this.textBoxTelefon_TextChanged);
             // 
             // label40
@@ -960,122 +1111,21 @@ namespace norlaria
             this.label40.Location = new System.Drawing.Point(8, 357);
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(126, 17);
-            this.label40.TabIndex = 89;
+            this.label40.TabIndex = 100;
             this.label40.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label40.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFax
             // 
             this.textBoxFax.Location = new System.Drawing.Point(138, 354);
             this.textBoxFax.Name = "textBoxFax";
             this.textBoxFax.Size = new System.Drawing.Size(190, 21);
-            this.textBoxFax.TabIndex = 90;
+            this.textBoxFax.TabIndex = 101;
             this.textBoxFax.TextChanged += new System.EventHandler(this.textBoxFax_TextChanged);
-            // 
-            // label41
-            // 
-            this.label41.Location = new System.Drawing.Point(704, 401);
-            this.label41.Name = "label41";
-            this.label41.Size = new System.Drawing.Size(126, 17);
-            this.label41.TabIndex = 91;
-            this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // comboBoxTarif
-            // 
-            this.comboBoxTarif.Location = new System.Drawing.Point(834, 398);
-            this.comboBoxTarif.Name = "comboBoxTarif";
-            this.comboBoxTarif.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxTarif.TabIndex = 92;
-            this.comboBoxTarif.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxTarif.FormattingEnabled = true;
-            this.comboBoxTarif.SelectedIndexChanged += new System.EventHandler(this.comboBoxTarif_SelectedIndexChanged);
-            // 
-            // label42
-            // 
-            this.label42.Location = new System.Drawing.Point(704, 425);
-            this.label42.Name = "label42";
-            this.label42.Size = new System.Drawing.Size(126, 17);
-            this.label42.TabIndex = 93;
-            this.label42.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // comboBoxOperator
-            // 
-            this.comboBoxOperator.Location = new System.Drawing.Point(834, 422);
-            this.comboBoxOperator.Name = "comboBoxOperator";
-            this.comboBoxOperator.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxOperator.TabIndex = 94;
-            this.comboBoxOperator.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxOperator.FormattingEnabled = true;
-            this.comboBoxOperator.SelectedIndexChanged += new System.EventHandler(this.comboBoxOperator_SelectedIndexChanged);
-            // 
-            // label43
-            // 
-            this.label43.Location = new System.Drawing.Point(704, 449);
-            this.label43.Name = "label43";
-            this.label43.Size = new System.Drawing.Size(126, 17);
-            this.label43.TabIndex = 95;
-            this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // comboBoxProiectant
-            // 
-            this.comboBoxProiectant.Location = new System.Drawing.Point(834, 446);
-            this.comboBoxProiectant.Name = "comboBoxProiectant";
-            this.comboBoxProiectant.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxProiectant.TabIndex = 96;
-            this.comboBoxProiectant.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxProiectant.FormattingEnabled = true;
-            this.comboBoxProiectant.SelectedIndexChanged += new System.EventHandler(this.comboBoxProiectant_SelectedIndexChanged);
-            // 
-            // comboBoxInstAutoProi
-            // 
-            this.comboBoxInstAutoProi.Location = new System.Drawing.Point(834, 470);
-            this.comboBoxInstAutoProi.Name = "comboBoxInstAutoProi";
-            this.comboBoxInstAutoProi.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxInstAutoProi.TabIndex = 97;
-            this.comboBoxInstAutoProi.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxInstAutoProi.FormattingEnabled = true;
-            this.comboBoxInstAutoProi.SelectedIndexChanged += new System.EventHandler(this.comboBoxInstAutoProi_SelectedIndexChanged);
-            // 
-            // label44
-            // 
-            this.label44.Location = new System.Drawing.Point(704, 497);
-            this.label44.Name = "label44";
-            this.label44.Size = new System.Drawing.Size(126, 17);
-            this.label44.TabIndex = 98;
-            this.label44.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            // 
-            // comboBoxExecutant
-            // 
-            this.comboBoxExecutant.Location = new System.Drawing.Point(834, 494);
-            this.comboBoxExecutant.Name = "comboBoxExecutant";
-            this.comboBoxExecutant.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxExecutant.TabIndex = 99;
-            this.comboBoxExecutant.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxExecutant.FormattingEnabled = true;
-            this.comboBoxExecutant.SelectedIndexChanged += new System.EventHandler(this.comboBoxExecutant_SelectedIndexChanged);
-            // 
-            // comboBoxInstAutoExec
-            // 
-            this.comboBoxInstAutoExec.Location = new System.Drawing.Point(834, 518);
-            this.comboBoxInstAutoExec.Name = "comboBoxInstAutoExec";
-            this.comboBoxInstAutoExec.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxInstAutoExec.TabIndex = 100;
-            this.comboBoxInstAutoExec.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxInstAutoExec.FormattingEnabled = true;
-            this.comboBoxInstAutoExec.SelectedIndexChanged += new System.EventHandler(this.comboBoxInstAutoExec_SelectedIndexChanged);
-            // 
-            // comboBoxRespAQ
-            // 
-            this.comboBoxRespAQ.Location = new System.Drawing.Point(834, 542);
-            this.comboBoxRespAQ.Name = "comboBoxRespAQ";
-            this.comboBoxRespAQ.Size = new System.Drawing.Size(190, 21);
-            this.comboBoxRespAQ.TabIndex = 101;
-            this.comboBoxRespAQ.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.comboBoxRespAQ.FormattingEnabled = true;
-            this.comboBoxRespAQ.SelectedIndexChanged += new System.EventHandler(this.comboBoxRespAQ_SelectedIndexChanged);
             // 
             // buttonContractAcces
             // 
-            this.buttonContractAcces.Location = new System.Drawing.Point(1052, 8);
+            this.buttonContractAcces.Location = new System.Drawing.Point(688, 402);
             this.buttonContractAcces.Name = "buttonContractAcces";
             this.buttonContractAcces.Size = new System.Drawing.Size(320, 26);
             this.buttonContractAcces.TabIndex = 102;
@@ -1084,7 +1134,7 @@ namespace norlaria
             // 
             // buttonReceptori
             // 
-            this.buttonReceptori.Location = new System.Drawing.Point(1052, 38);
+            this.buttonReceptori.Location = new System.Drawing.Point(688, 432);
             this.buttonReceptori.Name = "buttonReceptori";
             this.buttonReceptori.Size = new System.Drawing.Size(320, 26);
             this.buttonReceptori.TabIndex = 103;
@@ -1093,7 +1143,7 @@ namespace norlaria
             // 
             // buttonMateriale
             // 
-            this.buttonMateriale.Location = new System.Drawing.Point(1052, 68);
+            this.buttonMateriale.Location = new System.Drawing.Point(688, 462);
             this.buttonMateriale.Name = "buttonMateriale";
             this.buttonMateriale.Size = new System.Drawing.Size(320, 26);
             this.buttonMateriale.TabIndex = 104;
@@ -1102,7 +1152,7 @@ namespace norlaria
             // 
             // buttonSituatiePlata
             // 
-            this.buttonSituatiePlata.Location = new System.Drawing.Point(1052, 98);
+            this.buttonSituatiePlata.Location = new System.Drawing.Point(688, 492);
             this.buttonSituatiePlata.Name = "buttonSituatiePlata";
             this.buttonSituatiePlata.Size = new System.Drawing.Size(320, 26);
             this.buttonSituatiePlata.TabIndex = 105;
@@ -1111,7 +1161,7 @@ namespace norlaria
             // 
             // buttonMemoriuTehnic
             // 
-            this.buttonMemoriuTehnic.Location = new System.Drawing.Point(1052, 128);
+            this.buttonMemoriuTehnic.Location = new System.Drawing.Point(688, 522);
             this.buttonMemoriuTehnic.Name = "buttonMemoriuTehnic";
             this.buttonMemoriuTehnic.Size = new System.Drawing.Size(320, 26);
             this.buttonMemoriuTehnic.TabIndex = 106;
@@ -1120,7 +1170,7 @@ namespace norlaria
             // 
             // buttonVerifMLPAT
             // 
-            this.buttonVerifMLPAT.Location = new System.Drawing.Point(1052, 158);
+            this.buttonVerifMLPAT.Location = new System.Drawing.Point(688, 552);
             this.buttonVerifMLPAT.Name = "buttonVerifMLPAT";
             this.buttonVerifMLPAT.Size = new System.Drawing.Size(320, 26);
             this.buttonVerifMLPAT.TabIndex = 107;
@@ -1129,7 +1179,7 @@ namespace norlaria
             // 
             // buttonRegUnicEvid
             // 
-            this.buttonRegUnicEvid.Location = new System.Drawing.Point(1052, 188);
+            this.buttonRegUnicEvid.Location = new System.Drawing.Point(688, 582);
             this.buttonRegUnicEvid.Name = "buttonRegUnicEvid";
             this.buttonRegUnicEvid.Size = new System.Drawing.Size(320, 26);
             this.buttonRegUnicEvid.TabIndex = 108;
@@ -1138,7 +1188,7 @@ namespace norlaria
             // 
             // buttonReviziiVerificari
             // 
-            this.buttonReviziiVerificari.Location = new System.Drawing.Point(1052, 218);
+            this.buttonReviziiVerificari.Location = new System.Drawing.Point(688, 612);
             this.buttonReviziiVerificari.Name = "buttonReviziiVerificari";
             this.buttonReviziiVerificari.Size = new System.Drawing.Size(320, 26);
             this.buttonReviziiVerificari.TabIndex = 109;
@@ -1179,9 +1229,6 @@ namespace norlaria
             this.Controls.Add(this.textBoxBeneficiar);
             this.Controls.Add(this.label05);
             this.Controls.Add(this.textBoxAbonat);
-            this.Controls.Add(this.groupBoxDS);
-            this.Controls.Add(this.groupBoxPC);
-            this.Controls.Add(this.groupBoxDA);
             this.Controls.Add(this.label41);
             this.Controls.Add(this.comboBoxTarif);
             this.Controls.Add(this.label42);
@@ -1193,6 +1240,9 @@ namespace norlaria
             this.Controls.Add(this.comboBoxExecutant);
             this.Controls.Add(this.comboBoxInstAutoExec);
             this.Controls.Add(this.comboBoxRespAQ);
+            this.Controls.Add(this.groupBoxDS);
+            this.Controls.Add(this.groupBoxPC);
+            this.Controls.Add(this.groupBoxDA);
             this.Controls.Add(this.buttonContractAcces);
             this.Controls.Add(this.buttonReceptori);
             this.Controls.Add(this.buttonMateriale);
@@ -1202,7 +1252,7 @@ namespace norlaria
             this.Controls.Add(this.buttonRegUnicEvid);
             this.Controls.Add(this.buttonReviziiVerificari);
             this.Name = "ControlDosare";
-            this.Size = new System.Drawing.Size(1382, 573);
+            this.Size = new System.Drawing.Size(1034, 660);
             this.VisibleChanged += new System.EventHandler(this.ControlDosare_VisibleChanged);
             this.groupBoxTipPersoana.ResumeLayout(false);
             this.groupBoxTipPersoana.PerformLayout();
@@ -1232,6 +1282,17 @@ namespace norlaria
         private System.Windows.Forms.TextBox textBoxBeneficiar;
         private System.Windows.Forms.Label label05;
         private System.Windows.Forms.TextBox textBoxAbonat;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.ComboBox comboBoxTarif;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.ComboBox comboBoxOperator;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.ComboBox comboBoxProiectant;
+        private System.Windows.Forms.ComboBox comboBoxInstAutoProi;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.ComboBox comboBoxExecutant;
+        private System.Windows.Forms.ComboBox comboBoxInstAutoExec;
+        private System.Windows.Forms.ComboBox comboBoxRespAQ;
         private System.Windows.Forms.GroupBox groupBoxDS;
         private System.Windows.Forms.ComboBox comboBoxDSPreStr;
         private System.Windows.Forms.Label label06;
@@ -1309,17 +1370,6 @@ namespace norlaria
         private System.Windows.Forms.TextBox textBoxTelefon;
         private System.Windows.Forms.Label label40;
         private System.Windows.Forms.TextBox textBoxFax;
-        private System.Windows.Forms.Label label41;
-        private System.Windows.Forms.ComboBox comboBoxTarif;
-        private System.Windows.Forms.Label label42;
-        private System.Windows.Forms.ComboBox comboBoxOperator;
-        private System.Windows.Forms.Label label43;
-        private System.Windows.Forms.ComboBox comboBoxProiectant;
-        private System.Windows.Forms.ComboBox comboBoxInstAutoProi;
-        private System.Windows.Forms.Label label44;
-        private System.Windows.Forms.ComboBox comboBoxExecutant;
-        private System.Windows.Forms.ComboBox comboBoxInstAutoExec;
-        private System.Windows.Forms.ComboBox comboBoxRespAQ;
         private System.Windows.Forms.Button buttonContractAcces;
         private System.Windows.Forms.Button buttonReceptori;
         private System.Windows.Forms.Button buttonMateriale;

@@ -47,6 +47,20 @@ namespace norlaria
         private string sh_radioButtonPJText = "";
         private string sh_label04Text = "";
         private string sh_label05Text = "";
+        private string sh_label41Text = "";
+        private string sh_comboBoxTarifText_01Text = "";
+        private string sh_comboBoxTarifText_02Text = "";
+        private string sh_comboBoxTarifText_03Text = "";
+        private string sh_comboBoxTarifText_04Text = "";
+        private string sh_comboBoxTarifText_05Text = "";
+        private string sh_comboBoxTarifText_06Text = "";
+        private string sh_comboBoxTarifText_07Text = "";
+        private string sh_comboBoxTarifText_08Text = "";
+        private string sh_comboBoxTarifText_09Text = "";
+        private string sh_comboBoxTarifText_10Text = "";
+        private string sh_label42Text = "";
+        private string sh_label43Text = "";
+        private string sh_label44Text = "";
         private string sh_groupBoxDSText_1Text = "";
         private string sh_comboBoxPreStrText_01Text = "";
         private string sh_comboBoxPreStrText_02Text = "";
@@ -150,20 +164,6 @@ namespace norlaria
         private string sh_label38Text = "";
         private string sh_label39Text = "";
         private string sh_label40Text = "";
-        private string sh_label41Text = "";
-        private string sh_comboBoxTarifText_01Text = "";
-        private string sh_comboBoxTarifText_02Text = "";
-        private string sh_comboBoxTarifText_03Text = "";
-        private string sh_comboBoxTarifText_04Text = "";
-        private string sh_comboBoxTarifText_05Text = "";
-        private string sh_comboBoxTarifText_06Text = "";
-        private string sh_comboBoxTarifText_07Text = "";
-        private string sh_comboBoxTarifText_08Text = "";
-        private string sh_comboBoxTarifText_09Text = "";
-        private string sh_comboBoxTarifText_10Text = "";
-        private string sh_label42Text = "";
-        private string sh_label43Text = "";
-        private string sh_label44Text = "";
         private string sh_buttonContractAccesText = "";
         private string sh_buttonReceptoriText = "";
         private string sh_buttonMaterialeText = "";
@@ -198,6 +198,10 @@ namespace norlaria
             this.radioButtonPJ.Text = sh_radioButtonPJText;
             this.label04.Text = sh_label04Text;
             this.label05.Text = sh_label05Text;
+            this.label41.Text = sh_label41Text;
+            this.label42.Text = sh_label42Text;
+            this.label43.Text = sh_label43Text;
+            this.label44.Text = sh_label44Text;
             this.groupBoxDS.Text = sh_groupBoxDSText_1Text;
             this.label06.Text = sh_label06Text;
             this.label07.Text = sh_label07Text;
@@ -240,10 +244,6 @@ namespace norlaria
             this.label38.Text = sh_label38Text;
             this.label39.Text = sh_label39Text;
             this.label40.Text = sh_label40Text;
-            this.label41.Text = sh_label41Text;
-            this.label42.Text = sh_label42Text;
-            this.label43.Text = sh_label43Text;
-            this.label44.Text = sh_label44Text;
             this.buttonContractAcces.Text = sh_buttonContractAccesText;
             this.buttonReceptori.Text = sh_buttonReceptoriText;
             this.buttonMateriale.Text = sh_buttonMaterialeText;
@@ -256,6 +256,8 @@ namespace norlaria
             this.toolStripMenuItemDateRTP.Text = sh_FormDateRTPText;
             this.comboBoxTipInstalatie.Items.Clear();
             this.comboBoxTipInstalatie.Items.AddRange(new object[] { sh_comboBoxTipInstalatie1Text, sh_comboBoxTipInstalatie2Text });
+            this.comboBoxTarif.Items.Clear();
+            this.comboBoxTarif.Items.AddRange(new object[] { sh_comboBoxTarifText_01Text, sh_comboBoxTarifText_02Text, sh_comboBoxTarifText_03Text, sh_comboBoxTarifText_04Text, sh_comboBoxTarifText_05Text, sh_comboBoxTarifText_06Text, sh_comboBoxTarifText_07Text, sh_comboBoxTarifText_08Text, sh_comboBoxTarifText_09Text, sh_comboBoxTarifText_10Text });
             this.comboBoxDSPreStr.Items.Clear();
             this.comboBoxDSPreStr.Items.AddRange(new object[] { sh_comboBoxPreStrText_01Text, sh_comboBoxPreStrText_02Text, sh_comboBoxPreStrText_03Text, sh_comboBoxPreStrText_04Text, sh_comboBoxPreStrText_05Text, sh_comboBoxPreStrText_06Text, sh_comboBoxPreStrText_07Text, sh_comboBoxPreStrText_08Text, sh_comboBoxPreStrText_09Text, sh_comboBoxPreStrText_10Text, sh_comboBoxPreStrText_11Text });
             this.comboBoxDSJudet.Items.Clear();
@@ -266,8 +268,6 @@ namespace norlaria
             this.comboBoxPCJudet.Items.AddRange(new object[] { sh_comboBoxJudet_01Text, sh_comboBoxJudet_02Text, sh_comboBoxJudet_03Text, sh_comboBoxJudet_04Text, sh_comboBoxJudet_05Text, sh_comboBoxJudet_06Text, sh_comboBoxJudet_07Text, sh_comboBoxJudet_08Text, sh_comboBoxJudet_09Text, sh_comboBoxJudet_10Text, sh_comboBoxJudet_11Text, sh_comboBoxJudet_12Text, sh_comboBoxJudet_13Text, sh_comboBoxJudet_14Text, sh_comboBoxJudet_15Text, sh_comboBoxJudet_16Text, sh_comboBoxJudet_17Text, sh_comboBoxJudet_18Text, sh_comboBoxJudet_19Text, sh_comboBoxJudet_20Text, sh_comboBoxJudet_21Text, sh_comboBoxJudet_22Text, sh_comboBoxJudet_23Text, sh_comboBoxJudet_24Text, sh_comboBoxJudet_25Text, sh_comboBoxJudet_26Text, sh_comboBoxJudet_27Text, sh_comboBoxJudet_28Text, sh_comboBoxJudet_29Text, sh_comboBoxJudet_30Text, sh_comboBoxJudet_31Text, sh_comboBoxJudet_32Text, sh_comboBoxJudet_33Text, sh_comboBoxJudet_34Text, sh_comboBoxJudet_35Text, sh_comboBoxJudet_36Text, sh_comboBoxJudet_37Text, sh_comboBoxJudet_38Text, sh_comboBoxJudet_39Text, sh_comboBoxJudet_40Text, sh_comboBoxJudet_41Text, sh_comboBoxJudet_42Text });
             this.comboBoxCalDes.Items.Clear();
             this.comboBoxCalDes.Items.AddRange(new object[] { sh_comboBoxCalDesText_1Text, sh_comboBoxCalDesText_2Text, sh_comboBoxCalDesText_3Text, sh_comboBoxCalDesText_4Text, sh_comboBoxCalDesText_5Text, sh_comboBoxCalDesText_6Text, sh_comboBoxCalDesText_7Text, sh_comboBoxCalDesText_8Text });
-            this.comboBoxTarif.Items.Clear();
-            this.comboBoxTarif.Items.AddRange(new object[] { sh_comboBoxTarifText_01Text, sh_comboBoxTarifText_02Text, sh_comboBoxTarifText_03Text, sh_comboBoxTarifText_04Text, sh_comboBoxTarifText_05Text, sh_comboBoxTarifText_06Text, sh_comboBoxTarifText_07Text, sh_comboBoxTarifText_08Text, sh_comboBoxTarifText_09Text, sh_comboBoxTarifText_10Text });
 
             // The register, the materials and the revision/verification data belong to the full
             // edition, as the ribbon's register and materials buttons do.
@@ -290,6 +290,7 @@ namespace norlaria
             this.comboBoxTipInstalatie.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTipInstalatie, this.comboBoxTipInstalatie.Items.Count);
             this.textBoxBeneficiar.Text = AtribuireVariabile.sh_textBoxBeneficiar;
             this.textBoxAbonat.Text = AtribuireVariabile.sh_textBoxAbonat;
+            this.comboBoxTarif.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTarif, this.comboBoxTarif.Items.Count);
             this.comboBoxDSPreStr.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxDSPreStr, this.comboBoxDSPreStr.Items.Count);
             this.textBoxDSStr.Text = AtribuireVariabile.sh_textBoxDSStr;
             this.textBoxDSNr.Text = AtribuireVariabile.sh_textBoxDSNr;
@@ -327,7 +328,6 @@ namespace norlaria
             this.textBoxEmail.Text = AtribuireVariabile.sh_textBoxEmail;
             this.textBoxTelefon.Text = AtribuireVariabile.sh_textBoxTelefon;
             this.textBoxFax.Text = AtribuireVariabile.sh_textBoxFax;
-            this.comboBoxTarif.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTarif, this.comboBoxTarif.Items.Count);
             this.radioButtonPF.Checked = (AtribuireVariabile.sh_radioButtonPF == "1");
             this.radioButtonPJ.Checked = !this.radioButtonPF.Checked;
             this.groupBoxDS.Text = this.radioButtonPF.Checked ? sh_groupBoxDSText_1Text : sh_groupBoxDSText_2Text;
@@ -351,6 +351,20 @@ namespace norlaria
                 sh_radioButtonPJText = CreeareStringuri.sh_norlaria_ControlDosare_radioButtonPJTextCuDiacri();
                 sh_label04Text = CreeareStringuri.sh_norlaria_ControlDosare_label04TextCuDiacri();
                 sh_label05Text = CreeareStringuri.sh_norlaria_ControlDosare_label05TextCuDiacri();
+                sh_label41Text = CreeareStringuri.sh_norlaria_ControlDosare_label41TextCuDiacri();
+                sh_comboBoxTarifText_01Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_01CuDiacri();
+                sh_comboBoxTarifText_02Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_02CuDiacri();
+                sh_comboBoxTarifText_03Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_03CuDiacri();
+                sh_comboBoxTarifText_04Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_04CuDiacri();
+                sh_comboBoxTarifText_05Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_05CuDiacri();
+                sh_comboBoxTarifText_06Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_06CuDiacri();
+                sh_comboBoxTarifText_07Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_07CuDiacri();
+                sh_comboBoxTarifText_08Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_08CuDiacri();
+                sh_comboBoxTarifText_09Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_09CuDiacri();
+                sh_comboBoxTarifText_10Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_10CuDiacri();
+                sh_label42Text = CreeareStringuri.sh_norlaria_ControlDosare_label42TextCuDiacri();
+                sh_label43Text = CreeareStringuri.sh_norlaria_ControlDosare_label43TextCuDiacri();
+                sh_label44Text = CreeareStringuri.sh_norlaria_ControlDosare_label44TextCuDiacri();
                 sh_groupBoxDSText_1Text = CreeareStringuri.sh_norlaria_ControlDosare_groupBoxDSText_1CuDiacri();
                 sh_comboBoxPreStrText_01Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxPreStrText_01CuDiacri();
                 sh_comboBoxPreStrText_02Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxPreStrText_02CuDiacri();
@@ -454,20 +468,6 @@ namespace norlaria
                 sh_label38Text = CreeareStringuri.sh_norlaria_ControlDosare_label38TextCuDiacri();
                 sh_label39Text = CreeareStringuri.sh_norlaria_ControlDosare_label39TextCuDiacri();
                 sh_label40Text = CreeareStringuri.sh_norlaria_ControlDosare_label40TextCuDiacri();
-                sh_label41Text = CreeareStringuri.sh_norlaria_ControlDosare_label41TextCuDiacri();
-                sh_comboBoxTarifText_01Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_01CuDiacri();
-                sh_comboBoxTarifText_02Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_02CuDiacri();
-                sh_comboBoxTarifText_03Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_03CuDiacri();
-                sh_comboBoxTarifText_04Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_04CuDiacri();
-                sh_comboBoxTarifText_05Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_05CuDiacri();
-                sh_comboBoxTarifText_06Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_06CuDiacri();
-                sh_comboBoxTarifText_07Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_07CuDiacri();
-                sh_comboBoxTarifText_08Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_08CuDiacri();
-                sh_comboBoxTarifText_09Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_09CuDiacri();
-                sh_comboBoxTarifText_10Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_10CuDiacri();
-                sh_label42Text = CreeareStringuri.sh_norlaria_ControlDosare_label42TextCuDiacri();
-                sh_label43Text = CreeareStringuri.sh_norlaria_ControlDosare_label43TextCuDiacri();
-                sh_label44Text = CreeareStringuri.sh_norlaria_ControlDosare_label44TextCuDiacri();
                 sh_buttonContractAccesText = CreeareStringuri.sh_norlaria_ControlDosare_buttonContractAccesTextCuDiacri();
                 sh_buttonReceptoriText = CreeareStringuri.sh_norlaria_ControlDosare_buttonReceptoriTextCuDiacri();
                 sh_buttonMaterialeText = CreeareStringuri.sh_norlaria_ControlDosare_buttonMaterialeTextCuDiacri();
@@ -493,6 +493,20 @@ namespace norlaria
                 sh_radioButtonPJText = CreeareStringuri.sh_norlaria_ControlDosare_radioButtonPJTextFaraDiacri();
                 sh_label04Text = CreeareStringuri.sh_norlaria_ControlDosare_label04TextFaraDiacri();
                 sh_label05Text = CreeareStringuri.sh_norlaria_ControlDosare_label05TextFaraDiacri();
+                sh_label41Text = CreeareStringuri.sh_norlaria_ControlDosare_label41TextFaraDiacri();
+                sh_comboBoxTarifText_01Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_01FaraDiacri();
+                sh_comboBoxTarifText_02Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_02FaraDiacri();
+                sh_comboBoxTarifText_03Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_03FaraDiacri();
+                sh_comboBoxTarifText_04Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_04FaraDiacri();
+                sh_comboBoxTarifText_05Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_05FaraDiacri();
+                sh_comboBoxTarifText_06Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_06FaraDiacri();
+                sh_comboBoxTarifText_07Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_07FaraDiacri();
+                sh_comboBoxTarifText_08Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_08FaraDiacri();
+                sh_comboBoxTarifText_09Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_09FaraDiacri();
+                sh_comboBoxTarifText_10Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_10FaraDiacri();
+                sh_label42Text = CreeareStringuri.sh_norlaria_ControlDosare_label42TextFaraDiacri();
+                sh_label43Text = CreeareStringuri.sh_norlaria_ControlDosare_label43TextFaraDiacri();
+                sh_label44Text = CreeareStringuri.sh_norlaria_ControlDosare_label44TextFaraDiacri();
                 sh_groupBoxDSText_1Text = CreeareStringuri.sh_norlaria_ControlDosare_groupBoxDSText_1FaraDiacri();
                 sh_comboBoxPreStrText_01Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxPreStrText_01FaraDiacri();
                 sh_comboBoxPreStrText_02Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxPreStrText_02FaraDiacri();
@@ -596,20 +610,6 @@ namespace norlaria
                 sh_label38Text = CreeareStringuri.sh_norlaria_ControlDosare_label38TextFaraDiacri();
                 sh_label39Text = CreeareStringuri.sh_norlaria_ControlDosare_label39TextFaraDiacri();
                 sh_label40Text = CreeareStringuri.sh_norlaria_ControlDosare_label40TextFaraDiacri();
-                sh_label41Text = CreeareStringuri.sh_norlaria_ControlDosare_label41TextFaraDiacri();
-                sh_comboBoxTarifText_01Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_01FaraDiacri();
-                sh_comboBoxTarifText_02Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_02FaraDiacri();
-                sh_comboBoxTarifText_03Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_03FaraDiacri();
-                sh_comboBoxTarifText_04Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_04FaraDiacri();
-                sh_comboBoxTarifText_05Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_05FaraDiacri();
-                sh_comboBoxTarifText_06Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_06FaraDiacri();
-                sh_comboBoxTarifText_07Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_07FaraDiacri();
-                sh_comboBoxTarifText_08Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_08FaraDiacri();
-                sh_comboBoxTarifText_09Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_09FaraDiacri();
-                sh_comboBoxTarifText_10Text = CreeareStringuri.sh_norlaria_ControlDosare_comboBoxTarifText_10FaraDiacri();
-                sh_label42Text = CreeareStringuri.sh_norlaria_ControlDosare_label42TextFaraDiacri();
-                sh_label43Text = CreeareStringuri.sh_norlaria_ControlDosare_label43TextFaraDiacri();
-                sh_label44Text = CreeareStringuri.sh_norlaria_ControlDosare_label44TextFaraDiacri();
                 sh_buttonContractAccesText = CreeareStringuri.sh_norlaria_ControlDosare_buttonContractAccesTextFaraDiacri();
                 sh_buttonReceptoriText = CreeareStringuri.sh_norlaria_ControlDosare_buttonReceptoriTextFaraDiacri();
                 sh_buttonMaterialeText = CreeareStringuri.sh_norlaria_ControlDosare_buttonMaterialeTextFaraDiacri();
@@ -731,6 +731,32 @@ namespace norlaria
             }
         }
 
+        /// <summary>
+        /// The print selection beside the editor (panel3) follows the installation type, as
+        /// FormAplicatie lays it out when the dossier is shown: "1" the installation (In), else
+        /// the connection (Br).
+        /// </summary>
+        private void SchimbareTipInstalatie()
+        {
+            if (this.Parent == null || this.Parent.Parent == null || !this.Parent.Parent.Controls.ContainsKey("panel3")) { return; }
+            Control sh_Panel3 = this.Parent.Parent.Controls["panel3"];
+            Control sh_Tiparire;
+            if (AtribuireVariabile.sh_comboBoxTipInstalatie == "1")
+            {
+                sh_Tiparire = new ControlTiparireIn();
+                sh_Tiparire.Name = "controlTiparireIn1";
+            }
+            else
+            {
+                sh_Tiparire = new ControlTiparireBr();
+                sh_Tiparire.Name = "controlTiparireBr1";
+            }
+            sh_Tiparire.Dock = DockStyle.Fill;
+            sh_Tiparire.BackColor = System.Drawing.Color.FromArgb(235, 245, 255);
+            sh_Panel3.Controls.Clear();
+            sh_Panel3.Controls.Add(sh_Tiparire);
+        }
+
         #region Evenimente
 
         private void textBoxProiect1_TextChanged(object sender, EventArgs e)
@@ -758,6 +784,7 @@ namespace norlaria
         {
             if (sh_SeIncarca) { return; }
             AtribuireVariabile.sh_comboBoxTipInstalatie = this.comboBoxTipInstalatie.SelectedIndex.ToString();
+            SchimbareTipInstalatie();
             MarcareModificare();
         }
 
@@ -772,6 +799,13 @@ namespace norlaria
         {
             if (sh_SeIncarca) { return; }
             AtribuireVariabile.sh_textBoxAbonat = this.textBoxAbonat.Text;
+            MarcareModificare();
+        }
+
+        private void comboBoxTarif_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (sh_SeIncarca) { return; }
+            AtribuireVariabile.sh_comboBoxTarif = this.comboBoxTarif.SelectedIndex.ToString();
             MarcareModificare();
         }
 
@@ -1031,13 +1065,6 @@ namespace norlaria
         {
             if (sh_SeIncarca) { return; }
             AtribuireVariabile.sh_textBoxFax = this.textBoxFax.Text;
-            MarcareModificare();
-        }
-
-        private void comboBoxTarif_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            if (sh_SeIncarca) { return; }
-            AtribuireVariabile.sh_comboBoxTarif = this.comboBoxTarif.SelectedIndex.ToString();
             MarcareModificare();
         }
 

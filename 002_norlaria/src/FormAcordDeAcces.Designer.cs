@@ -76,9 +76,9 @@ namespace norlaria
             this.label50 = new System.Windows.Forms.Label();
             this.textBoxRegulatorDebitMaxim = new System.Windows.Forms.TextBox();
             this.label51 = new System.Windows.Forms.Label();
-            this.shTextBoxWithButtonRegulatorDNIn = new System.Windows.Forms.TextBox();
+            this.textBoxRegulatorDNIn = new System.Windows.Forms.TextBox();
             this.label52 = new System.Windows.Forms.Label();
-            this.shTextBoxWithButtonRegulatorDNOut = new System.Windows.Forms.TextBox();
+            this.textBoxRegulatorDNOut = new System.Windows.Forms.TextBox();
             this.label53 = new System.Windows.Forms.Label();
             this.textBoxRegulatorPIn = new System.Windows.Forms.TextBox();
             this.label54 = new System.Windows.Forms.Label();
@@ -135,6 +135,7 @@ namespace norlaria
             this.label1.Size = new System.Drawing.Size(166, 17);
             this.label1.TabIndex = 0;
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCANr
             // 
@@ -150,6 +151,7 @@ namespace norlaria
             this.label2.Size = new System.Drawing.Size(166, 17);
             this.label2.TabIndex = 2;
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerCAData
             // 
@@ -172,6 +174,7 @@ namespace norlaria
             this.groupBoxRetea.Size = new System.Drawing.Size(336, 96);
             this.groupBoxRetea.TabIndex = 4;
             this.groupBoxRetea.TabStop = false;
+            this.groupBoxRetea.BackColor = System.Drawing.Color.Transparent;
             // 
             // label3
             // 
@@ -180,6 +183,7 @@ namespace norlaria
             this.label3.Size = new System.Drawing.Size(166, 17);
             this.label3.TabIndex = 5;
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxReteaAdresa
             // 
@@ -195,6 +199,7 @@ namespace norlaria
             this.label4.Size = new System.Drawing.Size(166, 17);
             this.label4.TabIndex = 7;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxReteaDiametru
             // 
@@ -210,6 +215,7 @@ namespace norlaria
             this.label5.Size = new System.Drawing.Size(166, 17);
             this.label5.TabIndex = 9;
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxReteaMaterial
             // 
@@ -233,6 +239,7 @@ namespace norlaria
             this.groupBoxBransamentSubteran.Size = new System.Drawing.Size(336, 96);
             this.groupBoxBransamentSubteran.TabIndex = 11;
             this.groupBoxBransamentSubteran.TabStop = false;
+            this.groupBoxBransamentSubteran.BackColor = System.Drawing.Color.Transparent;
             // 
             // label6
             // 
@@ -241,6 +248,7 @@ namespace norlaria
             this.label6.Size = new System.Drawing.Size(166, 17);
             this.label6.TabIndex = 12;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBransamentSubteranDiametru
             // 
@@ -256,6 +264,7 @@ namespace norlaria
             this.label7.Size = new System.Drawing.Size(166, 17);
             this.label7.TabIndex = 14;
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label7.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBransamentSubteranLungime
             // 
@@ -271,6 +280,7 @@ namespace norlaria
             this.label8.Size = new System.Drawing.Size(166, 17);
             this.label8.TabIndex = 16;
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label8.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxBransamentSubteranMaterial
             // 
@@ -294,6 +304,7 @@ namespace norlaria
             this.groupBoxBransamentAerian.Size = new System.Drawing.Size(336, 96);
             this.groupBoxBransamentAerian.TabIndex = 18;
             this.groupBoxBransamentAerian.TabStop = false;
+            this.groupBoxBransamentAerian.BackColor = System.Drawing.Color.Transparent;
             // 
             // label45
             // 
@@ -302,6 +313,7 @@ namespace norlaria
             this.label45.Size = new System.Drawing.Size(166, 17);
             this.label45.TabIndex = 19;
             this.label45.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label45.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBransamentAerianDiametru
             // 
@@ -317,6 +329,7 @@ namespace norlaria
             this.label46.Size = new System.Drawing.Size(166, 17);
             this.label46.TabIndex = 21;
             this.label46.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label46.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxBransamentAerianLungime
             // 
@@ -332,6 +345,7 @@ namespace norlaria
             this.label47.Size = new System.Drawing.Size(166, 17);
             this.label47.TabIndex = 23;
             this.label47.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label47.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxBransamentAerianMaterial
             // 
@@ -349,6 +363,7 @@ namespace norlaria
             this.label9.Size = new System.Drawing.Size(166, 17);
             this.label9.TabIndex = 25;
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label9.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxPresiune
             // 
@@ -366,6 +381,7 @@ namespace norlaria
             this.label10.Size = new System.Drawing.Size(166, 17);
             this.label10.TabIndex = 27;
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label10.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxPlanSituatie
             // 
@@ -383,6 +399,7 @@ namespace norlaria
             this.label11.Size = new System.Drawing.Size(166, 17);
             this.label11.TabIndex = 29;
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label11.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxDebitMaxim
             // 
@@ -398,6 +415,7 @@ namespace norlaria
             this.label12.Size = new System.Drawing.Size(166, 17);
             this.label12.TabIndex = 31;
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label12.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxNrAutorizConstruire
             // 
@@ -413,6 +431,7 @@ namespace norlaria
             this.label13.Size = new System.Drawing.Size(166, 17);
             this.label13.TabIndex = 33;
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label13.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxContorTip
             // 
@@ -428,6 +447,7 @@ namespace norlaria
             this.label14.Size = new System.Drawing.Size(166, 17);
             this.label14.TabIndex = 35;
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label14.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxContorDebitMaxim
             // 
@@ -443,6 +463,7 @@ namespace norlaria
             this.label15.Size = new System.Drawing.Size(166, 17);
             this.label15.TabIndex = 37;
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label15.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCodLocConsum
             // 
@@ -458,6 +479,7 @@ namespace norlaria
             this.label16.Size = new System.Drawing.Size(166, 17);
             this.label16.TabIndex = 39;
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label16.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxTipFirida
             // 
@@ -473,9 +495,9 @@ namespace norlaria
             this.groupBoxRegulator.Controls.Add(this.label50);
             this.groupBoxRegulator.Controls.Add(this.textBoxRegulatorDebitMaxim);
             this.groupBoxRegulator.Controls.Add(this.label51);
-            this.groupBoxRegulator.Controls.Add(this.shTextBoxWithButtonRegulatorDNIn);
+            this.groupBoxRegulator.Controls.Add(this.textBoxRegulatorDNIn);
             this.groupBoxRegulator.Controls.Add(this.label52);
-            this.groupBoxRegulator.Controls.Add(this.shTextBoxWithButtonRegulatorDNOut);
+            this.groupBoxRegulator.Controls.Add(this.textBoxRegulatorDNOut);
             this.groupBoxRegulator.Controls.Add(this.label53);
             this.groupBoxRegulator.Controls.Add(this.textBoxRegulatorPIn);
             this.groupBoxRegulator.Controls.Add(this.label54);
@@ -485,6 +507,7 @@ namespace norlaria
             this.groupBoxRegulator.Size = new System.Drawing.Size(336, 168);
             this.groupBoxRegulator.TabIndex = 41;
             this.groupBoxRegulator.TabStop = false;
+            this.groupBoxRegulator.BackColor = System.Drawing.Color.Transparent;
             // 
             // label49
             // 
@@ -493,6 +516,7 @@ namespace norlaria
             this.label49.Size = new System.Drawing.Size(166, 17);
             this.label49.TabIndex = 42;
             this.label49.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label49.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxRegulatorTip
             // 
@@ -508,6 +532,7 @@ namespace norlaria
             this.label50.Size = new System.Drawing.Size(166, 17);
             this.label50.TabIndex = 44;
             this.label50.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label50.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxRegulatorDebitMaxim
             // 
@@ -523,13 +548,14 @@ namespace norlaria
             this.label51.Size = new System.Drawing.Size(166, 17);
             this.label51.TabIndex = 46;
             this.label51.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label51.BackColor = System.Drawing.Color.Transparent;
             // 
-            // shTextBoxWithButtonRegulatorDNIn
+            // textBoxRegulatorDNIn
             // 
-            this.shTextBoxWithButtonRegulatorDNIn.Location = new System.Drawing.Point(178, 66);
-            this.shTextBoxWithButtonRegulatorDNIn.Name = "shTextBoxWithButtonRegulatorDNIn";
-            this.shTextBoxWithButtonRegulatorDNIn.Size = new System.Drawing.Size(150, 21);
-            this.shTextBoxWithButtonRegulatorDNIn.TabIndex = 47;
+            this.textBoxRegulatorDNIn.Location = new System.Drawing.Point(178, 66);
+            this.textBoxRegulatorDNIn.Name = "textBoxRegulatorDNIn";
+            this.textBoxRegulatorDNIn.Size = new System.Drawing.Size(150, 21);
+            this.textBoxRegulatorDNIn.TabIndex = 47;
             // 
             // label52
             // 
@@ -538,13 +564,14 @@ namespace norlaria
             this.label52.Size = new System.Drawing.Size(166, 17);
             this.label52.TabIndex = 48;
             this.label52.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label52.BackColor = System.Drawing.Color.Transparent;
             // 
-            // shTextBoxWithButtonRegulatorDNOut
+            // textBoxRegulatorDNOut
             // 
-            this.shTextBoxWithButtonRegulatorDNOut.Location = new System.Drawing.Point(178, 90);
-            this.shTextBoxWithButtonRegulatorDNOut.Name = "shTextBoxWithButtonRegulatorDNOut";
-            this.shTextBoxWithButtonRegulatorDNOut.Size = new System.Drawing.Size(150, 21);
-            this.shTextBoxWithButtonRegulatorDNOut.TabIndex = 49;
+            this.textBoxRegulatorDNOut.Location = new System.Drawing.Point(178, 90);
+            this.textBoxRegulatorDNOut.Name = "textBoxRegulatorDNOut";
+            this.textBoxRegulatorDNOut.Size = new System.Drawing.Size(150, 21);
+            this.textBoxRegulatorDNOut.TabIndex = 49;
             // 
             // label53
             // 
@@ -553,6 +580,7 @@ namespace norlaria
             this.label53.Size = new System.Drawing.Size(166, 17);
             this.label53.TabIndex = 50;
             this.label53.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label53.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxRegulatorPIn
             // 
@@ -568,6 +596,7 @@ namespace norlaria
             this.label54.Size = new System.Drawing.Size(166, 17);
             this.label54.TabIndex = 52;
             this.label54.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label54.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxRegulatorPOut
             // 
@@ -605,6 +634,7 @@ namespace norlaria
             this.groupBoxCT.Size = new System.Drawing.Size(336, 288);
             this.groupBoxCT.TabIndex = 54;
             this.groupBoxCT.TabStop = false;
+            this.groupBoxCT.BackColor = System.Drawing.Color.Transparent;
             // 
             // label20
             // 
@@ -613,6 +643,7 @@ namespace norlaria
             this.label20.Size = new System.Drawing.Size(166, 17);
             this.label20.TabIndex = 55;
             this.label20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label20.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_SV
             // 
@@ -628,6 +659,7 @@ namespace norlaria
             this.label22.Size = new System.Drawing.Size(166, 17);
             this.label22.TabIndex = 57;
             this.label22.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label22.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_PR
             // 
@@ -643,6 +675,7 @@ namespace norlaria
             this.label24.Size = new System.Drawing.Size(166, 17);
             this.label24.TabIndex = 59;
             this.label24.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label24.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_PC
             // 
@@ -658,6 +691,7 @@ namespace norlaria
             this.label26.Size = new System.Drawing.Size(166, 17);
             this.label26.TabIndex = 61;
             this.label26.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label26.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_BoA
             // 
@@ -673,6 +707,7 @@ namespace norlaria
             this.label28.Size = new System.Drawing.Size(166, 17);
             this.label28.TabIndex = 63;
             this.label28.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label28.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_SPE
             // 
@@ -688,6 +723,7 @@ namespace norlaria
             this.label30.Size = new System.Drawing.Size(166, 17);
             this.label30.TabIndex = 65;
             this.label30.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label30.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_SOL
             // 
@@ -703,6 +739,7 @@ namespace norlaria
             this.label35.Size = new System.Drawing.Size(166, 17);
             this.label35.TabIndex = 67;
             this.label35.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label35.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_PV
             // 
@@ -718,6 +755,7 @@ namespace norlaria
             this.label37.Size = new System.Drawing.Size(166, 17);
             this.label37.TabIndex = 69;
             this.label37.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label37.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_BaA
             // 
@@ -733,6 +771,7 @@ namespace norlaria
             this.label39.Size = new System.Drawing.Size(166, 17);
             this.label39.TabIndex = 71;
             this.label39.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label39.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_BPV
             // 
@@ -748,6 +787,7 @@ namespace norlaria
             this.label41.Size = new System.Drawing.Size(166, 17);
             this.label41.TabIndex = 73;
             this.label41.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label41.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_PCA
             // 
@@ -763,6 +803,7 @@ namespace norlaria
             this.label43.Size = new System.Drawing.Size(166, 17);
             this.label43.TabIndex = 75;
             this.label43.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label43.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBox_CT_SFT
             // 
@@ -785,6 +826,7 @@ namespace norlaria
             this.groupBoxTP.Size = new System.Drawing.Size(336, 144);
             this.groupBoxTP.TabIndex = 77;
             this.groupBoxTP.TabStop = false;
+            this.groupBoxTP.BackColor = System.Drawing.Color.Transparent;
             // 
             // checkBoxTP
             // 
@@ -793,6 +835,7 @@ namespace norlaria
             this.checkBoxTP.Size = new System.Drawing.Size(320, 21);
             this.checkBoxTP.TabIndex = 78;
             this.checkBoxTP.UseVisualStyleBackColor = true;
+            this.checkBoxTP.BackColor = System.Drawing.Color.Transparent;
             // 
             // radioButtonTP_OL
             // 
@@ -801,6 +844,7 @@ namespace norlaria
             this.radioButtonTP_OL.Size = new System.Drawing.Size(320, 21);
             this.radioButtonTP_OL.TabIndex = 79;
             this.radioButtonTP_OL.UseVisualStyleBackColor = true;
+            this.radioButtonTP_OL.BackColor = System.Drawing.Color.Transparent;
             // 
             // radioButtonTP_PE
             // 
@@ -809,6 +853,7 @@ namespace norlaria
             this.radioButtonTP_PE.Size = new System.Drawing.Size(320, 21);
             this.radioButtonTP_PE.TabIndex = 80;
             this.radioButtonTP_PE.UseVisualStyleBackColor = true;
+            this.radioButtonTP_PE.BackColor = System.Drawing.Color.Transparent;
             // 
             // label32
             // 
@@ -817,6 +862,7 @@ namespace norlaria
             this.label32.Size = new System.Drawing.Size(166, 17);
             this.label32.TabIndex = 81;
             this.label32.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label32.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxTPDiametru
             // 
@@ -832,6 +878,7 @@ namespace norlaria
             this.label33.Size = new System.Drawing.Size(166, 17);
             this.label33.TabIndex = 83;
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label33.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxTPLungime
             // 
@@ -848,6 +895,7 @@ namespace norlaria
             this.groupBoxPVRT.Size = new System.Drawing.Size(336, 48);
             this.groupBoxPVRT.TabIndex = 85;
             this.groupBoxPVRT.TabStop = false;
+            this.groupBoxPVRT.BackColor = System.Drawing.Color.Transparent;
             // 
             // checkBoxFRP
             // 
@@ -856,6 +904,7 @@ namespace norlaria
             this.checkBoxFRP.Size = new System.Drawing.Size(320, 21);
             this.checkBoxFRP.TabIndex = 86;
             this.checkBoxFRP.UseVisualStyleBackColor = true;
+            this.checkBoxFRP.BackColor = System.Drawing.Color.Transparent;
             // 
             // buttonCote
             // 
@@ -983,9 +1032,9 @@ namespace norlaria
         private System.Windows.Forms.Label label50;
         private System.Windows.Forms.TextBox textBoxRegulatorDebitMaxim;
         private System.Windows.Forms.Label label51;
-        private System.Windows.Forms.TextBox shTextBoxWithButtonRegulatorDNIn;
+        private System.Windows.Forms.TextBox textBoxRegulatorDNIn;
         private System.Windows.Forms.Label label52;
-        private System.Windows.Forms.TextBox shTextBoxWithButtonRegulatorDNOut;
+        private System.Windows.Forms.TextBox textBoxRegulatorDNOut;
         private System.Windows.Forms.Label label53;
         private System.Windows.Forms.TextBox textBoxRegulatorPIn;
         private System.Windows.Forms.Label label54;

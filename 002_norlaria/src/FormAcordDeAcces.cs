@@ -158,9 +158,9 @@ namespace norlaria
             this.label49.Text = sh_label49Text;
             this.label50.Text = sh_label50Text;
             this.label51.Text = sh_label51Text;
-            this.toolTip1.SetToolTip(this.shTextBoxWithButtonRegulatorDNIn, sh_shTextBoxWithButtonRegulatorDNInToolTipText);
+            this.toolTip1.SetToolTip(this.textBoxRegulatorDNIn, sh_shTextBoxWithButtonRegulatorDNInToolTipText);
             this.label52.Text = sh_label52Text;
-            this.toolTip1.SetToolTip(this.shTextBoxWithButtonRegulatorDNOut, sh_shTextBoxWithButtonRegulatorDNOutToolTipText);
+            this.toolTip1.SetToolTip(this.textBoxRegulatorDNOut, sh_shTextBoxWithButtonRegulatorDNOutToolTipText);
             this.label53.Text = sh_label53Text;
             this.toolTip1.SetToolTip(this.textBoxRegulatorPIn, sh_textBoxRegulatorPInToolTipText);
             this.label54.Text = sh_label54Text;
@@ -232,8 +232,8 @@ namespace norlaria
             this.textBoxTipFirida.Text = AtribuireVariabile.sh_textBoxTipFirida;
             this.textBoxRegulatorTip.Text = AtribuireVariabile.sh_textBoxRegulatorTip;
             this.textBoxRegulatorDebitMaxim.Text = AtribuireVariabile.sh_textBoxRegulatorDebitMaxim;
-            this.shTextBoxWithButtonRegulatorDNIn.Text = AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNIn;
-            this.shTextBoxWithButtonRegulatorDNOut.Text = AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNOut;
+            this.textBoxRegulatorDNIn.Text = AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNIn;
+            this.textBoxRegulatorDNOut.Text = AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNOut;
             this.textBoxRegulatorPIn.Text = AtribuireVariabile.sh_textBoxRegulatorPIn;
             this.textBoxRegulatorPOut.Text = AtribuireVariabile.sh_textBoxRegulatorPOut;
             this.textBox_CT_SV.Text = AtribuireVariabile.sh_textBox_CT_SV;
@@ -485,8 +485,8 @@ namespace norlaria
             AtribuireVariabile.sh_textBoxTipFirida = this.textBoxTipFirida.Text;
             AtribuireVariabile.sh_textBoxRegulatorTip = this.textBoxRegulatorTip.Text;
             AtribuireVariabile.sh_textBoxRegulatorDebitMaxim = this.textBoxRegulatorDebitMaxim.Text;
-            AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNIn = this.shTextBoxWithButtonRegulatorDNIn.Text;
-            AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNOut = this.shTextBoxWithButtonRegulatorDNOut.Text;
+            AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNIn = this.textBoxRegulatorDNIn.Text;
+            AtribuireVariabile.sh_shTextBoxWithButtonRegulatorDNOut = this.textBoxRegulatorDNOut.Text;
             AtribuireVariabile.sh_textBoxRegulatorPIn = this.textBoxRegulatorPIn.Text;
             AtribuireVariabile.sh_textBoxRegulatorPOut = this.textBoxRegulatorPOut.Text;
             AtribuireVariabile.sh_textBox_CT_SV = this.textBox_CT_SV.Text;

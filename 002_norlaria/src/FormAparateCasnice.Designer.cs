@@ -100,6 +100,7 @@ namespace norlaria
             this.label01.Size = new System.Drawing.Size(216, 17);
             this.label01.TabIndex = 0;
             this.label01.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label01.BackColor = System.Drawing.Color.Transparent;
             // 
             // label02
             // 
@@ -108,6 +109,7 @@ namespace norlaria
             this.label02.Size = new System.Drawing.Size(76, 17);
             this.label02.TabIndex = 1;
             this.label02.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label02.BackColor = System.Drawing.Color.Transparent;
             // 
             // label03
             // 
@@ -116,6 +118,7 @@ namespace norlaria
             this.label03.Size = new System.Drawing.Size(96, 17);
             this.label03.TabIndex = 2;
             this.label03.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label03.BackColor = System.Drawing.Color.Transparent;
             // 
             // label04
             // 
@@ -124,6 +127,7 @@ namespace norlaria
             this.label04.Size = new System.Drawing.Size(96, 17);
             this.label04.TabIndex = 3;
             this.label04.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label04.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxSobeNume
             // 
@@ -524,6 +528,7 @@ namespace norlaria
             this.label05.Size = new System.Drawing.Size(396, 17);
             this.label05.TabIndex = 60;
             this.label05.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label05.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxTotalCasnic
             // 

@@ -130,6 +130,7 @@ namespace norlaria
             this.label1.Size = new System.Drawing.Size(196, 17);
             this.label1.TabIndex = 0;
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.BackColor = System.Drawing.Color.Transparent;
             // 
             // label2
             // 
@@ -138,6 +139,7 @@ namespace norlaria
             this.label2.Size = new System.Drawing.Size(66, 17);
             this.label2.TabIndex = 1;
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
             // 
             // label3
             // 
@@ -146,6 +148,7 @@ namespace norlaria
             this.label3.Size = new System.Drawing.Size(86, 17);
             this.label3.TabIndex = 2;
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
             // 
             // label4
             // 
@@ -154,6 +157,7 @@ namespace norlaria
             this.label4.Size = new System.Drawing.Size(86, 17);
             this.label4.TabIndex = 3;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
             // 
             // label5
             // 
@@ -162,6 +166,7 @@ namespace norlaria
             this.label5.Size = new System.Drawing.Size(86, 17);
             this.label5.TabIndex = 4;
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
             // 
             // label6
             // 
@@ -170,6 +175,7 @@ namespace norlaria
             this.label6.Size = new System.Drawing.Size(156, 17);
             this.label6.TabIndex = 5;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxAp01PNume
             // 
@@ -766,6 +772,7 @@ namespace norlaria
             this.label21.Size = new System.Drawing.Size(526, 17);
             this.label21.TabIndex = 90;
             this.label21.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label21.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxTotalPrivat
             // 

@@ -77,6 +77,7 @@ namespace norlaria
             this.label1.Size = new System.Drawing.Size(256, 17);
             this.label1.TabIndex = 0;
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST01
             // 
@@ -93,6 +94,7 @@ namespace norlaria
             this.label2.Size = new System.Drawing.Size(256, 17);
             this.label2.TabIndex = 2;
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST02
             // 
@@ -109,6 +111,7 @@ namespace norlaria
             this.label3.Size = new System.Drawing.Size(256, 17);
             this.label3.TabIndex = 4;
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST03
             // 
@@ -125,6 +128,7 @@ namespace norlaria
             this.label4.Size = new System.Drawing.Size(256, 17);
             this.label4.TabIndex = 6;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST04
             // 
@@ -141,6 +145,7 @@ namespace norlaria
             this.label5.Size = new System.Drawing.Size(256, 17);
             this.label5.TabIndex = 8;
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST05
             // 
@@ -157,6 +162,7 @@ namespace norlaria
             this.label6.Size = new System.Drawing.Size(256, 17);
             this.label6.TabIndex = 10;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST06
             // 
@@ -173,6 +179,7 @@ namespace norlaria
             this.label7.Size = new System.Drawing.Size(256, 17);
             this.label7.TabIndex = 12;
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label7.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST07
             // 
@@ -189,6 +196,7 @@ namespace norlaria
             this.label8.Size = new System.Drawing.Size(256, 17);
             this.label8.TabIndex = 14;
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label8.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST08
             // 
@@ -205,6 +213,7 @@ namespace norlaria
             this.label9.Size = new System.Drawing.Size(256, 17);
             this.label9.TabIndex = 16;
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label9.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ07
             // 
@@ -221,6 +230,7 @@ namespace norlaria
             this.label10.Size = new System.Drawing.Size(256, 17);
             this.label10.TabIndex = 18;
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label10.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ11
             // 
@@ -237,6 +247,7 @@ namespace norlaria
             this.label11.Size = new System.Drawing.Size(256, 17);
             this.label11.TabIndex = 20;
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label11.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST09
             // 
@@ -253,6 +264,7 @@ namespace norlaria
             this.label12.Size = new System.Drawing.Size(256, 17);
             this.label12.TabIndex = 22;
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label12.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValST10
             // 
@@ -269,6 +281,7 @@ namespace norlaria
             this.label13.Size = new System.Drawing.Size(256, 17);
             this.label13.TabIndex = 24;
             this.label13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label13.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ03
             // 
@@ -285,6 +298,7 @@ namespace norlaria
             this.label14.Size = new System.Drawing.Size(256, 17);
             this.label14.TabIndex = 26;
             this.label14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label14.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ04
             // 
@@ -301,6 +315,7 @@ namespace norlaria
             this.label15.Size = new System.Drawing.Size(256, 17);
             this.label15.TabIndex = 28;
             this.label15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label15.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ09
             // 
@@ -317,6 +332,7 @@ namespace norlaria
             this.label16.Size = new System.Drawing.Size(256, 17);
             this.label16.TabIndex = 30;
             this.label16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label16.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ10
             // 
@@ -333,6 +349,7 @@ namespace norlaria
             this.label17.Size = new System.Drawing.Size(256, 17);
             this.label17.TabIndex = 32;
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label17.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ12
             // 
@@ -349,6 +366,7 @@ namespace norlaria
             this.label18.Size = new System.Drawing.Size(256, 17);
             this.label18.TabIndex = 34;
             this.label18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label18.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxValIZ13
             // 

@@ -317,6 +317,7 @@ namespace norlaria
             this.labelText03.Size = new System.Drawing.Size(66, 17);
             this.labelText03.TabIndex = 0;
             this.labelText03.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText03.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelText04
             // 
@@ -325,6 +326,7 @@ namespace norlaria
             this.labelText04.Size = new System.Drawing.Size(66, 17);
             this.labelText04.TabIndex = 1;
             this.labelText04.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText04.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelText05
             // 
@@ -333,6 +335,7 @@ namespace norlaria
             this.labelText05.Size = new System.Drawing.Size(116, 17);
             this.labelText05.TabIndex = 2;
             this.labelText05.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText05.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelText06
             // 
@@ -341,6 +344,7 @@ namespace norlaria
             this.labelText06.Size = new System.Drawing.Size(116, 17);
             this.labelText06.TabIndex = 3;
             this.labelText06.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText06.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelText07
             // 
@@ -349,6 +353,7 @@ namespace norlaria
             this.labelText07.Size = new System.Drawing.Size(116, 17);
             this.labelText07.TabIndex = 4;
             this.labelText07.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText07.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelText08
             // 
@@ -357,6 +362,7 @@ namespace norlaria
             this.labelText08.Size = new System.Drawing.Size(116, 17);
             this.labelText08.TabIndex = 5;
             this.labelText08.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText08.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelText09
             // 
@@ -365,6 +371,7 @@ namespace norlaria
             this.labelText09.Size = new System.Drawing.Size(56, 17);
             this.labelText09.TabIndex = 6;
             this.labelText09.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelText09.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand01
             // 
@@ -373,6 +380,7 @@ namespace norlaria
             this.labelRand01.Size = new System.Drawing.Size(106, 17);
             this.labelRand01.TabIndex = 7;
             this.labelRand01.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand01.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava1Material
             // 
@@ -432,6 +440,7 @@ namespace norlaria
             this.checkBoxTeava1Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava1Ascuns.TabIndex = 15;
             this.checkBoxTeava1Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava1Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand02
             // 
@@ -440,6 +449,7 @@ namespace norlaria
             this.labelRand02.Size = new System.Drawing.Size(106, 17);
             this.labelRand02.TabIndex = 16;
             this.labelRand02.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand02.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava2Material
             // 
@@ -499,6 +509,7 @@ namespace norlaria
             this.checkBoxTeava2Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava2Ascuns.TabIndex = 24;
             this.checkBoxTeava2Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava2Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand03
             // 
@@ -507,6 +518,7 @@ namespace norlaria
             this.labelRand03.Size = new System.Drawing.Size(106, 17);
             this.labelRand03.TabIndex = 25;
             this.labelRand03.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand03.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava3Material
             // 
@@ -566,6 +578,7 @@ namespace norlaria
             this.checkBoxTeava3Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava3Ascuns.TabIndex = 33;
             this.checkBoxTeava3Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava3Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand04
             // 
@@ -574,6 +587,7 @@ namespace norlaria
             this.labelRand04.Size = new System.Drawing.Size(106, 17);
             this.labelRand04.TabIndex = 34;
             this.labelRand04.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand04.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava4Material
             // 
@@ -633,6 +647,7 @@ namespace norlaria
             this.checkBoxTeava4Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava4Ascuns.TabIndex = 42;
             this.checkBoxTeava4Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava4Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand05
             // 
@@ -641,6 +656,7 @@ namespace norlaria
             this.labelRand05.Size = new System.Drawing.Size(106, 17);
             this.labelRand05.TabIndex = 43;
             this.labelRand05.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand05.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava5Material
             // 
@@ -700,6 +716,7 @@ namespace norlaria
             this.checkBoxTeava5Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava5Ascuns.TabIndex = 51;
             this.checkBoxTeava5Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava5Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand06
             // 
@@ -708,6 +725,7 @@ namespace norlaria
             this.labelRand06.Size = new System.Drawing.Size(106, 17);
             this.labelRand06.TabIndex = 52;
             this.labelRand06.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand06.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava6Material
             // 
@@ -767,6 +785,7 @@ namespace norlaria
             this.checkBoxTeava6Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava6Ascuns.TabIndex = 60;
             this.checkBoxTeava6Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava6Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand07
             // 
@@ -775,6 +794,7 @@ namespace norlaria
             this.labelRand07.Size = new System.Drawing.Size(106, 17);
             this.labelRand07.TabIndex = 61;
             this.labelRand07.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand07.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava7Material
             // 
@@ -834,6 +854,7 @@ namespace norlaria
             this.checkBoxTeava7Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava7Ascuns.TabIndex = 69;
             this.checkBoxTeava7Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava7Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand08
             // 
@@ -842,6 +863,7 @@ namespace norlaria
             this.labelRand08.Size = new System.Drawing.Size(106, 17);
             this.labelRand08.TabIndex = 70;
             this.labelRand08.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand08.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxTeava8Material
             // 
@@ -901,6 +923,7 @@ namespace norlaria
             this.checkBoxTeava8Ascuns.Size = new System.Drawing.Size(56, 21);
             this.checkBoxTeava8Ascuns.TabIndex = 78;
             this.checkBoxTeava8Ascuns.UseVisualStyleBackColor = true;
+            this.checkBoxTeava8Ascuns.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelRand09
             // 
@@ -909,6 +932,7 @@ namespace norlaria
             this.labelRand09.Size = new System.Drawing.Size(106, 17);
             this.labelRand09.TabIndex = 79;
             this.labelRand09.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand09.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI1DiamUM
             // 
@@ -968,6 +992,7 @@ namespace norlaria
             this.labelRand10.Size = new System.Drawing.Size(106, 17);
             this.labelRand10.TabIndex = 87;
             this.labelRand10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand10.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI2DiamUM
             // 
@@ -1027,6 +1052,7 @@ namespace norlaria
             this.labelRand11.Size = new System.Drawing.Size(106, 17);
             this.labelRand11.TabIndex = 95;
             this.labelRand11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand11.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI3DiamUM
             // 
@@ -1086,6 +1112,7 @@ namespace norlaria
             this.labelRand12.Size = new System.Drawing.Size(106, 17);
             this.labelRand12.TabIndex = 103;
             this.labelRand12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand12.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI4DiamUM
             // 
@@ -1145,6 +1172,7 @@ namespace norlaria
             this.labelRand13.Size = new System.Drawing.Size(106, 17);
             this.labelRand13.TabIndex = 111;
             this.labelRand13.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand13.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI5DiamUM
             // 
@@ -1204,6 +1232,7 @@ namespace norlaria
             this.labelRand14.Size = new System.Drawing.Size(106, 17);
             this.labelRand14.TabIndex = 119;
             this.labelRand14.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand14.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI6DiamUM
             // 
@@ -1263,6 +1292,7 @@ namespace norlaria
             this.labelRand15.Size = new System.Drawing.Size(106, 17);
             this.labelRand15.TabIndex = 127;
             this.labelRand15.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand15.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxADI7DiamUM
             // 
@@ -1322,6 +1352,7 @@ namespace norlaria
             this.labelRand16.Size = new System.Drawing.Size(106, 17);
             this.labelRand16.TabIndex = 135;
             this.labelRand16.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand16.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxElectroventil1DiamUM
             // 
@@ -1381,6 +1412,7 @@ namespace norlaria
             this.labelRand17.Size = new System.Drawing.Size(106, 17);
             this.labelRand17.TabIndex = 143;
             this.labelRand17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand17.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxElectroventil2DiamUM
             // 
@@ -1440,6 +1472,7 @@ namespace norlaria
             this.labelRand18.Size = new System.Drawing.Size(106, 17);
             this.labelRand18.TabIndex = 151;
             this.labelRand18.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand18.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxElectroventil3DiamUM
             // 
@@ -1499,6 +1532,7 @@ namespace norlaria
             this.labelRand19.Size = new System.Drawing.Size(106, 17);
             this.labelRand19.TabIndex = 159;
             this.labelRand19.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand19.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxDetector1Achizitionat
             // 
@@ -1551,6 +1585,7 @@ namespace norlaria
             this.labelRand20.Size = new System.Drawing.Size(106, 17);
             this.labelRand20.TabIndex = 166;
             this.labelRand20.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelRand20.BackColor = System.Drawing.Color.Transparent;
             // 
             // comboBoxDetector2Achizitionat
             // 

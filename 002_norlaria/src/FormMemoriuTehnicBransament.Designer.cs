@@ -50,6 +50,7 @@ namespace norlaria
             this.label1.Size = new System.Drawing.Size(196, 17);
             this.label1.TabIndex = 0;
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxZonaSeismica
             // 
@@ -65,6 +66,7 @@ namespace norlaria
             this.label2.Size = new System.Drawing.Size(196, 17);
             this.label2.TabIndex = 2;
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxClasaImportanta
             // 
@@ -80,6 +82,7 @@ namespace norlaria
             this.label3.Size = new System.Drawing.Size(196, 17);
             this.label3.TabIndex = 4;
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCategorieImportanta
             // 
@@ -95,6 +98,7 @@ namespace norlaria
             this.label4.Size = new System.Drawing.Size(196, 17);
             this.label4.TabIndex = 6;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxAlimentareEnergElectr
             // 
@@ -110,6 +114,7 @@ namespace norlaria
             this.label5.Size = new System.Drawing.Size(196, 17);
             this.label5.TabIndex = 8;
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxAlimentareApaCanal
             // 
@@ -125,6 +130,7 @@ namespace norlaria
             this.label6.Size = new System.Drawing.Size(196, 17);
             this.label6.TabIndex = 10;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxAlineatSituatiaExistenta
             // 

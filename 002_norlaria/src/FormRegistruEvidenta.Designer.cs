@@ -60,6 +60,7 @@ namespace norlaria
             this.label01.Size = new System.Drawing.Size(216, 17);
             this.label01.TabIndex = 0;
             this.label01.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label01.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerPVReceptie
             // 
@@ -76,6 +77,7 @@ namespace norlaria
             this.label02.Size = new System.Drawing.Size(216, 17);
             this.label02.TabIndex = 2;
             this.label02.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label02.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerPVLucrariAscunse
             // 
@@ -92,6 +94,7 @@ namespace norlaria
             this.label03.Size = new System.Drawing.Size(216, 17);
             this.label03.TabIndex = 4;
             this.label03.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label03.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxNrInregPIF
             // 
@@ -107,6 +110,7 @@ namespace norlaria
             this.label04.Size = new System.Drawing.Size(216, 17);
             this.label04.TabIndex = 6;
             this.label04.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label04.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerTransmiterePIF
             // 
@@ -123,6 +127,7 @@ namespace norlaria
             this.label05.Size = new System.Drawing.Size(216, 17);
             this.label05.TabIndex = 8;
             this.label05.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label05.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxNrInregPIFLaOSD
             // 
@@ -138,6 +143,7 @@ namespace norlaria
             this.label06.Size = new System.Drawing.Size(216, 17);
             this.label06.TabIndex = 10;
             this.label06.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label06.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerInregPIFDeOSD
             // 
@@ -154,6 +160,7 @@ namespace norlaria
             this.label07.Size = new System.Drawing.Size(216, 17);
             this.label07.TabIndex = 12;
             this.label07.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label07.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerProgramarePIFDeOSD
             // 
@@ -170,6 +177,7 @@ namespace norlaria
             this.label08.Size = new System.Drawing.Size(216, 17);
             this.label08.TabIndex = 14;
             this.label08.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label08.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxNrDocumentPlata
             // 
@@ -185,6 +193,7 @@ namespace norlaria
             this.label09.Size = new System.Drawing.Size(216, 17);
             this.label09.TabIndex = 16;
             this.label09.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label09.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxObservatii
             // 
@@ -200,6 +209,7 @@ namespace norlaria
             this.label10.Size = new System.Drawing.Size(216, 17);
             this.label10.TabIndex = 18;
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label10.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxNrInregPVPIFInRegEv
             // 
@@ -215,6 +225,7 @@ namespace norlaria
             this.label11.Size = new System.Drawing.Size(216, 17);
             this.label11.TabIndex = 20;
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label11.BackColor = System.Drawing.Color.Transparent;
             // 
             // dateTimePickerDataInregPVPIFInRegEv
             // 

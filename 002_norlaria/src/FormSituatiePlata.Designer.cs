@@ -476,6 +476,7 @@ namespace norlaria
             this.label72.Size = new System.Drawing.Size(196, 17);
             this.label72.TabIndex = 51;
             this.label72.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label72.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPtotal1
             // 
@@ -491,6 +492,7 @@ namespace norlaria
             this.label75.Size = new System.Drawing.Size(196, 17);
             this.label75.TabIndex = 53;
             this.label75.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label75.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPmateri
             // 
@@ -506,6 +508,7 @@ namespace norlaria
             this.label77.Size = new System.Drawing.Size(196, 17);
             this.label77.TabIndex = 55;
             this.label77.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label77.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPmanope
             // 
@@ -521,6 +524,7 @@ namespace norlaria
             this.label78.Size = new System.Drawing.Size(196, 17);
             this.label78.TabIndex = 57;
             this.label78.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label78.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPutilaj
             // 
@@ -536,6 +540,7 @@ namespace norlaria
             this.label79.Size = new System.Drawing.Size(196, 17);
             this.label79.TabIndex = 59;
             this.label79.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label79.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPaprtra
             // 
@@ -551,6 +556,7 @@ namespace norlaria
             this.label80.Size = new System.Drawing.Size(196, 17);
             this.label80.TabIndex = 61;
             this.label80.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label80.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPimptaxproc
             // 
@@ -573,6 +579,7 @@ namespace norlaria
             this.label81.Size = new System.Drawing.Size(196, 17);
             this.label81.TabIndex = 64;
             this.label81.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label81.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPtotal2
             // 
@@ -588,6 +595,7 @@ namespace norlaria
             this.label84.Size = new System.Drawing.Size(196, 17);
             this.label84.TabIndex = 66;
             this.label84.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label84.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPcheltuproc
             // 
@@ -610,6 +618,7 @@ namespace norlaria
             this.label86.Size = new System.Drawing.Size(196, 17);
             this.label86.TabIndex = 69;
             this.label86.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label86.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPtotal3
             // 
@@ -625,6 +634,7 @@ namespace norlaria
             this.label89.Size = new System.Drawing.Size(196, 17);
             this.label89.TabIndex = 71;
             this.label89.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label89.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPprofitproc
             // 
@@ -647,6 +657,7 @@ namespace norlaria
             this.label91.Size = new System.Drawing.Size(196, 17);
             this.label91.TabIndex = 74;
             this.label91.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label91.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPtotal4
             // 
@@ -662,6 +673,7 @@ namespace norlaria
             this.label94.Size = new System.Drawing.Size(196, 17);
             this.label94.TabIndex = 76;
             this.label94.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label94.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPtva___proc
             // 
@@ -684,6 +696,7 @@ namespace norlaria
             this.label96.Size = new System.Drawing.Size(196, 17);
             this.label96.TabIndex = 79;
             this.label96.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label96.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxFSPtotal5
             // 

@@ -100,6 +100,7 @@ namespace shdgcoop
             this.label1.Size = new System.Drawing.Size(166, 17);
             this.label1.TabIndex = 0;
             this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpNume
             // 
@@ -115,6 +116,7 @@ namespace shdgcoop
             this.label2.Size = new System.Drawing.Size(166, 17);
             this.label2.TabIndex = 2;
             this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label2.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpPctLucru
             // 
@@ -130,6 +132,7 @@ namespace shdgcoop
             this.label3.Size = new System.Drawing.Size(166, 17);
             this.label3.TabIndex = 4;
             this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label3.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpAdresa
             // 
@@ -145,6 +148,7 @@ namespace shdgcoop
             this.label4.Size = new System.Drawing.Size(166, 17);
             this.label4.TabIndex = 6;
             this.label4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label4.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpRegCom
             // 
@@ -160,6 +164,7 @@ namespace shdgcoop
             this.label5.Size = new System.Drawing.Size(166, 17);
             this.label5.TabIndex = 8;
             this.label5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label5.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpCui
             // 
@@ -175,6 +180,7 @@ namespace shdgcoop
             this.label6.Size = new System.Drawing.Size(166, 17);
             this.label6.TabIndex = 10;
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label6.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpLicANRE
             // 
@@ -190,6 +196,7 @@ namespace shdgcoop
             this.label7.Size = new System.Drawing.Size(166, 17);
             this.label7.TabIndex = 12;
             this.label7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label7.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpBanca
             // 
@@ -205,6 +212,7 @@ namespace shdgcoop
             this.label8.Size = new System.Drawing.Size(166, 17);
             this.label8.TabIndex = 14;
             this.label8.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label8.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpCont
             // 
@@ -220,6 +228,7 @@ namespace shdgcoop
             this.label9.Size = new System.Drawing.Size(166, 17);
             this.label9.TabIndex = 16;
             this.label9.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label9.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTelefon
             // 
@@ -235,6 +244,7 @@ namespace shdgcoop
             this.label10.Size = new System.Drawing.Size(166, 17);
             this.label10.TabIndex = 18;
             this.label10.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label10.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpDecizLucr
             // 
@@ -250,6 +260,7 @@ namespace shdgcoop
             this.label11.Size = new System.Drawing.Size(166, 17);
             this.label11.TabIndex = 20;
             this.label11.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label11.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpReprezentant
             // 
@@ -265,6 +276,7 @@ namespace shdgcoop
             this.label12.Size = new System.Drawing.Size(166, 17);
             this.label12.TabIndex = 22;
             this.label12.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label12.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpDelegatCTCNume
             // 
@@ -280,6 +292,7 @@ namespace shdgcoop
             this.label33.Size = new System.Drawing.Size(166, 17);
             this.label33.TabIndex = 24;
             this.label33.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label33.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpDelegatCTCAuto
             // 
@@ -295,6 +308,7 @@ namespace shdgcoop
             this.label34.Size = new System.Drawing.Size(400, 17);
             this.label34.TabIndex = 26;
             this.label34.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label34.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelp1
             // 
@@ -303,6 +317,7 @@ namespace shdgcoop
             this.labelp1.Size = new System.Drawing.Size(60, 17);
             this.labelp1.TabIndex = 27;
             this.labelp1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelp1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifA1
             // 
@@ -318,6 +333,7 @@ namespace shdgcoop
             this.labelLeiA1.Size = new System.Drawing.Size(24, 17);
             this.labelLeiA1.TabIndex = 29;
             this.labelLeiA1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiA1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifA2
             // 
@@ -333,6 +349,7 @@ namespace shdgcoop
             this.labelLeiA2.Size = new System.Drawing.Size(24, 17);
             this.labelLeiA2.TabIndex = 31;
             this.labelLeiA2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiA2.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifA3
             // 
@@ -348,6 +365,7 @@ namespace shdgcoop
             this.labelLeiA3.Size = new System.Drawing.Size(24, 17);
             this.labelLeiA3.TabIndex = 33;
             this.labelLeiA3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiA3.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifA4
             // 
@@ -363,6 +381,7 @@ namespace shdgcoop
             this.labelLeiA4.Size = new System.Drawing.Size(24, 17);
             this.labelLeiA4.TabIndex = 35;
             this.labelLeiA4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiA4.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelp2
             // 
@@ -371,6 +390,7 @@ namespace shdgcoop
             this.labelp2.Size = new System.Drawing.Size(60, 17);
             this.labelp2.TabIndex = 36;
             this.labelp2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelp2.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifB1
             // 
@@ -386,6 +406,7 @@ namespace shdgcoop
             this.labelLeiB1.Size = new System.Drawing.Size(24, 17);
             this.labelLeiB1.TabIndex = 38;
             this.labelLeiB1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiB1.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifB2
             // 
@@ -401,6 +422,7 @@ namespace shdgcoop
             this.labelLeiB2.Size = new System.Drawing.Size(24, 17);
             this.labelLeiB2.TabIndex = 40;
             this.labelLeiB2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiB2.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifB3
             // 
@@ -416,6 +438,7 @@ namespace shdgcoop
             this.labelLeiB3.Size = new System.Drawing.Size(24, 17);
             this.labelLeiB3.TabIndex = 42;
             this.labelLeiB3.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiB3.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifB4
             // 
@@ -431,6 +454,7 @@ namespace shdgcoop
             this.labelLeiB4.Size = new System.Drawing.Size(24, 17);
             this.labelLeiB4.TabIndex = 44;
             this.labelLeiB4.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiB4.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifB5
             // 
@@ -446,6 +470,7 @@ namespace shdgcoop
             this.labelLeiB5.Size = new System.Drawing.Size(24, 17);
             this.labelLeiB5.TabIndex = 46;
             this.labelLeiB5.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiB5.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxOpTarifB6
             // 
@@ -461,6 +486,7 @@ namespace shdgcoop
             this.labelLeiB6.Size = new System.Drawing.Size(24, 17);
             this.labelLeiB6.TabIndex = 48;
             this.labelLeiB6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelLeiB6.BackColor = System.Drawing.Color.Transparent;
             // 
             // buttonNouAnuleaza
             // 
@@ -498,6 +524,7 @@ namespace shdgcoop
             this.groupBoxCautare.Size = new System.Drawing.Size(340, 50);
             this.groupBoxCautare.TabIndex = 52;
             this.groupBoxCautare.TabStop = false;
+            this.groupBoxCautare.BackColor = System.Drawing.Color.Transparent;
             // 
             // labelCauta
             // 
@@ -506,6 +533,7 @@ namespace shdgcoop
             this.labelCauta.Size = new System.Drawing.Size(80, 17);
             this.labelCauta.TabIndex = 53;
             this.labelCauta.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelCauta.BackColor = System.Drawing.Color.Transparent;
             // 
             // textBoxCauta
             // 
@@ -522,6 +550,7 @@ namespace shdgcoop
             this.groupBoxOperatori.Size = new System.Drawing.Size(340, 430);
             this.groupBoxOperatori.TabIndex = 55;
             this.groupBoxOperatori.TabStop = false;
+            this.groupBoxOperatori.BackColor = System.Drawing.Color.Transparent;
             // 
             // listViewOperatori
             // 
