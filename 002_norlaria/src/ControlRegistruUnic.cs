@@ -1151,11 +1151,11 @@ namespace norlaria
             // The slicing depends on the constructor having set ro-RO on this thread; another
             // culture would put other characters at these offsets.
             sh_FileOutputName = @"Registru_Evidenta_" + DateTime.Now.ToShortDateString().Substring(8, 2) + DateTime.Now.ToShortDateString().Substring(3, 2) + DateTime.Now.ToShortDateString().Substring(0, 2) + DateTime.Now.ToLongTimeString().Replace(":", "") + ".xlsx";
-            // The workbook starts as a copy of shdgreev.dll, resolved against the process's
-            // current directory. The package below opens that copy and writes into its first
+            // The workbook starts as a copy of shdgreev.dll, taken from the program's folder.
+            // The package below opens that copy and writes into its first
             // sheet. Overwrite is true, so a second export within the same second replaces the
             // first file.
-            File.Copy(Path.Combine(Directory.GetCurrentDirectory(), "shdgreev.dll"), Path.Combine(sh_FileOutputPath, sh_FileOutputName), true);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "shdgreev.dll"), Path.Combine(sh_FileOutputPath, sh_FileOutputName), true);
 
             using (ExcelPackage package = new ExcelPackage(new FileInfo(Path.Combine(sh_FileOutputPath, sh_FileOutputName))))
             {

@@ -273,7 +273,7 @@ namespace norlaria
             /////////////////////////////////////////////////
             // copiaza fisier de input in fisier de output
 
-            System.IO.File.Copy(Path.Combine(Directory.GetCurrentDirectory(), "shdgbmte.dll"), Path.Combine(sh_FileOutputPath, sh_FileOutputName), true);
+            System.IO.File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "shdgbmte.dll"), Path.Combine(sh_FileOutputPath, sh_FileOutputName), true);
 
 
             /////////////////////////////////////////////////

@@ -1,0 +1,148 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using elrolor;
+using norlaria;
+using quavivel;
+using welverel;
+using Xunit;
+
+namespace Parts.Tests
+{
+    /// <summary>
+    /// The dossier state (new, save, save as, delete, open), the open-dossier list, the register
+    /// with its Excel export and the materials totals, on a new database seeded as at start-up.
+    /// </summary>
+    [Collection("Setari")]
+    public class NorlariaTests
+    {
+        public NorlariaTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("ro-RO");
+            ControlDosareTests.BazaNoua();
+        }
+
+        static void DosarSalvat(string numar, string beneficiar, DateTime data)
+        {
+            AtribuireVariabile.DosarNou();
+            AtribuireVariabile.sh_textBoxProiect1 = numar;
+            AtribuireVariabile.sh_textBoxProiect2 = numar;
+            AtribuireVariabile.sh_textBoxBeneficiar = beneficiar;
+            AtribuireVariabile.sh_dateTimePickerDataProiect = data.ToShortDateString();
+            AtribuireVariabile.SalvareDosar();
+        }
+
+        static DataRow[] DosareActive()
+        {
+            SqlCEEngine.ReadTableDosare();
+            return SqlCEEngine.sh_DataTableDosare.Rows.Cast<DataRow>().Where(r => r["RandSters"].ToString() == "False").ToArray();
+        }
+
+        static void Apasa(Control control, string handler)
+        {
+            control.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { null, EventArgs.Empty });
+        }
+
+        [Fact]
+        public void DosarNouSalvatDeDouaOriSeDeschideCuCampurile()
+        {
+            DosarSalvat("12", "Ion Pop", new DateTime(2024, 3, 7));
+            AtribuireVariabile.sh_textBoxPCStr = "Florilor";
+            AtribuireVariabile.SalvareDosar();
+
+            string cheie = DosareActive().Single()["PrIdKey"].ToString();
+            AtribuireVariabile.DosarNou();
+            Assert.Equal("", AtribuireVariabile.sh_textBoxBeneficiar);
+            AtribuireVariabile.DeschideDosar(cheie);
+
+            Assert.Equal("12", AtribuireVariabile.sh_textBoxProiect1);
+            Assert.Equal("Ion Pop", AtribuireVariabile.sh_textBoxBeneficiar);
+            Assert.Equal("Florilor", AtribuireVariabile.sh_textBoxPCStr);
+            Assert.Equal(new DateTime(2024, 3, 7), Convert.ToDateTime(AtribuireVariabile.sh_dateTimePickerDataProiect));
+        }
+
+        [Fact]
+        public void SalvareCaAdaugaUnAlDoileaDosar()
+        {
+            DosarSalvat("12", "Ion Pop", DateTime.Today);
+            AtribuireVariabile.sh_DuplicareDosar = true;
+            AtribuireVariabile.SalvareDosar();
+
+            DataRow[] dosare = DosareActive();
+            Assert.Equal(2, dosare.Length);
+            Assert.All(dosare, r => Assert.Equal("Ion Pop", r["BeneficiarNume"]));
+            Assert.Equal(2, dosare.Select(r => r["PrIdKey"]).Distinct().Count());
+        }
+
+        [Fact]
+        public void DosarulStersNuMaiEsteInListaDeDeschidere()
+        {
+            DosarSalvat("1", "Ramane", DateTime.Today);
+            DosarSalvat("2", "Se sterge", DateTime.Today);
+            AtribuireVariabile.StergereDosar();
+
+            Form fereastra = new Form();
+            ControlDeschideDosar lista = new ControlDeschideDosar();
+            fereastra.Controls.Add(lista);
+            fereastra.Show();
+            string[] beneficiari = ControlDosareTests.Control<ListView>(lista, "shListViewDosare").Items.Cast<ListViewItem>()
+                .Select(i => i.SubItems[5].Text).ToArray();
+            fereastra.Close();
+
+            Assert.Equal(new[] { "Ramane" }, beneficiari);
+        }
+
+        [Fact]
+        public void RegistrulPerioadeiSeExportaInExcel()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            IniDatScrie.sh_CaleFisRegEviInit = dir;
+            IniDatScrie.sh_PorAutFisRegEviInit = "0";
+            IniDatScrie.sh_MemoDate();
+            DosarSalvat("P2020", "Ion", new DateTime(2020, 3, 10));
+            DosarSalvat("P2021", "Ana", new DateTime(2021, 5, 10));
+
+            ControlRegistruUnic.sh_Editie = "1";
+            ControlRegistruUnic registru = new ControlRegistruUnic();
+            ControlDosareTests.Control<RadioButton>(registru, "radioButtonAfisarePerioada").Checked = true;
+            ControlDosareTests.Control<RadioButton>(registru, "radioButtonAfisareTotala").Checked = false;
+            ControlDosareTests.Control<DateTimePicker>(registru, "dateTimePickerDataInitiala").Value = new DateTime(2020, 1, 1);
+            ControlDosareTests.Control<DateTimePicker>(registru, "dateTimePickerDataFinala").Value = new DateTime(2020, 12, 31);
+            Apasa(registru, "buttonSortare_Click");
+            Assert.Equal(new[] { "P2020" }, AtribuireVariabileTiparire.sh_TablaRegistruUnicEvidenta.Rows.Cast<DataRow>().Select(r => r["NrProiect"].ToString().Trim()));
+
+            Apasa(registru, "buttonExportExcel_Click");
+            string fisier = Directory.GetFiles(dir, "Registru_Evidenta_*.xlsx").Single();
+            using (shdgexpa.ExcelPackage pachet = new shdgexpa.ExcelPackage(new FileInfo(fisier)))
+            {
+                shdgexpa.ExcelWorksheet foaie = pachet.Workbook.Worksheets[1];
+                Assert.Equal("P2020", foaie.Cell(3, 2).Value);
+                Assert.Equal("Ion", foaie.Cell(3, 4).Value);
+                Assert.Equal("", foaie.Cell(4, 2).Value);
+            }
+        }
+
+        [Fact]
+        public void MaterialeleAdunaCantitatileDosarelor()
+        {
+            foreach (string cantitate in new[] { "2,5", "1,5" })
+            {
+                AtribuireVariabile.DosarNou();
+                AtribuireVariabile.sh_comboBoxTeava1Material = "1";
+                AtribuireVariabile.sh_textBoxTeava1Diametru = "20";
+                AtribuireVariabile.sh_textBoxTeava1Cantitate = cantitate;
+                AtribuireVariabile.SalvareDosar();
+            }
+
+            ControlMateriale.sh_Editie = "1";
+            new ControlMateriale();
+
+            Assert.Equal(4.0, Convert.ToDouble(ControlMateriale.sh_TablaMateriale.Rows.Cast<DataRow>().Single()["Cantitate"]));
+        }
+    }
+}
