@@ -43,22 +43,13 @@ namespace System.Windows.Forms
         /// <summary>
         /// The tab whose panels are shown; the first tab when none was chosen.
         /// </summary>
-        public RibbonTab ActiveTab
+        private RibbonTab ActiveTab
         {
             get
             {
                 if (sh_Tabs.Count == 0) return null;
                 if (sh_IndexTabActiv < 0 || sh_IndexTabActiv >= sh_Tabs.Count) sh_IndexTabActiv = 0;
                 return sh_Tabs[sh_IndexTabActiv];
-            }
-            set
-            {
-                int index = sh_Tabs.IndexOf(value);
-                if (index >= 0)
-                {
-                    sh_IndexTabActiv = index;
-                    Invalidate();
-                }
             }
         }
 
@@ -101,7 +92,6 @@ namespace System.Windows.Forms
                 int xItem = x + sh_MarginePanou;
                 foreach (RibbonItem item in panou.Items)
                 {
-                    if (!item.Visible) continue;
                     int latime = Math.Max(sh_LatimeMinimaButon, LatimeText(item.Text) + 10);
                     item.Bounds = new Rectangle(xItem, sus + 2, latime, inaltimeItem);
                     xItem += latime + 2;
@@ -171,7 +161,7 @@ namespace System.Windows.Forms
 
                     foreach (RibbonItem item in panou.Items)
                     {
-                        if (item.Visible) DeseneazaItem(g, item, margine);
+                        DeseneazaItem(g, item, margine);
                     }
                 }
             }
@@ -189,7 +179,7 @@ namespace System.Windows.Forms
                 g.DrawRectangle(margine, zona);
             }
 
-            Image imagine = item.Image ?? item.SmallImage;
+            Image imagine = item.Image;
             if (imagine != null)
             {
                 Rectangle zonaImagine = new Rectangle(zona.X + (zona.Width - sh_MarimeImagine) / 2, zona.Y + 4, sh_MarimeImagine, sh_MarimeImagine);
@@ -220,7 +210,7 @@ namespace System.Windows.Forms
             {
                 foreach (RibbonItem item in panou.Items)
                 {
-                    if (item.Visible && item.Bounds.Contains(punct)) return item;
+                    if (item.Bounds.Contains(punct)) return item;
                 }
             }
             return null;
@@ -289,14 +279,6 @@ namespace System.Windows.Forms
     {
         private readonly List<RibbonPanel> sh_Panels = new List<RibbonPanel>();
 
-        public RibbonTab()
-        {
-        }
-
-        public RibbonTab(string text)
-        {
-            Text = text;
-        }
 
         public string Text { get; set; }
 
@@ -313,14 +295,6 @@ namespace System.Windows.Forms
     {
         private readonly List<RibbonItem> sh_Items = new List<RibbonItem>();
 
-        public RibbonPanel()
-        {
-        }
-
-        public RibbonPanel(string text)
-        {
-            Text = text;
-        }
 
         public string Text { get; set; }
 
@@ -343,7 +317,6 @@ namespace System.Windows.Forms
         private string sh_Text;
         private Image sh_Image;
         private bool sh_Enabled = true;
-        private bool sh_Visible = true;
 
         public event EventHandler Click;
 
@@ -362,21 +335,10 @@ namespace System.Windows.Forms
             set { sh_Image = value; Redeseneaza(); }
         }
 
-        /// <summary>
-        /// The small image, drawn when there is no large one.
-        /// </summary>
-        public Image SmallImage { get; set; }
-
         public bool Enabled
         {
             get { return sh_Enabled; }
             set { sh_Enabled = value; Redeseneaza(); }
-        }
-
-        public bool Visible
-        {
-            get { return sh_Visible; }
-            set { sh_Visible = value; Redeseneaza(); }
         }
 
         /// <summary>
@@ -386,8 +348,6 @@ namespace System.Windows.Forms
 
         public string ToolTip { get; set; }
 
-        public object Tag { get; set; }
-
         /// <summary>
         /// Where the item was last drawn, in the ribbon's coordinates; empty while not shown.
         /// </summary>
@@ -396,7 +356,7 @@ namespace System.Windows.Forms
         /// <summary>
         /// The ribbon that last laid the item out.
         /// </summary>
-        public Ribbon Owner { get; internal set; }
+        internal Ribbon Owner { get; set; }
 
         private void Redeseneaza()
         {
@@ -415,13 +375,5 @@ namespace System.Windows.Forms
     /// </summary>
     public class RibbonButton : RibbonItem
     {
-        public RibbonButton()
-        {
-        }
-
-        public RibbonButton(string text)
-        {
-            Text = text;
-        }
     }
 }
