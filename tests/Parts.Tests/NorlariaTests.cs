@@ -144,5 +144,57 @@ namespace Parts.Tests
 
             Assert.Equal(4.0, Convert.ToDouble(ControlMateriale.sh_TablaMateriale.Rows.Cast<DataRow>().Single()["Cantitate"]));
         }
+
+        [Fact]
+        public void BonulDeMaterialeSeScrieInExcel()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            IniDatScrie.sh_CaleFisBonPreMatInit = dir;
+            IniDatScrie.sh_PorAutFisBonMatInit = "0";
+            IniDatScrie.sh_MemoDate();
+            AtribuireVariabile.DosarNou();
+            AtribuireVariabile.sh_textBoxProiect1 = "7";
+            AtribuireVariabile.sh_textBoxProiect2 = "B";
+            AtribuireVariabile.sh_TempVarBonConsum = new string[24, 4];
+            AtribuireVariabile.sh_TempVarBonConsum[0, 1] = "Teava PE 20";
+            AtribuireVariabile.sh_TempVarBonConsum[0, 3] = "3,5";
+            AtribuireVariabile.CreeareDateTiparire();
+
+            FormBonMateriale bon = new FormBonMateriale();
+            ControlDosareTests.Control<TextBox>(bon, "textBoxNrDocument").Text = "D5";
+            ControlDosareTests.Control<DateTimePicker>(bon, "dateTimePickerDataDocument").Value = new DateTime(2026, 3, 9);
+            Apasa(bon, "buttonBon_Click");
+
+            using (shdgexpa.ExcelPackage pachet = new shdgexpa.ExcelPackage(new FileInfo(dir + "7_B.xlsx")))
+            {
+                shdgexpa.ExcelWorksheet foaie = pachet.Workbook.Worksheets[1];
+                Assert.Equal("D5", foaie.Cell(7, 1).Value);
+                Assert.Equal("Martie", foaie.Cell(7, 3).Value);
+                Assert.Equal("Teava PE 20", foaie.Cell(9, 2).Value);
+                Assert.Equal("3,5", foaie.Cell(9, 8).Value);
+            }
+            Assert.Equal("D5", AtribuireVariabile.sh_textBoxNrDocument);
+        }
+
+        [Fact]
+        public void DateleVTPAleseInFormaAjungInDosar()
+        {
+            AtribuireVariabile.DosarNou();
+            FormDateVTP forma = new FormDateVTP();
+            forma.Shown += (s, e) =>
+            {
+                ControlDosareTests.Control<TextBox>(forma, "textBoxNumar").Text = "V 3";
+                ControlDosareTests.Control<DateTimePicker>(forma, "dateTimePickerData").Value = new DateTime(2025, 6, 2);
+                ControlDosareTests.Control<Button>(forma, "buttonDeAcord").PerformClick();
+            };
+            Assert.Equal(DialogResult.OK, forma.ShowDialog());
+            AtribuireVariabile.SalvareDosar();
+
+            DataRow dosar = DosareActive().Single();
+            Assert.Equal("V 3", dosar["NrVTP"]);
+            Assert.Equal(new DateTime(2025, 6, 2), Convert.ToDateTime(dosar["DataVTP"]));
+            Assert.Equal(AtribuireVariabile.sh_comboBoxExecutant, dosar["ExecutantVTP"]);
+            Assert.Equal(AtribuireVariabile.sh_InstAutoExec.Rows[0]["PrIdKey"], dosar["InstAutoExecVTP"]);
+        }
     }
 }
