@@ -196,5 +196,20 @@ namespace Parts.Tests
             Assert.Equal(AtribuireVariabile.sh_comboBoxExecutant, dosar["ExecutantVTP"]);
             Assert.Equal(AtribuireVariabile.sh_InstAutoExec.Rows[0]["PrIdKey"], dosar["InstAutoExecVTP"]);
         }
+
+        [Fact]
+        public void StergereaPaginilorLasaAlteFisiere()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            Directory.CreateDirectory(dir);
+            IniDatScrie.sh_CalePDTInit = dir;
+            IniDatScrie.sh_MemoDate();
+            foreach (string nume in new[] { "shdgd001.xml", "shdgd155.xml", "shdgdf00.pdf", "shdgdRUE.xml", "altul.xml" })
+                File.WriteAllText(dir + nume, "x");
+
+            StergerePaginiExistente.StergerePagini();
+
+            Assert.Equal(new[] { "altul.xml" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+        }
     }
 }
