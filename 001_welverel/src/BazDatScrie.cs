@@ -6,7 +6,6 @@ using System.Data.SqlServerCe;
 using System.IO;
 using System.Text;
 using System.Collections;
-using shdgwacp;
 namespace welverel
 {
     public class BazDatScrie

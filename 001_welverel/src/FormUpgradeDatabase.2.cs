@@ -83,6 +83,8 @@ namespace welverel
 
 			sh_Numarator1 = 0;
 			sh_Numarator2 = 0;
+			// A second upgrade in the same process starts with the form open.
+			sh_SeOpresteForma = false;
 
 			// Both buttons are turned off before the worker starts, so the upgrade cannot be
 			// started twice or left halfway through by exiting.

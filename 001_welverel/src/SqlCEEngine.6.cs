@@ -5,7 +5,6 @@ using System.Data.SqlServerCe;
 using quavivel;
 using shdgprda;
 using velletro;
-using shdgwacp;
 
 using shdgspco;
 
