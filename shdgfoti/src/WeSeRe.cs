@@ -65,6 +65,11 @@ namespace shdgfoti
             sh_Document.DocumentName = "Dosar";
             sh_Document.BeginPrint += (s, e) => sh_PaginaCurenta = 0;
             sh_Document.QueryPageSettings += Document_QueryPageSettings;
+            if (sh_Pagini.Count > 0)
+            {
+                sh_Document.DefaultPageSettings.PaperSize = Hartie(sh_Pagini[0]);
+                sh_Document.DefaultPageSettings.Landscape = false;
+            }
             sh_Document.PrintPage += Document_PrintPage;
         }
 
@@ -97,8 +102,20 @@ namespace shdgfoti
             if (sh_PaginaCurenta >= sh_Pagini.Count)
                 return;
             Pagina pagina = sh_Pagini[sh_PaginaCurenta];
-            e.PageSettings.PaperSize = pagina.sh_A3 ? new PaperSize("A3", 1169, 1654) : new PaperSize("A4", 827, 1169);
-            e.PageSettings.Landscape = pagina.sh_Landscape;
+            e.PageSettings.PaperSize = Hartie(pagina);
+            e.PageSettings.Landscape = false;
+        }
+
+        /// <summary>
+        /// The sheet in the orientation the page is drawn in. Mono's preview ignores Landscape and
+        /// its printing takes one sheet for the whole job from the default page settings, so a
+        /// landscape page gets a sheet wider than tall instead of the Landscape flag.
+        /// </summary>
+        private static PaperSize Hartie(Pagina pagina)
+        {
+            int latime = pagina.sh_A3 ? 1169 : 827, inaltime = pagina.sh_A3 ? 1654 : 1169;
+            string nume = pagina.sh_A3 ? "A3" : "A4";
+            return pagina.sh_Landscape ? new PaperSize(nume, inaltime, latime) : new PaperSize(nume, latime, inaltime);
         }
 
         private void Document_PrintPage(object sender, PrintPageEventArgs e)
