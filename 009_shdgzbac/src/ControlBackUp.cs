@@ -73,6 +73,8 @@ namespace shdgzbac
         private void Initializare()
         {
             sh_Diacritice = IniDatCiteste.sh_DiacriticeInit();
+            // Read again too, so a data folder changed since the first panel is the one backed up.
+            sh_CaleDate = IniDatCiteste.sh_CaleDBInit();
             if (sh_Diacritice == "1")
             {
                 sh_MessageBoxTitlu = CreeareStringuri.sh_shdgzbac_ControlBackUp_MessageBoxTitluCuDiacri();

@@ -1,0 +1,137 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Parts.Tests
+{
+    /// <summary>
+    /// The settings dialog (tornero.FormSetari) driven as a user would: the dialog is shown
+    /// modally, a page is picked in its tree, a control is changed and a button is clicked.
+    /// </summary>
+    [Collection("Setari")]
+    public class TorneroTests : IDisposable
+    {
+        // Settings these tests change, put back after each test for the other parts' tests.
+        readonly string caleDB = quavivel.IniDatCiteste.sh_CaleDBInit();
+        readonly string diacritice = quavivel.IniDatCiteste.sh_DiacriticeInit();
+
+        public void Dispose()
+        {
+            quavivel.IniDatScrie.sh_CaleDBInit = caleDB;
+            quavivel.IniDatScrie.sh_DiacriticeInit = diacritice;
+            quavivel.IniDatScrie.sh_MemoDate();
+        }
+
+        /// <summary>
+        /// Shows the dialog modally and runs the user's steps once it is on screen. Whatever the
+        /// steps leave open is closed with Cancel; an exception inside them is thrown afterwards.
+        /// </summary>
+        static void InDialog(tornero.FormSetari forma, Action<tornero.FormSetari> pasi)
+        {
+            Exception eroare = null;
+            forma.Shown += (s, e) =>
+            {
+                try { pasi(forma); }
+                catch (Exception ex) { eroare = ex; }
+                if (forma.Visible)
+                {
+                    Buton(forma, "buttonRevocare").PerformClick();
+                }
+            };
+            forma.ShowDialog();
+            if (eroare != null)
+            {
+                throw new Exception("in dialog", eroare);
+            }
+        }
+
+        static T Control<T>(Control parinte, string nume) where T : Control
+        {
+            return (T)parinte.Controls.Find(nume, true).Single();
+        }
+
+        static Button Buton(Control parinte, string nume)
+        {
+            return Control<Button>(parinte, nume);
+        }
+
+        /// <summary>Clicks the tree node of the page of type T, as the user does to open it.</summary>
+        static T DeschidePagina<T>(tornero.FormSetari forma) where T : tornero.SetPag_PanouInitial
+        {
+            T pagina = forma.Panouri.OfType<T>().Single();
+            TreeView arbore = Control<TreeView>(forma, "treeViewPanouri");
+            TreeNode nod = arbore.Nodes.Find(pagina.CalePanouri, true).Single();
+            arbore.SelectedNode = nod;
+            Application.DoEvents();
+            Assert.Same(pagina, Control<Panel>(forma, "panelPanouri").Controls[0]);
+            return pagina;
+        }
+
+        /// <summary>
+        /// Points the program at a new data folder and opens its database the way Program.Main
+        /// does before the main window. Returns the data folder.
+        /// </summary>
+        internal static string DeschideBazaDeDate()
+        {
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ro-RO");
+            System.Threading.Thread.CurrentThread.CurrentUICulture = new System.Globalization.CultureInfo("ro-RO");
+            quavivel.IniDatScrie.sh_CaleDBInit = System.IO.Path.Combine(
+                Environment.GetFolderPath(Environment.SpecialFolder.Personal),
+                "date-" + Guid.NewGuid().ToString("N")) + System.IO.Path.DirectorySeparatorChar;
+            quavivel.IniDatScrie.sh_MemoDate();
+            welverel.SqlCEEngine.CreateEntireDatabase();
+            welverel.Utile.UpgradeDatabase();
+            Assert.True(welverel.Utile.sh_ProgramulContinua);
+            welverel.Utile.PopuleazaTableleGoale();
+            return quavivel.IniDatCiteste.sh_CaleDBInit();
+        }
+
+        /// <summary>The first live company row in the table, the one the combo lists first.</summary>
+        static DataRow PrimaFirma()
+        {
+            welverel.SqlCEEngine.ReadTableDateUtile();
+            return welverel.SqlCEEngine.sh_DataTableDateUtile.Rows.Cast<DataRow>()
+                .First(r => r["RandSters"].ToString() == "False");
+        }
+
+        [Fact]
+        public void DateFirma_Aplicare_ScrieNumeleFirmeiInDateUtile()
+        {
+            DeschideBazaDeDate();
+            string cheie = PrimaFirma()["PrIdKey"].ToString();
+
+            InDialog(new tornero.FormSetari(), forma =>
+            {
+                var pagina = DeschidePagina<tornero.SetPagDateFirma>(forma);
+                Control<ComboBox>(pagina, "comboBoxFirme").SelectedIndex = 0;
+                Control<TextBox>(pagina, "textBoxNumeFirma").Text = "FIRMA NOUA S.R.L.";
+                Button aplicare = Buton(forma, "buttonAplicare");
+                Assert.True(aplicare.Enabled);
+                aplicare.PerformClick();
+            });
+
+            Assert.Equal(cheie, PrimaFirma()["PrIdKey"].ToString());
+            Assert.Equal("FIRMA NOUA S.R.L.", PrimaFirma()["FirmaNume"].ToString());
+        }
+
+        [Fact]
+        public void OptiuniProgram_OK_SalveazaDiacriticele()
+        {
+            DeschideBazaDeDate();
+            bool cuDiacritice = quavivel.IniDatCiteste.sh_DiacriticeInit() == "1";
+
+            InDialog(new tornero.FormSetari(), forma =>
+            {
+                var pagina = DeschidePagina<tornero.SetPagOptiuniProgram>(forma);
+                CheckBox diacritice = Control<CheckBox>(pagina, "checkBoxDiacritice");
+                Assert.Equal(cuDiacritice, diacritice.Checked);
+                diacritice.Checked = !cuDiacritice;
+                Buton(forma, "buttonDeAcord").PerformClick();
+            });
+
+            Assert.Equal(cuDiacritice ? "0" : "1", quavivel.IniDatCiteste.sh_DiacriticeInit());
+        }
+    }
+}
