@@ -895,6 +895,8 @@ namespace welverel
         /// </summary>
         public static void CreateEntireDatabase()
         {
+            // The captions of the error boxes, which nothing else loads.
+            IncarcaStringuri();
             sh_DBPath = sh_CaleDirectorDate();
             sh_DBFileName = sh_NumeDB();
             sh_DBPassword = PreDatCitesteScrie.sh_ca536;
