@@ -842,6 +842,12 @@ namespace tornero
                 {
                     components.Dispose();
                 }
+                // The pages are disposed too, also the ones never shown in the panel, so their
+                // timers stop and no longer take the shared Apply/Cancel flags of a newer dialog.
+                foreach (SetPag_PanouInitial panou in _Panouri)
+                {
+                    panou.Dispose();
+                }
             }
             base.Dispose(disposing);
         }

@@ -767,6 +767,9 @@ namespace tornero
             // treated as an edit.
             sh_SeIaInSeamaModificareaDinControale = false;
             comboBoxFirme.SelectedIndex = -1;
+            // The selection handler turns tracking back on, but it does not run when no firm was
+            // selected (an empty list), so it is turned on here too.
+            sh_SeIaInSeamaModificareaDinControale = true;
             // New and delete modes exclude each other, so Anulare undoes only one of them.
             sh_SeApasaNou = true;
             sh_SeApasaSterge = false;
