@@ -6,8 +6,7 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Threading;
 using Microsoft.Win32;
-using shdgcrpd.PdfSharp.PdfSharp.Pdf.Printing;
-using shdgspco.CondFab;
+using PdfSharp.Pdf.Printing;
 using quavivel;
 using shdgprda;
 using shdgcoop;
@@ -127,7 +126,7 @@ namespace garladex
             {
                 // The helper is looked for next to the running executable. Process.Start throws if
                 // it is not there.
-                Process.Start(Application.StartupPath.ToString() + "\\" + "shdgreft.exe");
+                Process.Start(Path.Combine(Application.StartupPath.ToString(), "shdgreft.exe"));
             }
         }
 

@@ -63,7 +63,7 @@ namespace garladex
                 AtribuireVariabileTiparire.IncarcaTexteDinLanguage();
 
                 SqlCEEngine.CreateEntireDatabase();
-                Utile.UpgradeDatabase();
+                welverel.Utile.UpgradeDatabase();
 
                 // The database is marked as used, so later startups check that its file still
                 // exists.
