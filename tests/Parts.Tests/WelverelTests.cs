@@ -75,6 +75,9 @@ namespace Parts.Tests
             IniDatScrie.sh_CaleDBInit = "";
             IniDatScrie.sh_NumeDBInit = "";
             IniDatScrie.sh_MemoDate();
+            // Another test may have made the default file already: start from none.
+            SqlCEEngine.CreateEntireDatabase();
+            File.Delete(IniDatCiteste.sh_CaleDBInit().Replace('\\', Path.DirectorySeparatorChar) + IniDatCiteste.sh_NumeDBInit());
             DateTime inainte = DateTime.Now.AddSeconds(-1);
 
             SqlCEEngine.CreateEntireDatabase();
