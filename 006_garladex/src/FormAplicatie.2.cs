@@ -67,7 +67,9 @@ namespace garladex
             {
                 this.WindowState = FormWindowState.Maximized;
             }
-            IncarcaFata();
+            // The window is filled once here as well: Mono raises Activated only under a window
+            // manager that reports the active window.
+            ReInitializeValues();
             InregistrareFisiere();
         }
 

@@ -30,7 +30,7 @@ namespace garladex
         {
             this.Text = sh_FormDespreText1 + " " + sh_FormDespreText2;
             label1.Text = sh_label1;
-            label3.Text = sh_label3_1 + " " + Application.ProductVersion + " " + sh_label3_2;
+            label3.Text = sh_label3_1 + " " + sh_label3_2;
             label4.Text = sh_label4;
             label5.Text = sh_label5;
             buttonDeAcord.Text = sh_ButtonDeAcord;
