@@ -107,12 +107,14 @@ namespace Parts.Tests
             TipuriDeFisiereInregistrate();
 
             FormAplicatie principala = null;
+            string titlu = null;
             EventHandler laInactivitate = (s, e) =>
             {
                 FormAplicatie f = Application.OpenForms.OfType<FormAplicatie>().FirstOrDefault(x => x.Visible);
                 if (f != null && principala == null)
                 {
                     principala = f;
+                    titlu = f.Text;
                     f.Close();
                 }
             };
@@ -128,6 +130,8 @@ namespace Parts.Tests
             }
 
             Assert.NotNull(principala);
+            // The trial title counts the grace days left: all of them on the first day.
+            Assert.Contains(" " + Convert.ToInt32(shdgprda.PreDatCitesteScrie.sh_ca537) + " ", titlu);
             Type program = typeof(FormAplicatie).Assembly.GetType("garladex.Program");
             Assert.True((bool)program.GetField("sh_EInPerioadaDeGratie").GetValue(null));
             Assert.False((bool)program.GetField("sh_EInregistrat").GetValue(null));
