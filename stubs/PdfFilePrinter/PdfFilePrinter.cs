@@ -2,6 +2,7 @@
 // Adobe Reader. PDFsharp 6 has no such class and there is no Adobe Reader here: this one hands the file to the named
 // printer through CUPS (`lp -d <printer> <file>`), or to the default printer when no name is given.
 using System.Diagnostics;
+using System.IO;
 
 namespace PdfSharp.Pdf.Printing
 {
@@ -22,7 +23,9 @@ namespace PdfSharp.Pdf.Printing
         /// <summary>Queues the file on the printer and waits until lp has taken it.</summary>
         public void Print()
         {
-            string argumente = (string.IsNullOrEmpty(sh_Imprimanta) ? "" : "-d \"" + sh_Imprimanta + "\" ") + "\"" + sh_Fisier + "\"";
+            // The callers build Windows paths (folder\file); Mono maps them with MONO_IOMAP, lp does not.
+            string fisier = Path.DirectorySeparatorChar == '/' ? sh_Fisier.Replace('\\', '/') : sh_Fisier;
+            string argumente = (string.IsNullOrEmpty(sh_Imprimanta) ? "" : "-d \"" + sh_Imprimanta + "\" ") + "\"" + fisier + "\"";
             ProcessStartInfo start = new ProcessStartInfo("lp", argumente);
             start.UseShellExecute = false;
             start.RedirectStandardOutput = true;
