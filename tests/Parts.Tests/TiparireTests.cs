@@ -6,7 +6,9 @@ using System.Drawing.Printing;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using elrolor;
 using norlaria;
 using quavivel;
@@ -98,34 +100,51 @@ namespace Parts.Tests
         [Fact]
         public void TiparireaRapidaDaOSinguraLucrareCuAmbeleDocumente()
         {
-            DosarDeschis(true);
-            List<string> pagini = PaginiScrise();
-
-            Assert.Equal(new[] { "shdgd046.xml", "shdgd051.xml" }, pagini.Select(Path.GetFileName).OrderBy(n => n));
-            Assert.Contains("Ion Popescu", File.ReadAllText(pagini.Single(f => f.EndsWith("shdgd051.xml"))));
-            WeSeRe randare = new WeSeRe(pagini);
-            Assert.Equal(2, randare.sh_NumarPagini);
-
-            // With the CUPS PDF printer (install.sh), a fast print is one job of two pages.
-            string imprimanta = new PrinterSettings().PrinterName;
-            string pdfDir = "/root/PDF";
-            if (Rulare("lpstat", "-r") == null || imprimanta != "PDF" || !Directory.Exists(pdfDir))
+            // The main window with a new dossier, two documents ticked on its selection panel.
+            garladex.FormAplicatie forma = (garladex.FormAplicatie)typeof(GarladexTests)
+                .GetMethod("FereastraPrincipala", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            try
             {
-                Assert.Equal(2, Previzualizare(randare).Count);
-                return;
+                Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.N));
+                ((TextBox)forma.Controls.Find("textBoxBeneficiar", true).Single()).Text = "Ion Popescu";
+                AtribuireVariabileTiparire.sh_Text1040 = Filigran;
+                ((CheckBox)forma.Controls.Find("checkBoxBrP01_2", true).Single()).Checked = true;   // cover (shdgd046)
+                ((CheckBox)forma.Controls.Find("checkBoxBrP06_2", true).Single()).Checked = true;   // payment statement (shdgd051)
+
+                string pdfDir = "/root/PDF";
+                bool cups = Rulare("lpstat", "-r") != null && new PrinterSettings().PrinterName == "PDF" && Directory.Exists(pdfDir);
+                HashSet<string> inainte = cups ? new HashSet<string>(Directory.GetFiles(pdfDir)) : null;
+                Invoca(forma, "ribbonButtonImprPrintFast_Click", forma, EventArgs.Empty);
+
+                List<string> pagini = WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini());
+                Assert.Equal(new[] { "shdgd046.xml", "shdgd051.xml" }, pagini.Select(Path.GetFileName).OrderBy(n => n));
+                Assert.Contains("Ion Popescu", File.ReadAllText(pagini.Single(f => f.EndsWith("shdgd051.xml"))));
+                if (!cups)
+                {
+                    // No CUPS PDF printer (install.sh): the renderer's pages, read with a preview controller.
+                    Assert.Equal(2, Previzualizare(new WeSeRe(pagini)).Count);
+                    return;
+                }
+                string[] noi = new string[0];
+                for (int i = 0; i < 60 && noi.Length == 0; i++)
+                {
+                    Thread.Sleep(500);
+                    noi = Directory.GetFiles(pdfDir).Where(f => !inainte.Contains(f)).ToArray();
+                }
+                Thread.Sleep(1000);
+                Assert.Single(noi);
+                Assert.Contains("Pages:           2", Rulare("pdfinfo", "\"" + noi[0] + "\""));
             }
-            HashSet<string> inainte = new HashSet<string>(Directory.GetFiles(pdfDir));
-            randare.sh_Document.PrintController = new StandardPrintController();
-            randare.sh_Document.Print();
-            string[] noi = new string[0];
-            for (int i = 0; i < 60 && noi.Length == 0; i++)
+            finally
             {
-                Thread.Sleep(500);
-                noi = Directory.GetFiles(pdfDir).Where(f => !inainte.Contains(f)).ToArray();
+                forma.Dispose();
             }
-            Thread.Sleep(1000);
-            Assert.Single(noi);
-            Assert.Contains("Pages:           2", Rulare("pdfinfo", "\"" + noi[0] + "\""));
+        }
+
+        static void Invoca(object obiect, string metoda, params object[] argumente)
+        {
+            obiect.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(obiect, argumente);
+            Application.DoEvents();
         }
 
         [Fact]
