@@ -127,7 +127,8 @@ namespace norlaria
                 + Convert.ToDecimal(Suma("sh_textBoxCot", "Cantitate", 7))).ToString();
 
             // Appliances: household (acf/act, the PF list) and others (apn/apu, the PJ list), with
-            // the flow calculation (BrCalc) and the VTP/RTP consumer table made from the list in use.
+            // the flow calculation (BrCalc), the first three consumers of the commissioning report
+            // (PIFFoCons) and the VTP/RTP consumer table made from the list in use.
             string[][] sh_Casnic = {
                 new[] { sh_SobeNume, sh_SobeBucati, sh_SobeDebitTotal }, new[] { sh_CTNume, sh_CTBucati, sh_CTDebitTotal },
                 new[] { sh_InstNume, sh_InstBucati, sh_InstDebitTotal }, new[] { sh_MANume, sh_MABucati, sh_MADebitTotal },
@@ -143,9 +144,11 @@ namespace norlaria
                 sh_Privat[i] = new[] { Camp(sh_P + "Nume"), Camp(sh_P + "Bucati"), Camp(sh_P + "DebitTotal") };
             }
             string[][] sh_Aparate = sh_PJ ? sh_Privat : sh_Casnic;
+            for (int i = 1; i <= 3; i++) { Seteaza("sh_PIFFoCons" + i + "Nume", ""); Seteaza("sh_PIFFoCons" + i + "Debit", ""); }
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Columns.Count == 0) AtribuireVariabileTiparire.FormareTablaConsumatoriVtpRtp();
             AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Clear();
             string sh_Toate = "";
+            int sh_PIF = 0;
             for (int i = 0; i < 14; i++)
             {
                 string sh_N = (i + 1).ToString();
@@ -158,6 +161,11 @@ namespace norlaria
                 if (sh_Aparate[i][0].Trim() != "")
                 {
                     sh_Toate = Adresa(sh_Toate, sh_Aparate[i][0]);
+                    if (++sh_PIF <= 3)
+                    {
+                        Seteaza("sh_PIFFoCons" + sh_PIF + "Nume", sh_Aparate[i][0]);
+                        Seteaza("sh_PIFFoCons" + sh_PIF + "Debit", sh_Aparate[i][2]);
+                    }
                     DataRow sh_R = AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.NewRow();
                     sh_R["NrCrt"] = (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count + 1).ToString();
                     sh_R["Consumator"] = sh_Aparate[i][0];
