@@ -49,7 +49,8 @@ namespace Parts.Tests
             var ceas = new Timer { Interval = 100 };
             ceas.Tick += (s, e) =>
             {
-                Form intrebare = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.AcceptButton != null);
+                Form intrebare = Application.OpenForms.Cast<Form>()
+                    .FirstOrDefault(f => f.Visible && f.Modal && f.AcceptButton != null);
                 if (intrebare != null)
                 {
                     ceas.Stop();

@@ -41,6 +41,7 @@ namespace Parts.Tests
                 }
             };
             forma.ShowDialog();
+            forma.Dispose();
             if (eroare != null)
             {
                 throw new Exception("in dialog", eroare);
