@@ -326,6 +326,7 @@ namespace garladex
             DosarInchide();
             FormSetari lformsetari = new FormSetari();
             lformsetari.ShowDialog(this);
+            lformsetari.Dispose();
         }
 
         /// <summary>
