@@ -82,19 +82,25 @@ namespace Parts.Tests
         [Fact]
         public void DosarulStersNuMaiEsteInListaDeDeschidere()
         {
-            DosarSalvat("1", "Ramane", DateTime.Today);
-            DosarSalvat("2", "Se sterge", DateTime.Today);
+            DosarSalvat("1", "Primul", DateTime.Today);
+            DosarSalvat("2", "Ramane", DateTime.Today);
+            DosarSalvat("3", "Se sterge", DateTime.Today);
             AtribuireVariabile.StergereDosar();
 
             Form fereastra = new Form();
             ControlDeschideDosar lista = new ControlDeschideDosar();
             fereastra.Controls.Add(lista);
             fereastra.Show();
-            string[] beneficiari = ControlDosareTests.Control<ListView>(lista, "shListViewDosare").Items.Cast<ListViewItem>()
-                .Select(i => i.SubItems[5].Text).ToArray();
+            ListView randuri = ControlDosareTests.Control<ListView>(lista, "shListViewDosare");
+            string[] beneficiari = randuri.Items.Cast<ListViewItem>().Select(i => i.SubItems[5].Text).ToArray();
+            ControlDosareTests.Control<RadioButton>(lista, "radioButtonBeneficiar").Checked = true;
+            ControlDosareTests.Control<TextBox>(lista, "textBoxCauta").Text = "ram";
+            Apasa(lista, "buttonCauta_Click");
+            string gasit = randuri.SelectedItems.Cast<ListViewItem>().Single().SubItems[5].Text;
             fereastra.Close();
 
-            Assert.Equal(new[] { "Ramane" }, beneficiari);
+            Assert.Equal(new[] { "Primul", "Ramane" }, beneficiari);
+            Assert.Equal("Ramane", gasit);
         }
 
         [Fact]
