@@ -447,6 +447,9 @@ namespace norlaria
 
         private void ControlTiparireBr_VisibleChanged(object sender, System.EventArgs e)
         {
+            // Mono raises VisibleChanged when the panel is taken out of the window, too; the print
+            // buttons are then out of reach and there is nothing to clear.
+            if (Parent == null || Parent.Parent == null || Parent.Parent.Parent == null) return;
             checkBoxBrP01_2.Checked = false;
             checkBoxBrP02_2.Checked = false;
             checkBoxBrP03_2.Checked = false;

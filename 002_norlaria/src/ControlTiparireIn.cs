@@ -2804,6 +2804,9 @@ namespace norlaria
         /// </summary>
         private void ControlTiparireIn_VisibleChanged(object sender, EventArgs e)
         {
+            // Mono raises VisibleChanged when the panel is taken out of the window, too; the print
+            // buttons are then out of reach and there is nothing to clear.
+            if (Parent == null || Parent.Parent == null || Parent.Parent.Parent == null) return;
             // If a cleared box still has focus, its handler also clears its group box and the
             // master. This method clears those anyway, so the end state is the same.
             checkBoxP37_2.Checked = false;
