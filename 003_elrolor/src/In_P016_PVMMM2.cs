@@ -30,10 +30,18 @@ namespace elrolor
         /// </summary>
         public static void ScrieReport()
         {
+            ScrieReport("shdgd016.xml");
+        }
+
+        /// <summary>
+        /// The same layout under another page file: In_P022_PVMMM3 writes its copy through this.
+        /// </summary>
+        public static void ScrieReport(string sh_NumeFisier)
+        {
             // Passing false overwrites any existing shdgd016.xml instead of appending to it. With
             // Encoding.UTF8, StreamWriter writes a byte order mark at the start of the file. The
             // file stays open until Close at the end of the method.
-            StreamWriter o = new StreamWriter(sh_path + "shdgd016.xml", false, Encoding.UTF8);
+            StreamWriter o = new StreamWriter(sh_path + sh_NumeFisier, false, Encoding.UTF8);
 
             // This is the root element, and it is closed at the end of the method. The file is
             // built as plain text, with nothing to check nesting, so every element opened in
