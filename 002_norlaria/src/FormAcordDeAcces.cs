@@ -212,18 +212,18 @@ namespace norlaria
             this.comboBoxPlanSituatie.Items.AddRange(new object[] { sh_comboBoxPlanSituatieIndex0Text, sh_comboBoxPlanSituatieIndex1Text, sh_comboBoxPlanSituatieIndex2Text, sh_comboBoxPlanSituatieIndex3Text, sh_comboBoxPlanSituatieIndex4Text, sh_comboBoxPlanSituatieIndex5Text, sh_comboBoxPlanSituatieIndex6Text, sh_comboBoxPlanSituatieIndex7Text, sh_comboBoxPlanSituatieIndex8Text, sh_comboBoxPlanSituatieIndex9Text, sh_comboBoxPlanSituatieIndex10Text, sh_comboBoxPlanSituatieIndex11Text });
 
             this.textBoxCANr.Text = AtribuireVariabile.sh_textBoxCANr;
-            this.dateTimePickerCAData.Value = CitireData(AtribuireVariabile.sh_dateTimePickerCAData);
+            this.dateTimePickerCAData.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerCAData);
             this.textBoxReteaAdresa.Text = AtribuireVariabile.sh_textBoxReteaAdresa;
             this.textBoxReteaDiametru.Text = AtribuireVariabile.sh_textBoxReteaDiametru;
-            this.comboBoxReteaMaterial.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxReteaMaterial, this.comboBoxReteaMaterial.Items.Count);
+            this.comboBoxReteaMaterial.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxReteaMaterial, this.comboBoxReteaMaterial.Items.Count);
             this.textBoxBransamentSubteranDiametru.Text = AtribuireVariabile.sh_textBoxBransamentSubteranDiametru;
             this.textBoxBransamentSubteranLungime.Text = AtribuireVariabile.sh_textBoxBransamentSubteranLungime;
-            this.comboBoxBransamentSubteranMaterial.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxBransamentSubteranMaterial, this.comboBoxBransamentSubteranMaterial.Items.Count);
+            this.comboBoxBransamentSubteranMaterial.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxBransamentSubteranMaterial, this.comboBoxBransamentSubteranMaterial.Items.Count);
             this.textBoxBransamentAerianDiametru.Text = AtribuireVariabile.sh_textBoxBransamentAerianDiametru;
             this.textBoxBransamentAerianLungime.Text = AtribuireVariabile.sh_textBoxBransamentAerianLungime;
-            this.comboBoxBransamentAerianMaterial.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxBransamentAerianMaterial, this.comboBoxBransamentAerianMaterial.Items.Count);
-            this.comboBoxPresiune.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxPresiune, this.comboBoxPresiune.Items.Count);
-            this.comboBoxPlanSituatie.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxPlanSituatie, this.comboBoxPlanSituatie.Items.Count);
+            this.comboBoxBransamentAerianMaterial.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxBransamentAerianMaterial, this.comboBoxBransamentAerianMaterial.Items.Count);
+            this.comboBoxPresiune.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxPresiune, this.comboBoxPresiune.Items.Count);
+            this.comboBoxPlanSituatie.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxPlanSituatie, this.comboBoxPlanSituatie.Items.Count);
             this.textBoxDebitMaxim.Text = AtribuireVariabile.sh_textBoxDebitMaxim;
             this.textBoxNrAutorizConstruire.Text = AtribuireVariabile.sh_textBoxNrAutorizConstruire;
             this.textBoxContorTip.Text = AtribuireVariabile.sh_textBoxContorTip;
@@ -510,27 +510,6 @@ namespace norlaria
             this.Close();
         }
 
-        /// <summary>
-        /// Dates are kept as short-date text of the current culture; text that does not parse
-        /// (an empty field) shows as today, as DeschideDosar does for a missing date.
-        /// </summary>
-        private static DateTime CitireData(string sh_Data)
-        {
-            DateTime sh_Rezultat;
-            if (DateTime.TryParse(sh_Data, out sh_Rezultat)) { return sh_Rezultat; }
-            return DateTime.Now;
-        }
-
-        /// <summary>
-        /// Combo choices are kept as index text; text that is not an index of the list selects
-        /// nothing (-1).
-        /// </summary>
-        private static int IndexCombo(string sh_Index, int sh_NrElemente)
-        {
-            int sh_Rezultat;
-            if (int.TryParse(sh_Index, out sh_Rezultat) && sh_Rezultat >= 0 && sh_Rezultat < sh_NrElemente) { return sh_Rezultat; }
-            return -1;
-        }
 
         /// <summary>
         /// The heights of the connection sketch are edited in their own form.

@@ -195,26 +195,5 @@ namespace norlaria
             this.Close();
         }
 
-        /// <summary>
-        /// Dates are kept as short-date text of the current culture; text that does not parse
-        /// (an empty field) shows as today, as DeschideDosar does for a missing date.
-        /// </summary>
-        private static DateTime CitireData(string sh_Data)
-        {
-            DateTime sh_Rezultat;
-            if (DateTime.TryParse(sh_Data, out sh_Rezultat)) { return sh_Rezultat; }
-            return DateTime.Now;
-        }
-
-        /// <summary>
-        /// Combo choices are kept as index text; text that is not an index of the list selects
-        /// nothing (-1).
-        /// </summary>
-        private static int IndexCombo(string sh_Index, int sh_NrElemente)
-        {
-            int sh_Rezultat;
-            if (int.TryParse(sh_Index, out sh_Rezultat) && sh_Rezultat >= 0 && sh_Rezultat < sh_NrElemente) { return sh_Rezultat; }
-            return -1;
-        }
     }
 }

@@ -167,7 +167,7 @@ namespace norlaria
             this.comboBoxCot7TipMat.Items.Clear();
             this.comboBoxCot7TipMat.Items.AddRange(new object[] { "", sh_Cot1Text, sh_Cot2Text, sh_Cot3Text });
 
-            this.comboBoxTeava1Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava1Material, this.comboBoxTeava1Material.Items.Count);
+            this.comboBoxTeava1Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava1Material, this.comboBoxTeava1Material.Items.Count);
             this.textBoxTeava1Diametru.Text = AtribuireVariabile.sh_textBoxTeava1Diametru;
             this.textBoxTeava1Cantitate.Text = AtribuireVariabile.sh_textBoxTeava1Cantitate;
             this.textBoxTeava1Furnizor.Text = AtribuireVariabile.sh_textBoxTeava1Furnizor;
@@ -175,7 +175,7 @@ namespace norlaria
             this.textBoxTeava1CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava1CertCalitate;
             this.textBoxTeava1CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava1CertConformitate;
             this.checkBoxTeava1Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava1Ascuns == "1");
-            this.comboBoxTeava2Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava2Material, this.comboBoxTeava2Material.Items.Count);
+            this.comboBoxTeava2Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava2Material, this.comboBoxTeava2Material.Items.Count);
             this.textBoxTeava2Diametru.Text = AtribuireVariabile.sh_textBoxTeava2Diametru;
             this.textBoxTeava2Cantitate.Text = AtribuireVariabile.sh_textBoxTeava2Cantitate;
             this.textBoxTeava2Furnizor.Text = AtribuireVariabile.sh_textBoxTeava2Furnizor;
@@ -183,7 +183,7 @@ namespace norlaria
             this.textBoxTeava2CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava2CertCalitate;
             this.textBoxTeava2CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava2CertConformitate;
             this.checkBoxTeava2Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava2Ascuns == "1");
-            this.comboBoxTeava3Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava3Material, this.comboBoxTeava3Material.Items.Count);
+            this.comboBoxTeava3Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava3Material, this.comboBoxTeava3Material.Items.Count);
             this.textBoxTeava3Diametru.Text = AtribuireVariabile.sh_textBoxTeava3Diametru;
             this.textBoxTeava3Cantitate.Text = AtribuireVariabile.sh_textBoxTeava3Cantitate;
             this.textBoxTeava3Furnizor.Text = AtribuireVariabile.sh_textBoxTeava3Furnizor;
@@ -191,7 +191,7 @@ namespace norlaria
             this.textBoxTeava3CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava3CertCalitate;
             this.textBoxTeava3CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava3CertConformitate;
             this.checkBoxTeava3Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava3Ascuns == "1");
-            this.comboBoxTeava4Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava4Material, this.comboBoxTeava4Material.Items.Count);
+            this.comboBoxTeava4Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava4Material, this.comboBoxTeava4Material.Items.Count);
             this.textBoxTeava4Diametru.Text = AtribuireVariabile.sh_textBoxTeava4Diametru;
             this.textBoxTeava4Cantitate.Text = AtribuireVariabile.sh_textBoxTeava4Cantitate;
             this.textBoxTeava4Furnizor.Text = AtribuireVariabile.sh_textBoxTeava4Furnizor;
@@ -199,7 +199,7 @@ namespace norlaria
             this.textBoxTeava4CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava4CertCalitate;
             this.textBoxTeava4CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava4CertConformitate;
             this.checkBoxTeava4Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava4Ascuns == "1");
-            this.comboBoxTeava5Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava5Material, this.comboBoxTeava5Material.Items.Count);
+            this.comboBoxTeava5Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava5Material, this.comboBoxTeava5Material.Items.Count);
             this.textBoxTeava5Diametru.Text = AtribuireVariabile.sh_textBoxTeava5Diametru;
             this.textBoxTeava5Cantitate.Text = AtribuireVariabile.sh_textBoxTeava5Cantitate;
             this.textBoxTeava5Furnizor.Text = AtribuireVariabile.sh_textBoxTeava5Furnizor;
@@ -207,7 +207,7 @@ namespace norlaria
             this.textBoxTeava5CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava5CertCalitate;
             this.textBoxTeava5CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava5CertConformitate;
             this.checkBoxTeava5Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava5Ascuns == "1");
-            this.comboBoxTeava6Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava6Material, this.comboBoxTeava6Material.Items.Count);
+            this.comboBoxTeava6Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava6Material, this.comboBoxTeava6Material.Items.Count);
             this.textBoxTeava6Diametru.Text = AtribuireVariabile.sh_textBoxTeava6Diametru;
             this.textBoxTeava6Cantitate.Text = AtribuireVariabile.sh_textBoxTeava6Cantitate;
             this.textBoxTeava6Furnizor.Text = AtribuireVariabile.sh_textBoxTeava6Furnizor;
@@ -215,7 +215,7 @@ namespace norlaria
             this.textBoxTeava6CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava6CertCalitate;
             this.textBoxTeava6CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava6CertConformitate;
             this.checkBoxTeava6Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava6Ascuns == "1");
-            this.comboBoxTeava7Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava7Material, this.comboBoxTeava7Material.Items.Count);
+            this.comboBoxTeava7Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava7Material, this.comboBoxTeava7Material.Items.Count);
             this.textBoxTeava7Diametru.Text = AtribuireVariabile.sh_textBoxTeava7Diametru;
             this.textBoxTeava7Cantitate.Text = AtribuireVariabile.sh_textBoxTeava7Cantitate;
             this.textBoxTeava7Furnizor.Text = AtribuireVariabile.sh_textBoxTeava7Furnizor;
@@ -223,7 +223,7 @@ namespace norlaria
             this.textBoxTeava7CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava7CertCalitate;
             this.textBoxTeava7CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava7CertConformitate;
             this.checkBoxTeava7Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava7Ascuns == "1");
-            this.comboBoxTeava8Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeava8Material, this.comboBoxTeava8Material.Items.Count);
+            this.comboBoxTeava8Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeava8Material, this.comboBoxTeava8Material.Items.Count);
             this.textBoxTeava8Diametru.Text = AtribuireVariabile.sh_textBoxTeava8Diametru;
             this.textBoxTeava8Cantitate.Text = AtribuireVariabile.sh_textBoxTeava8Cantitate;
             this.textBoxTeava8Furnizor.Text = AtribuireVariabile.sh_textBoxTeava8Furnizor;
@@ -231,187 +231,187 @@ namespace norlaria
             this.textBoxTeava8CertCalitate.Text = AtribuireVariabile.sh_textBoxTeava8CertCalitate;
             this.textBoxTeava8CertConformitate.Text = AtribuireVariabile.sh_textBoxTeava8CertConformitate;
             this.checkBoxTeava8Ascuns.Checked = (AtribuireVariabile.sh_checkBoxTeava8Ascuns == "1");
-            this.comboBoxADI1DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI1DiamUM, this.comboBoxADI1DiamUM.Items.Count);
+            this.comboBoxADI1DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI1DiamUM, this.comboBoxADI1DiamUM.Items.Count);
             this.textBoxADI1Diametru.Text = AtribuireVariabile.sh_textBoxADI1Diametru;
             this.textBoxADI1Cantitate.Text = AtribuireVariabile.sh_textBoxADI1Cantitate;
             this.textBoxADI1Furnizor.Text = AtribuireVariabile.sh_textBoxADI1Furnizor;
             this.textBoxADI1Factura.Text = AtribuireVariabile.sh_textBoxADI1Factura;
             this.textBoxADI1CertCalitate.Text = AtribuireVariabile.sh_textBoxADI1CertCalitate;
             this.textBoxADI1CertConformitate.Text = AtribuireVariabile.sh_textBoxADI1CertConformitate;
-            this.comboBoxADI2DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI2DiamUM, this.comboBoxADI2DiamUM.Items.Count);
+            this.comboBoxADI2DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI2DiamUM, this.comboBoxADI2DiamUM.Items.Count);
             this.textBoxADI2Diametru.Text = AtribuireVariabile.sh_textBoxADI2Diametru;
             this.textBoxADI2Cantitate.Text = AtribuireVariabile.sh_textBoxADI2Cantitate;
             this.textBoxADI2Furnizor.Text = AtribuireVariabile.sh_textBoxADI2Furnizor;
             this.textBoxADI2Factura.Text = AtribuireVariabile.sh_textBoxADI2Factura;
             this.textBoxADI2CertCalitate.Text = AtribuireVariabile.sh_textBoxADI2CertCalitate;
             this.textBoxADI2CertConformitate.Text = AtribuireVariabile.sh_textBoxADI2CertConformitate;
-            this.comboBoxADI3DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI3DiamUM, this.comboBoxADI3DiamUM.Items.Count);
+            this.comboBoxADI3DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI3DiamUM, this.comboBoxADI3DiamUM.Items.Count);
             this.textBoxADI3Diametru.Text = AtribuireVariabile.sh_textBoxADI3Diametru;
             this.textBoxADI3Cantitate.Text = AtribuireVariabile.sh_textBoxADI3Cantitate;
             this.textBoxADI3Furnizor.Text = AtribuireVariabile.sh_textBoxADI3Furnizor;
             this.textBoxADI3Factura.Text = AtribuireVariabile.sh_textBoxADI3Factura;
             this.textBoxADI3CertCalitate.Text = AtribuireVariabile.sh_textBoxADI3CertCalitate;
             this.textBoxADI3CertConformitate.Text = AtribuireVariabile.sh_textBoxADI3CertConformitate;
-            this.comboBoxADI4DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI4DiamUM, this.comboBoxADI4DiamUM.Items.Count);
+            this.comboBoxADI4DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI4DiamUM, this.comboBoxADI4DiamUM.Items.Count);
             this.textBoxADI4Diametru.Text = AtribuireVariabile.sh_textBoxADI4Diametru;
             this.textBoxADI4Cantitate.Text = AtribuireVariabile.sh_textBoxADI4Cantitate;
             this.textBoxADI4Furnizor.Text = AtribuireVariabile.sh_textBoxADI4Furnizor;
             this.textBoxADI4Factura.Text = AtribuireVariabile.sh_textBoxADI4Factura;
             this.textBoxADI4CertCalitate.Text = AtribuireVariabile.sh_textBoxADI4CertCalitate;
             this.textBoxADI4CertConformitate.Text = AtribuireVariabile.sh_textBoxADI4CertConformitate;
-            this.comboBoxADI5DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI5DiamUM, this.comboBoxADI5DiamUM.Items.Count);
+            this.comboBoxADI5DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI5DiamUM, this.comboBoxADI5DiamUM.Items.Count);
             this.textBoxADI5Diametru.Text = AtribuireVariabile.sh_textBoxADI5Diametru;
             this.textBoxADI5Cantitate.Text = AtribuireVariabile.sh_textBoxADI5Cantitate;
             this.textBoxADI5Furnizor.Text = AtribuireVariabile.sh_textBoxADI5Furnizor;
             this.textBoxADI5Factura.Text = AtribuireVariabile.sh_textBoxADI5Factura;
             this.textBoxADI5CertCalitate.Text = AtribuireVariabile.sh_textBoxADI5CertCalitate;
             this.textBoxADI5CertConformitate.Text = AtribuireVariabile.sh_textBoxADI5CertConformitate;
-            this.comboBoxADI6DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI6DiamUM, this.comboBoxADI6DiamUM.Items.Count);
+            this.comboBoxADI6DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI6DiamUM, this.comboBoxADI6DiamUM.Items.Count);
             this.textBoxADI6Diametru.Text = AtribuireVariabile.sh_textBoxADI6Diametru;
             this.textBoxADI6Cantitate.Text = AtribuireVariabile.sh_textBoxADI6Cantitate;
             this.textBoxADI6Furnizor.Text = AtribuireVariabile.sh_textBoxADI6Furnizor;
             this.textBoxADI6Factura.Text = AtribuireVariabile.sh_textBoxADI6Factura;
             this.textBoxADI6CertCalitate.Text = AtribuireVariabile.sh_textBoxADI6CertCalitate;
             this.textBoxADI6CertConformitate.Text = AtribuireVariabile.sh_textBoxADI6CertConformitate;
-            this.comboBoxADI7DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxADI7DiamUM, this.comboBoxADI7DiamUM.Items.Count);
+            this.comboBoxADI7DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxADI7DiamUM, this.comboBoxADI7DiamUM.Items.Count);
             this.textBoxADI7Diametru.Text = AtribuireVariabile.sh_textBoxADI7Diametru;
             this.textBoxADI7Cantitate.Text = AtribuireVariabile.sh_textBoxADI7Cantitate;
             this.textBoxADI7Furnizor.Text = AtribuireVariabile.sh_textBoxADI7Furnizor;
             this.textBoxADI7Factura.Text = AtribuireVariabile.sh_textBoxADI7Factura;
             this.textBoxADI7CertCalitate.Text = AtribuireVariabile.sh_textBoxADI7CertCalitate;
             this.textBoxADI7CertConformitate.Text = AtribuireVariabile.sh_textBoxADI7CertConformitate;
-            this.comboBoxElectroventil1DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxElectroventil1DiamUM, this.comboBoxElectroventil1DiamUM.Items.Count);
+            this.comboBoxElectroventil1DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxElectroventil1DiamUM, this.comboBoxElectroventil1DiamUM.Items.Count);
             this.textBoxElectroventil1Diametru.Text = AtribuireVariabile.sh_textBoxElectroventil1Diametru;
             this.textBoxElectroventil1Cantitate.Text = AtribuireVariabile.sh_textBoxElectroventil1Cantitate;
             this.textBoxElectroventil1Furnizor.Text = AtribuireVariabile.sh_textBoxElectroventil1Furnizor;
             this.textBoxElectroventil1Factura.Text = AtribuireVariabile.sh_textBoxElectroventil1Factura;
             this.textBoxElectroventil1CertCalitate.Text = AtribuireVariabile.sh_textBoxElectroventil1CertCalitate;
             this.textBoxElectroventil1CertConformitate.Text = AtribuireVariabile.sh_textBoxElectroventil1CertConformitate;
-            this.comboBoxElectroventil2DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxElectroventil2DiamUM, this.comboBoxElectroventil2DiamUM.Items.Count);
+            this.comboBoxElectroventil2DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxElectroventil2DiamUM, this.comboBoxElectroventil2DiamUM.Items.Count);
             this.textBoxElectroventil2Diametru.Text = AtribuireVariabile.sh_textBoxElectroventil2Diametru;
             this.textBoxElectroventil2Cantitate.Text = AtribuireVariabile.sh_textBoxElectroventil2Cantitate;
             this.textBoxElectroventil2Furnizor.Text = AtribuireVariabile.sh_textBoxElectroventil2Furnizor;
             this.textBoxElectroventil2Factura.Text = AtribuireVariabile.sh_textBoxElectroventil2Factura;
             this.textBoxElectroventil2CertCalitate.Text = AtribuireVariabile.sh_textBoxElectroventil2CertCalitate;
             this.textBoxElectroventil2CertConformitate.Text = AtribuireVariabile.sh_textBoxElectroventil2CertConformitate;
-            this.comboBoxElectroventil3DiamUM.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxElectroventil3DiamUM, this.comboBoxElectroventil3DiamUM.Items.Count);
+            this.comboBoxElectroventil3DiamUM.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxElectroventil3DiamUM, this.comboBoxElectroventil3DiamUM.Items.Count);
             this.textBoxElectroventil3Diametru.Text = AtribuireVariabile.sh_textBoxElectroventil3Diametru;
             this.textBoxElectroventil3Cantitate.Text = AtribuireVariabile.sh_textBoxElectroventil3Cantitate;
             this.textBoxElectroventil3Furnizor.Text = AtribuireVariabile.sh_textBoxElectroventil3Furnizor;
             this.textBoxElectroventil3Factura.Text = AtribuireVariabile.sh_textBoxElectroventil3Factura;
             this.textBoxElectroventil3CertCalitate.Text = AtribuireVariabile.sh_textBoxElectroventil3CertCalitate;
             this.textBoxElectroventil3CertConformitate.Text = AtribuireVariabile.sh_textBoxElectroventil3CertConformitate;
-            this.comboBoxDetector1Achizitionat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxDetector1Achizitionat, this.comboBoxDetector1Achizitionat.Items.Count);
+            this.comboBoxDetector1Achizitionat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxDetector1Achizitionat, this.comboBoxDetector1Achizitionat.Items.Count);
             this.textBoxDetector1Cantitate.Text = AtribuireVariabile.sh_textBoxDetector1Cantitate;
             this.textBoxDetector1Furnizor.Text = AtribuireVariabile.sh_textBoxDetector1Furnizor;
             this.textBoxDetector1Factura.Text = AtribuireVariabile.sh_textBoxDetector1Factura;
             this.textBoxDetector1CertCalitate.Text = AtribuireVariabile.sh_textBoxDetector1CertCalitate;
             this.textBoxDetector1CertConformitate.Text = AtribuireVariabile.sh_textBoxDetector1CertConformitate;
-            this.comboBoxDetector2Achizitionat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxDetector2Achizitionat, this.comboBoxDetector2Achizitionat.Items.Count);
+            this.comboBoxDetector2Achizitionat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxDetector2Achizitionat, this.comboBoxDetector2Achizitionat.Items.Count);
             this.textBoxDetector2Cantitate.Text = AtribuireVariabile.sh_textBoxDetector2Cantitate;
             this.textBoxDetector2Furnizor.Text = AtribuireVariabile.sh_textBoxDetector2Furnizor;
             this.textBoxDetector2Factura.Text = AtribuireVariabile.sh_textBoxDetector2Factura;
             this.textBoxDetector2CertCalitate.Text = AtribuireVariabile.sh_textBoxDetector2CertCalitate;
             this.textBoxDetector2CertConformitate.Text = AtribuireVariabile.sh_textBoxDetector2CertConformitate;
-            this.comboBoxTeu1Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu1Tip, this.comboBoxTeu1Tip.Items.Count);
-            this.comboBoxTeu1Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu1Material, this.comboBoxTeu1Material.Items.Count);
+            this.comboBoxTeu1Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu1Tip, this.comboBoxTeu1Tip.Items.Count);
+            this.comboBoxTeu1Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu1Material, this.comboBoxTeu1Material.Items.Count);
             this.textBoxTeu1Diametru.Text = AtribuireVariabile.sh_textBoxTeu1Diametru;
             this.textBoxTeu1Cantitate.Text = AtribuireVariabile.sh_textBoxTeu1Cantitate;
             this.textBoxTeu1Furnizor.Text = AtribuireVariabile.sh_textBoxTeu1Furnizor;
             this.textBoxTeu1Factura.Text = AtribuireVariabile.sh_textBoxTeu1Factura;
             this.textBoxTeu1CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu1CertCalitate;
             this.textBoxTeu1CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu1CertConformitate;
-            this.comboBoxTeu2Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu2Tip, this.comboBoxTeu2Tip.Items.Count);
-            this.comboBoxTeu2Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu2Material, this.comboBoxTeu2Material.Items.Count);
+            this.comboBoxTeu2Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu2Tip, this.comboBoxTeu2Tip.Items.Count);
+            this.comboBoxTeu2Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu2Material, this.comboBoxTeu2Material.Items.Count);
             this.textBoxTeu2Diametru.Text = AtribuireVariabile.sh_textBoxTeu2Diametru;
             this.textBoxTeu2Cantitate.Text = AtribuireVariabile.sh_textBoxTeu2Cantitate;
             this.textBoxTeu2Furnizor.Text = AtribuireVariabile.sh_textBoxTeu2Furnizor;
             this.textBoxTeu2Factura.Text = AtribuireVariabile.sh_textBoxTeu2Factura;
             this.textBoxTeu2CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu2CertCalitate;
             this.textBoxTeu2CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu2CertConformitate;
-            this.comboBoxTeu3Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu3Tip, this.comboBoxTeu3Tip.Items.Count);
-            this.comboBoxTeu3Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu3Material, this.comboBoxTeu3Material.Items.Count);
+            this.comboBoxTeu3Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu3Tip, this.comboBoxTeu3Tip.Items.Count);
+            this.comboBoxTeu3Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu3Material, this.comboBoxTeu3Material.Items.Count);
             this.textBoxTeu3Diametru.Text = AtribuireVariabile.sh_textBoxTeu3Diametru;
             this.textBoxTeu3Cantitate.Text = AtribuireVariabile.sh_textBoxTeu3Cantitate;
             this.textBoxTeu3Furnizor.Text = AtribuireVariabile.sh_textBoxTeu3Furnizor;
             this.textBoxTeu3Factura.Text = AtribuireVariabile.sh_textBoxTeu3Factura;
             this.textBoxTeu3CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu3CertCalitate;
             this.textBoxTeu3CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu3CertConformitate;
-            this.comboBoxTeu4Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu4Tip, this.comboBoxTeu4Tip.Items.Count);
-            this.comboBoxTeu4Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu4Material, this.comboBoxTeu4Material.Items.Count);
+            this.comboBoxTeu4Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu4Tip, this.comboBoxTeu4Tip.Items.Count);
+            this.comboBoxTeu4Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu4Material, this.comboBoxTeu4Material.Items.Count);
             this.textBoxTeu4Diametru.Text = AtribuireVariabile.sh_textBoxTeu4Diametru;
             this.textBoxTeu4Cantitate.Text = AtribuireVariabile.sh_textBoxTeu4Cantitate;
             this.textBoxTeu4Furnizor.Text = AtribuireVariabile.sh_textBoxTeu4Furnizor;
             this.textBoxTeu4Factura.Text = AtribuireVariabile.sh_textBoxTeu4Factura;
             this.textBoxTeu4CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu4CertCalitate;
             this.textBoxTeu4CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu4CertConformitate;
-            this.comboBoxTeu5Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu5Tip, this.comboBoxTeu5Tip.Items.Count);
-            this.comboBoxTeu5Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu5Material, this.comboBoxTeu5Material.Items.Count);
+            this.comboBoxTeu5Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu5Tip, this.comboBoxTeu5Tip.Items.Count);
+            this.comboBoxTeu5Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu5Material, this.comboBoxTeu5Material.Items.Count);
             this.textBoxTeu5Diametru.Text = AtribuireVariabile.sh_textBoxTeu5Diametru;
             this.textBoxTeu5Cantitate.Text = AtribuireVariabile.sh_textBoxTeu5Cantitate;
             this.textBoxTeu5Furnizor.Text = AtribuireVariabile.sh_textBoxTeu5Furnizor;
             this.textBoxTeu5Factura.Text = AtribuireVariabile.sh_textBoxTeu5Factura;
             this.textBoxTeu5CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu5CertCalitate;
             this.textBoxTeu5CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu5CertConformitate;
-            this.comboBoxTeu6Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu6Tip, this.comboBoxTeu6Tip.Items.Count);
-            this.comboBoxTeu6Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu6Material, this.comboBoxTeu6Material.Items.Count);
+            this.comboBoxTeu6Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu6Tip, this.comboBoxTeu6Tip.Items.Count);
+            this.comboBoxTeu6Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu6Material, this.comboBoxTeu6Material.Items.Count);
             this.textBoxTeu6Diametru.Text = AtribuireVariabile.sh_textBoxTeu6Diametru;
             this.textBoxTeu6Cantitate.Text = AtribuireVariabile.sh_textBoxTeu6Cantitate;
             this.textBoxTeu6Furnizor.Text = AtribuireVariabile.sh_textBoxTeu6Furnizor;
             this.textBoxTeu6Factura.Text = AtribuireVariabile.sh_textBoxTeu6Factura;
             this.textBoxTeu6CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu6CertCalitate;
             this.textBoxTeu6CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu6CertConformitate;
-            this.comboBoxTeu7Tip.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu7Tip, this.comboBoxTeu7Tip.Items.Count);
-            this.comboBoxTeu7Material.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxTeu7Material, this.comboBoxTeu7Material.Items.Count);
+            this.comboBoxTeu7Tip.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu7Tip, this.comboBoxTeu7Tip.Items.Count);
+            this.comboBoxTeu7Material.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxTeu7Material, this.comboBoxTeu7Material.Items.Count);
             this.textBoxTeu7Diametru.Text = AtribuireVariabile.sh_textBoxTeu7Diametru;
             this.textBoxTeu7Cantitate.Text = AtribuireVariabile.sh_textBoxTeu7Cantitate;
             this.textBoxTeu7Furnizor.Text = AtribuireVariabile.sh_textBoxTeu7Furnizor;
             this.textBoxTeu7Factura.Text = AtribuireVariabile.sh_textBoxTeu7Factura;
             this.textBoxTeu7CertCalitate.Text = AtribuireVariabile.sh_textBoxTeu7CertCalitate;
             this.textBoxTeu7CertConformitate.Text = AtribuireVariabile.sh_textBoxTeu7CertConformitate;
-            this.comboBoxCot1TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot1TipMat, this.comboBoxCot1TipMat.Items.Count);
+            this.comboBoxCot1TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot1TipMat, this.comboBoxCot1TipMat.Items.Count);
             this.textBoxCot1Diametru.Text = AtribuireVariabile.sh_textBoxCot1Diametru;
             this.textBoxCot1Cantitate.Text = AtribuireVariabile.sh_textBoxCot1Cantitate;
             this.textBoxCot1Furnizor.Text = AtribuireVariabile.sh_textBoxCot1Furnizor;
             this.textBoxCot1Factura.Text = AtribuireVariabile.sh_textBoxCot1Factura;
             this.textBoxCot1CertCalitate.Text = AtribuireVariabile.sh_textBoxCot1CertCalitate;
             this.textBoxCot1CertConformitate.Text = AtribuireVariabile.sh_textBoxCot1CertConformitate;
-            this.comboBoxCot2TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot2TipMat, this.comboBoxCot2TipMat.Items.Count);
+            this.comboBoxCot2TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot2TipMat, this.comboBoxCot2TipMat.Items.Count);
             this.textBoxCot2Diametru.Text = AtribuireVariabile.sh_textBoxCot2Diametru;
             this.textBoxCot2Cantitate.Text = AtribuireVariabile.sh_textBoxCot2Cantitate;
             this.textBoxCot2Furnizor.Text = AtribuireVariabile.sh_textBoxCot2Furnizor;
             this.textBoxCot2Factura.Text = AtribuireVariabile.sh_textBoxCot2Factura;
             this.textBoxCot2CertCalitate.Text = AtribuireVariabile.sh_textBoxCot2CertCalitate;
             this.textBoxCot2CertConformitate.Text = AtribuireVariabile.sh_textBoxCot2CertConformitate;
-            this.comboBoxCot3TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot3TipMat, this.comboBoxCot3TipMat.Items.Count);
+            this.comboBoxCot3TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot3TipMat, this.comboBoxCot3TipMat.Items.Count);
             this.textBoxCot3Diametru.Text = AtribuireVariabile.sh_textBoxCot3Diametru;
             this.textBoxCot3Cantitate.Text = AtribuireVariabile.sh_textBoxCot3Cantitate;
             this.textBoxCot3Furnizor.Text = AtribuireVariabile.sh_textBoxCot3Furnizor;
             this.textBoxCot3Factura.Text = AtribuireVariabile.sh_textBoxCot3Factura;
             this.textBoxCot3CertCalitate.Text = AtribuireVariabile.sh_textBoxCot3CertCalitate;
             this.textBoxCot3CertConformitate.Text = AtribuireVariabile.sh_textBoxCot3CertConformitate;
-            this.comboBoxCot4TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot4TipMat, this.comboBoxCot4TipMat.Items.Count);
+            this.comboBoxCot4TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot4TipMat, this.comboBoxCot4TipMat.Items.Count);
             this.textBoxCot4Diametru.Text = AtribuireVariabile.sh_textBoxCot4Diametru;
             this.textBoxCot4Cantitate.Text = AtribuireVariabile.sh_textBoxCot4Cantitate;
             this.textBoxCot4Furnizor.Text = AtribuireVariabile.sh_textBoxCot4Furnizor;
             this.textBoxCot4Factura.Text = AtribuireVariabile.sh_textBoxCot4Factura;
             this.textBoxCot4CertCalitate.Text = AtribuireVariabile.sh_textBoxCot4CertCalitate;
             this.textBoxCot4CertConformitate.Text = AtribuireVariabile.sh_textBoxCot4CertConformitate;
-            this.comboBoxCot5TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot5TipMat, this.comboBoxCot5TipMat.Items.Count);
+            this.comboBoxCot5TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot5TipMat, this.comboBoxCot5TipMat.Items.Count);
             this.textBoxCot5Diametru.Text = AtribuireVariabile.sh_textBoxCot5Diametru;
             this.textBoxCot5Cantitate.Text = AtribuireVariabile.sh_textBoxCot5Cantitate;
             this.textBoxCot5Furnizor.Text = AtribuireVariabile.sh_textBoxCot5Furnizor;
             this.textBoxCot5Factura.Text = AtribuireVariabile.sh_textBoxCot5Factura;
             this.textBoxCot5CertCalitate.Text = AtribuireVariabile.sh_textBoxCot5CertCalitate;
             this.textBoxCot5CertConformitate.Text = AtribuireVariabile.sh_textBoxCot5CertConformitate;
-            this.comboBoxCot6TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot6TipMat, this.comboBoxCot6TipMat.Items.Count);
+            this.comboBoxCot6TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot6TipMat, this.comboBoxCot6TipMat.Items.Count);
             this.textBoxCot6Diametru.Text = AtribuireVariabile.sh_textBoxCot6Diametru;
             this.textBoxCot6Cantitate.Text = AtribuireVariabile.sh_textBoxCot6Cantitate;
             this.textBoxCot6Furnizor.Text = AtribuireVariabile.sh_textBoxCot6Furnizor;
             this.textBoxCot6Factura.Text = AtribuireVariabile.sh_textBoxCot6Factura;
             this.textBoxCot6CertCalitate.Text = AtribuireVariabile.sh_textBoxCot6CertCalitate;
             this.textBoxCot6CertConformitate.Text = AtribuireVariabile.sh_textBoxCot6CertConformitate;
-            this.comboBoxCot7TipMat.SelectedIndex = IndexCombo(AtribuireVariabile.sh_comboBoxCot7TipMat, this.comboBoxCot7TipMat.Items.Count);
+            this.comboBoxCot7TipMat.SelectedIndex = ControlDosare.IndexCombo(AtribuireVariabile.sh_comboBoxCot7TipMat, this.comboBoxCot7TipMat.Items.Count);
             this.textBoxCot7Diametru.Text = AtribuireVariabile.sh_textBoxCot7Diametru;
             this.textBoxCot7Cantitate.Text = AtribuireVariabile.sh_textBoxCot7Cantitate;
             this.textBoxCot7Furnizor.Text = AtribuireVariabile.sh_textBoxCot7Furnizor;
@@ -744,27 +744,6 @@ namespace norlaria
             this.Close();
         }
 
-        /// <summary>
-        /// Dates are kept as short-date text of the current culture; text that does not parse
-        /// (an empty field) shows as today, as DeschideDosar does for a missing date.
-        /// </summary>
-        private static DateTime CitireData(string sh_Data)
-        {
-            DateTime sh_Rezultat;
-            if (DateTime.TryParse(sh_Data, out sh_Rezultat)) { return sh_Rezultat; }
-            return DateTime.Now;
-        }
-
-        /// <summary>
-        /// Combo choices are kept as index text; text that is not an index of the list selects
-        /// nothing (-1).
-        /// </summary>
-        private static int IndexCombo(string sh_Index, int sh_NrElemente)
-        {
-            int sh_Rezultat;
-            if (int.TryParse(sh_Index, out sh_Rezultat) && sh_Rezultat >= 0 && sh_Rezultat < sh_NrElemente) { return sh_Rezultat; }
-            return -1;
-        }
 
             /// <summary>
             /// The materials-issue slip takes the rows that have a quantity, at most 24, as {row

@@ -55,17 +55,17 @@ namespace norlaria
             this.label11.Text = sh_label11Text;
             this.buttonDeAcord.Text = sh_buttonDeAcordText;
 
-            this.dateTimePickerPVReceptie.Value = CitireData(AtribuireVariabile.sh_dateTimePickerPVReceptie);
-            this.dateTimePickerPVLucrariAscunse.Value = CitireData(AtribuireVariabile.sh_dateTimePickerPVLucrariAscunse);
+            this.dateTimePickerPVReceptie.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerPVReceptie);
+            this.dateTimePickerPVLucrariAscunse.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerPVLucrariAscunse);
             this.textBoxNrInregPIF.Text = AtribuireVariabile.sh_textBoxNrInregPIF;
-            this.dateTimePickerTransmiterePIF.Value = CitireData(AtribuireVariabile.sh_dateTimePickerTransmiterePIF);
+            this.dateTimePickerTransmiterePIF.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerTransmiterePIF);
             this.textBoxNrInregPIFLaOSD.Text = AtribuireVariabile.sh_textBoxNrInregPIFLaOSD;
-            this.dateTimePickerInregPIFDeOSD.Value = CitireData(AtribuireVariabile.sh_dateTimePickerInregPIFDeOSD);
-            this.dateTimePickerProgramarePIFDeOSD.Value = CitireData(AtribuireVariabile.sh_dateTimePickerProgramarePIFDeOSD);
+            this.dateTimePickerInregPIFDeOSD.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerInregPIFDeOSD);
+            this.dateTimePickerProgramarePIFDeOSD.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerProgramarePIFDeOSD);
             this.textBoxNrDocumentPlata.Text = AtribuireVariabile.sh_textBoxNrDocumentPlata;
             this.textBoxObservatii.Text = AtribuireVariabile.sh_textBoxObservatii;
             this.textBoxNrInregPVPIFInRegEv.Text = AtribuireVariabile.sh_textBoxNrInregPVPIFInRegEv;
-            this.dateTimePickerDataInregPVPIFInRegEv.Value = CitireData(AtribuireVariabile.sh_dateTimePickerDataInregPVPIFInRegEv);
+            this.dateTimePickerDataInregPVPIFInRegEv.Value = ControlDosare.CitireData(AtribuireVariabile.sh_dateTimePickerDataInregPVPIFInRegEv);
         }
 
         private void IncarcaTexteDinLanguage()
@@ -128,26 +128,5 @@ namespace norlaria
             this.Close();
         }
 
-        /// <summary>
-        /// Dates are kept as short-date text of the current culture; text that does not parse
-        /// (an empty field) shows as today, as DeschideDosar does for a missing date.
-        /// </summary>
-        private static DateTime CitireData(string sh_Data)
-        {
-            DateTime sh_Rezultat;
-            if (DateTime.TryParse(sh_Data, out sh_Rezultat)) { return sh_Rezultat; }
-            return DateTime.Now;
-        }
-
-        /// <summary>
-        /// Combo choices are kept as index text; text that is not an index of the list selects
-        /// nothing (-1).
-        /// </summary>
-        private static int IndexCombo(string sh_Index, int sh_NrElemente)
-        {
-            int sh_Rezultat;
-            if (int.TryParse(sh_Index, out sh_Rezultat) && sh_Rezultat >= 0 && sh_Rezultat < sh_NrElemente) { return sh_Rezultat; }
-            return -1;
-        }
     }
 }
