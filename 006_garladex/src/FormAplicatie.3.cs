@@ -49,8 +49,9 @@ namespace garladex
 
         /// <summary>
         /// Deletes the pages of the last print, has the panel on show (the register in panel2, the
-        /// connection or installation selection in panel3) write the chosen ones, and reads them
-        /// in the order they were written. Null when no selection panel is on show.
+        /// connection or installation selection in panel3, found by the name both this window and
+        /// the dossier editor's type switch give it) write the chosen ones, and reads them in the
+        /// order they were written. Null when no selection panel is on show.
         /// </summary>
         private WeSeRe FormarePagini()
         {
@@ -62,9 +63,9 @@ namespace garladex
                 AtribuireVariabile.CreeareDateTiparire();
                 ControlRegistruUnic.FormareDateTiparire();
             }
-            else if (controlTiparireBr1 != null && panel3.Controls.Contains(controlTiparireBr1))
+            else if (panel3.Controls.ContainsKey("controlTiparireBr1"))
                 ControlTiparireBr.FormareDateTiparire();
-            else if (controlTiparireIn1 != null && panel3.Controls.Contains(controlTiparireIn1))
+            else if (panel3.Controls.ContainsKey("controlTiparireIn1"))
                 ControlTiparireIn.FormareDateTiparire();
             else
                 return null;
@@ -87,7 +88,7 @@ namespace garladex
                 if (File.Exists(lcale + lschita))
                     TiparireSchitePDF(lcale + lschita);
 
-            bool lbransament = controlTiparireBr1 != null && panel3.Controls.Contains(controlTiparireBr1);
+            bool lbransament = panel3.Controls.ContainsKey("controlTiparireBr1");
 
             if (lbransament && AtribuireVariabile.sh_SeTiparescRestDocumentePdf)
             {

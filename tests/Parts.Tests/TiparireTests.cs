@@ -97,43 +97,78 @@ namespace Parts.Tests
             catch (System.ComponentModel.Win32Exception) { return null; }
         }
 
+        /// <summary>The main window with a new dossier (Ctrl+N), its beneficiary filled in.</summary>
+        static garladex.FormAplicatie FereastraCuDosarNou()
+        {
+            garladex.FormAplicatie forma = (garladex.FormAplicatie)typeof(GarladexTests)
+                .GetMethod("FereastraPrincipala", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.N));
+            ((TextBox)forma.Controls.Find("textBoxBeneficiar", true).Single()).Text = "Ion Popescu";
+            return forma;
+        }
+
+        /// <summary>Fast print; the new PDFs of the CUPS PDF printer, null when there is none (install.sh).</summary>
+        static string[] TiparireRapida(garladex.FormAplicatie forma)
+        {
+            string pdfDir = "/root/PDF";
+            bool cups = Rulare("lpstat", "-r") != null && new PrinterSettings().PrinterName == "PDF" && Directory.Exists(pdfDir);
+            HashSet<string> inainte = cups ? new HashSet<string>(Directory.GetFiles(pdfDir)) : null;
+            Invoca(forma, "ribbonButtonImprPrintFast_Click", forma, EventArgs.Empty);
+            if (!cups) return null;
+            string[] noi = new string[0];
+            for (int i = 0; i < 60 && noi.Length == 0; i++)
+            {
+                Thread.Sleep(500);
+                noi = Directory.GetFiles(pdfDir).Where(f => !inainte.Contains(f)).ToArray();
+            }
+            Thread.Sleep(1000);
+            return noi;
+        }
+
         [Fact]
         public void TiparireaRapidaDaOSinguraLucrareCuAmbeleDocumente()
         {
             // The main window with a new dossier, two documents ticked on its selection panel.
-            garladex.FormAplicatie forma = (garladex.FormAplicatie)typeof(GarladexTests)
-                .GetMethod("FereastraPrincipala", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
             try
             {
-                Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.N));
-                ((TextBox)forma.Controls.Find("textBoxBeneficiar", true).Single()).Text = "Ion Popescu";
                 AtribuireVariabileTiparire.sh_Text1040 = Filigran;
                 ((CheckBox)forma.Controls.Find("checkBoxBrP01_2", true).Single()).Checked = true;   // cover (shdgd046)
                 ((CheckBox)forma.Controls.Find("checkBoxBrP06_2", true).Single()).Checked = true;   // payment statement (shdgd051)
-
-                string pdfDir = "/root/PDF";
-                bool cups = Rulare("lpstat", "-r") != null && new PrinterSettings().PrinterName == "PDF" && Directory.Exists(pdfDir);
-                HashSet<string> inainte = cups ? new HashSet<string>(Directory.GetFiles(pdfDir)) : null;
-                Invoca(forma, "ribbonButtonImprPrintFast_Click", forma, EventArgs.Empty);
+                string[] noi = TiparireRapida(forma);
 
                 List<string> pagini = WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini());
                 Assert.Equal(new[] { "shdgd046.xml", "shdgd051.xml" }, pagini.Select(Path.GetFileName).OrderBy(n => n));
                 Assert.Contains("Ion Popescu", File.ReadAllText(pagini.Single(f => f.EndsWith("shdgd051.xml"))));
-                if (!cups)
+                if (noi == null)
                 {
-                    // No CUPS PDF printer (install.sh): the renderer's pages, read with a preview controller.
+                    // No CUPS PDF printer: the renderer's pages, read with a preview controller.
                     Assert.Equal(2, Previzualizare(new WeSeRe(pagini)).Count);
                     return;
                 }
-                string[] noi = new string[0];
-                for (int i = 0; i < 60 && noi.Length == 0; i++)
-                {
-                    Thread.Sleep(500);
-                    noi = Directory.GetFiles(pdfDir).Where(f => !inainte.Contains(f)).ToArray();
-                }
-                Thread.Sleep(1000);
                 Assert.Single(noi);
                 Assert.Contains("Pages:           2", Rulare("pdfinfo", "\"" + noi[0] + "\""));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
+
+        [Fact]
+        public void TiparireaRapidaDupaSchimbareaTipuluiInInstalatieTiparesteBifa()
+        {
+            // Choosing "installation" in the editor of a new dossier puts the editor's own
+            // installation selection into panel3; a document ticked there is printed.
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
+            try
+            {
+                ((ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single()).SelectedIndex = 1;
+                ((CheckBox)forma.Controls.Find("checkBoxP01_2", true).Single()).Checked = true;   // cover (shdgd001)
+                string[] noi = TiparireRapida(forma);
+
+                Assert.Equal(new[] { "shdgd001.xml" }, WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini()).Select(Path.GetFileName));
+                if (noi != null) Assert.Single(noi);
             }
             finally
             {
