@@ -245,6 +245,9 @@ namespace garladex
             ribbonButtonDosSterge.Enabled = true;
             ribbonButtonDosSalveaza.Enabled = false;
             ribbonButtonDosSalvCa.Enabled = true;
+            ribbonButtonImprPrint.Enabled = false;
+            ribbonButtonImprPrintFast.Enabled = false;
+            ribbonButtonImprPrintPreview.Enabled = false;
         }
 
         private void DosarInchide()
