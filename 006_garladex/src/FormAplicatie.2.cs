@@ -291,6 +291,7 @@ namespace garladex
         {
             AtribuireVariabile.sh_DuplicareDosar = true;
             AtribuireVariabile.SalvareDosar();
+            controlDosare1.Controls["textBoxProiect2"].Text = AtribuireVariabile.sh_textBoxProiect2;
             ribbonButtonDosSalveaza.Enabled = false;
         }
 
