@@ -802,15 +802,15 @@ namespace tornero
         }
 
         /// <summary>
-        /// Closing is always cancelled and the form is only hidden, so the same instance and its
-        /// panels can be shown again. The OK flag, or the OK dialog result (Mono raises FormClosing
-        /// before OK's Click), decides between saving and resetting. Because of
-        /// this, after OK the save runs here again, having already run in the click handler when
-        /// Apply was enabled.
+        /// A modal close goes ahead: under Mono the owner is enabled again only when the close is
+        /// not cancelled. Shown modeless, the close is cancelled and the form only hidden, so the
+        /// same instance and its panels can be shown again. The OK flag, or the OK dialog result
+        /// (Mono raises FormClosing before OK's Click), decides between saving and resetting.
+        /// When Apply was enabled, OK's click handler saves once more.
         /// </summary>
         private void FormSetari_FormClosing(object sender, FormClosingEventArgs e)
         {
-            e.Cancel = true;
+            e.Cancel = !Modal;
             Visible = false;
             if (_DeAcordClicked || DialogResult == DialogResult.OK)
             {

@@ -134,5 +134,32 @@ namespace Parts.Tests
 
             Assert.Equal(cuDiacritice ? "0" : "1", quavivel.IniDatCiteste.sh_DiacriticeInit());
         }
+
+        [Fact]
+        public void FereastraPrincipala_DupaOKLaSetari_PrimesteIarComenzi()
+        {
+            DeschideBazaDeDate();
+            using (Form principala = new Form())
+            {
+                principala.Show();
+                var forma = new tornero.FormSetari();
+                int pasi = 0;
+                Timer ceas = new Timer { Interval = 200 };
+                // OK as the user clicks it; should the dialog still be up 5 s on, its loop is
+                // ended so the test fails instead of hanging.
+                ceas.Tick += (s, e) =>
+                {
+                    if (++pasi == 1) Buton(forma, "buttonDeAcord").PerformClick();
+                    else if (pasi == 25) Application.ExitThread();
+                };
+                ceas.Start();
+                forma.ShowDialog(principala);
+                ceas.Stop();
+                forma.Dispose();
+                Assert.True(pasi < 25, "ShowDialog did not return");
+                Assert.True(principala.Enabled);
+            }
+        }
+
     }
 }
