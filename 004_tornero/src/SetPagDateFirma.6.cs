@@ -217,6 +217,13 @@ namespace tornero {
               sh_VaProVerPJ = SqlCEEngine.sh_DataTableDateUtile.Rows[xRow]["VaProVerPJ"].ToString().Trim();
               sh_VaProAutPJ = SqlCEEngine.sh_DataTableDateUtile.Rows[xRow]["VaProAutPJ"].ToString().Trim();
               sh_ValoarePJ = SqlCEEngine.sh_DataTableDateUtile.Rows[xRow]["ValoProiectPJ"].ToString().Trim();
+              // the project totals add these three per group, so they follow the loaded boxes
+              Double.TryParse(sh_VaProProPF, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out sh_VPrF);
+              Double.TryParse(sh_VaProVerPF, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out sh_VAvF);
+              Double.TryParse(sh_VaProAutPF, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out sh_VAuF);
+              Double.TryParse(sh_VaProProPJ, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out sh_VPrJ);
+              Double.TryParse(sh_VaProVerPJ, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out sh_VAvJ);
+              Double.TryParse(sh_VaProAutPJ, System.Globalization.NumberStyles.Currency, System.Globalization.CultureInfo.CurrentCulture, out sh_VAuJ);
               sh_ValVTP = SqlCEEngine.sh_DataTableDateUtile.Rows[xRow]["ValoServPrestVTP"].ToString().Trim();
               sh_ValRTP = SqlCEEngine.sh_DataTableDateUtile.Rows[xRow]["ValoServPrestRTP"].ToString().Trim();
               sh_ValRemDef = SqlCEEngine.sh_DataTableDateUtile.Rows[xRow]["ValoServPrestRemDef"].ToString().Trim();

@@ -261,9 +261,9 @@ namespace tornero
 		    	sh_VAuF=Convert.ToDouble(textBoxVaProAutPF.Text);
 		    }
 		    
-		    // The total is rebuilt from all three stored components each time, so a field that has
-		    // not been left yet still adds its previous value. Example: 100 + 50,5 + 25,25 gives
-		    // 175,75.
+		    // The total is rebuilt from all three stored components each time: loading a firm sets
+		    // them from its boxes and leaving a box updates its own. Example: 100 + 50,5 + 25,25
+		    // gives 175,75.
 		    sh_VToF=sh_VPrF+sh_VAvF+sh_VAuF;
 		    
 		    // A zero total shows an empty box rather than 0,00. Writing the total box raises its

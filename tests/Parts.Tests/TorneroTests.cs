@@ -161,5 +161,24 @@ namespace Parts.Tests
             }
         }
 
+        [Fact]
+        public void DateFirma_UnPretSchimbat_ScrieTotalulCelorTrei()
+        {
+            DeschideBazaDeDate();
+
+            InDialog(new tornero.FormSetari(), forma =>
+            {
+                var pagina = DeschidePagina<tornero.SetPagDateFirma>(forma);
+                Control<ComboBox>(pagina, "comboBoxFirme").SelectedIndex = 0;
+                TextBox pret = Control<TextBox>(pagina, "textBoxVaProProPF");
+                pret.Focus();
+                pret.Text = "10,46";
+                Control<TextBox>(pagina, "textBoxVaProVerPF").Focus();
+                Buton(forma, "buttonDeAcord").PerformClick();
+            });
+
+            // 10,46 and the seeded firm's 200,00 and 100,00.
+            Assert.Equal("310,46", PrimaFirma()["ValoProiectPF"].ToString());
+        }
     }
 }
