@@ -138,24 +138,24 @@ namespace Parts.Tests
         [Fact]
         public void FereastraPrincipala_DupaOKLaSetari_PrimesteIarComenzi()
         {
-            DeschideBazaDeDate();
-            using (Form principala = new Form())
+            // F11 in the running main window (UnelteSetari shows the dialog with ShowDialog).
+            var principala = (garladex.FormAplicatie)typeof(GarladexTests)
+                .GetMethod("FereastraPrincipala", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+            using (principala)
             {
-                principala.Show();
-                var forma = new tornero.FormSetari();
                 int pasi = 0;
                 Timer ceas = new Timer { Interval = 200 };
                 // OK as the user clicks it; should the dialog still be up 5 s on, its loop is
                 // ended so the test fails instead of hanging.
                 ceas.Tick += (s, e) =>
                 {
-                    if (++pasi == 1) Buton(forma, "buttonDeAcord").PerformClick();
+                    var forma = Application.OpenForms.OfType<tornero.FormSetari>().FirstOrDefault();
+                    if (++pasi == 1 && forma != null) Buton(forma, "buttonDeAcord").PerformClick();
                     else if (pasi == 25) Application.ExitThread();
                 };
                 ceas.Start();
-                forma.ShowDialog(principala);
+                typeof(garladex.FormAplicatie).GetMethod("UnelteSetari", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(principala, null);
                 ceas.Stop();
-                forma.Dispose();
                 Assert.True(pasi < 25, "ShowDialog did not return");
                 Assert.True(principala.Enabled);
             }
