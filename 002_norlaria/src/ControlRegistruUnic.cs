@@ -1255,8 +1255,10 @@ namespace norlaria
                 // Automatic pornire Excel
                 if (IniDatCiteste.sh_PorAutFisRegEviInit() == "1")
                 {
-                    // The file is opened automatically only when that setting is "1".
-                    Process.Start(Path.Combine(sh_FileOutputPath, sh_FileOutputName).ToString());
+                    // The file is opened automatically only when that setting is "1"; off Windows through the
+                    // desktop's opener, xdg-open (Mono's Process.Start of a document throws Access denied).
+                    if (Environment.OSVersion.Platform != PlatformID.Win32NT) Process.Start("xdg-open", "\"" + Path.Combine(sh_FileOutputPath, sh_FileOutputName).Replace('\\', '/') + "\"");
+                    else Process.Start(Path.Combine(sh_FileOutputPath, sh_FileOutputName).ToString());
                 }
             }
         }

@@ -490,7 +490,8 @@ namespace norlaria
                 // deschide fisierul de excel automat
                 if (IniDatCiteste.sh_PorAutFisBonMatInit() == "1")
                 {
-                    System.Diagnostics.Process.Start(Path.Combine(sh_FileOutputPath, sh_FileOutputName).ToString());
+                    if (Environment.OSVersion.Platform != PlatformID.Win32NT) System.Diagnostics.Process.Start("xdg-open", "\"" + Path.Combine(sh_FileOutputPath, sh_FileOutputName).Replace('\\', '/') + "\"");
+                    else System.Diagnostics.Process.Start(Path.Combine(sh_FileOutputPath, sh_FileOutputName).ToString());
                 }
             }
         }

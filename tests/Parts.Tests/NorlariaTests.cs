@@ -133,6 +133,21 @@ namespace Parts.Tests
             }
         }
 
+        /// <summary>With the automatic opening on (the default), the written register is handed to the desktop's opener.</summary>
+        [Fact]
+        public void RegistrulExportatCuDeschidereAutomataRamaneScris()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName()) + Path.DirectorySeparatorChar;
+            IniDatScrie.sh_CaleFisRegEviInit = dir;
+            IniDatScrie.sh_PorAutFisRegEviInit = "1";
+            IniDatScrie.sh_MemoDate();
+            DosarSalvat("P1", "Ion", DateTime.Today);
+
+            ControlRegistruUnic.sh_Editie = "1";
+            Apasa(new ControlRegistruUnic(), "buttonExportExcel_Click");
+            Assert.Single(Directory.GetFiles(dir, "Registru_Evidenta_*.xlsx"));
+        }
+
         [Fact]
         public void MaterialeleAdunaCantitatileDosarelor()
         {
