@@ -148,18 +148,19 @@ namespace norlaria
 
         /// <summary>
         /// OK writes the values back into the dossier state; the caller then marks the dossier
-        /// as changed. Closing the window any other way keeps the previous values.
+        /// as changed. Closing the window any other way keeps the previous values. The typed
+        /// heights are written as numbers, as DeschideDosar reads them (see Cota).
         /// </summary>
         private void buttonDeAcord_Click(object sender, EventArgs e)
         {
-            AtribuireVariabile.sh_textBoxValST01 = this.textBoxValST01.Text;
-            AtribuireVariabile.sh_textBoxValST02 = this.textBoxValST02.Text;
-            AtribuireVariabile.sh_textBoxValST03 = this.textBoxValST03.Text;
-            AtribuireVariabile.sh_textBoxValST04 = this.textBoxValST04.Text;
-            AtribuireVariabile.sh_textBoxValST05 = this.textBoxValST05.Text;
-            AtribuireVariabile.sh_textBoxValST06 = this.textBoxValST06.Text;
-            AtribuireVariabile.sh_textBoxValST07 = this.textBoxValST07.Text;
-            AtribuireVariabile.sh_textBoxValST08 = this.textBoxValST08.Text;
+            AtribuireVariabile.sh_textBoxValST01 = Cota(this.textBoxValST01.Text);
+            AtribuireVariabile.sh_textBoxValST02 = Cota(this.textBoxValST02.Text);
+            AtribuireVariabile.sh_textBoxValST03 = Cota(this.textBoxValST03.Text);
+            AtribuireVariabile.sh_textBoxValST04 = Cota(this.textBoxValST04.Text);
+            AtribuireVariabile.sh_textBoxValST05 = Cota(this.textBoxValST05.Text);
+            AtribuireVariabile.sh_textBoxValST06 = Cota(this.textBoxValST06.Text);
+            AtribuireVariabile.sh_textBoxValST07 = Cota(this.textBoxValST07.Text);
+            AtribuireVariabile.sh_textBoxValST08 = Cota(this.textBoxValST08.Text);
             AtribuireVariabile.sh_textBoxValIZ07 = this.textBoxValIZ07.Text;
             AtribuireVariabile.sh_textBoxValIZ11 = this.textBoxValIZ11.Text;
             // The derived heights are stored as shown.
@@ -206,6 +207,15 @@ namespace norlaria
                 textBoxValIZ14.Text = (valST06 - (valST02 + valST03) + valST08).ToString("N");
                 textBoxValIZ15.Text = (valST01 - valST06 + (valST02 + valST03) - valST08).ToString("N");
                 textBoxValIZ16.Text = (valST07 - (valST02 + valST03) - valST05).ToString("N");
+            }
+
+            /// <summary>
+            /// A typed height as DeschideDosar converts it: an empty box stays empty, other text
+            /// becomes the number CalculCote counts (0 when it is not a number).
+            /// </summary>
+            private static string Cota(string sh_Text)
+            {
+                return sh_Text == "" ? "" : ValoareCota(sh_Text).ToString();
             }
 
             private static double ValoareCota(string sh_Text)

@@ -87,6 +87,25 @@ namespace Parts.Tests
             Assert.Equal("PIF 7", Control<TextBox>(new FormRegistruEvidenta(), "textBoxNrInregPIF").Text);
         }
 
+        /// <summary>A height typed with text is stored as the number the form counts, and the dossier opens.</summary>
+        [Fact]
+        public void CotaCuTextLasaDosarulSaSeDeschida()
+        {
+            BazaNoua();
+            AtribuireVariabile.DosarNou();
+            FormCoteBransament forma = new FormCoteBransament();
+            forma.Shown += (s, e) =>
+            {
+                Control<TextBox>(forma, "textBoxValST01").Text = "1,5m";
+                Control<Button>(forma, "buttonDeAcord").PerformClick();
+            };
+            Assert.Equal(DialogResult.OK, forma.ShowDialog());
+            AtribuireVariabile.SalvareDosar();
+
+            AtribuireVariabile.DeschideDosar(DosarSalvat()["PrIdKey"].ToString());
+            Assert.Equal("0", AtribuireVariabile.sh_textBoxValST01);
+        }
+
         /// <summary>The editor docked as FormAplicatie docks it: a change enables the ribbon's Save.</summary>
         [Fact]
         public void OModificareActiveazaSalvarea()
