@@ -710,7 +710,15 @@ namespace norlaria
         private void MarcareModificare()
         {
             if (sh_SeIncarca) { return; }
-            Form sh_Forma = this.FindForm();
+            MarcareModificare(this.FindForm());
+        }
+
+        /// <summary>
+        /// The same for a change made from another panel of the main window (the VTP/RTP data
+        /// of the print selection).
+        /// </summary>
+        internal static void MarcareModificare(Form sh_Forma)
+        {
             if (sh_Forma == null || !sh_Forma.Controls.ContainsKey("panel1")) { return; }
             Ribbon sh_Ribbon = sh_Forma.Controls["panel1"].Controls["ribbon1"] as Ribbon;
             if (sh_Ribbon == null || sh_Ribbon.Tabs.Count < 1 || sh_Ribbon.Tabs[0].Panels.Count < 1

@@ -1225,25 +1225,25 @@ namespace norlaria
         #region Evenimente
 
         /// <summary>
-        /// Opens the VTP data form modally, owned by this control. The button is enabled only while
-        /// P45_2 is ticked.
+        /// Opens the VTP data form modally, owned by this control; OK marks the dossier changed. The
+        /// button is enabled only while P45_2 is ticked.
         /// </summary>
         private void buttonDateVTP_Click(object sender, EventArgs e)
         {
             FormDateVTP sh_FormDateVTP = new FormDateVTP();
 
-            sh_FormDateVTP.ShowDialog(this);
+            if (sh_FormDateVTP.ShowDialog(this) == DialogResult.OK) { ControlDosare.MarcareModificare(this.FindForm()); }
         }
 
         /// <summary>
-        /// Opens the RTP data form modally, owned by this control. The button is enabled only while
-        /// P46_2 is ticked.
+        /// Opens the RTP data form modally, owned by this control; OK marks the dossier changed. The
+        /// button is enabled only while P46_2 is ticked.
         /// </summary>
         private void buttonDateRTP_Click(object sender, EventArgs e)
         {
             FormDateRTP sh_FormDateRTP = new FormDateRTP();
 
-            sh_FormDateRTP.ShowDialog(this);
+            if (sh_FormDateRTP.ShowDialog(this) == DialogResult.OK) { ControlDosare.MarcareModificare(this.FindForm()); }
         }
 
         /// <summary>

@@ -42,6 +42,29 @@ namespace Parts.Tests
             return (T)parinte.Controls.Find(nume, true).Single();
         }
 
+        /// <summary>
+        /// A window laid out as FormAplicatie's: ribbon1 in panel1, the control in the named panel
+        /// inside panel2; returns the ribbon's Save button (tab 0, panel 0, item 4), off.
+        /// </summary>
+        internal static RibbonItem FereastraCuSalvare(Control control, string panou)
+        {
+            Ribbon ribbon = new Ribbon { Name = "ribbon1" };
+            ribbon.Tabs.Add(new RibbonTab());
+            ribbon.Tabs[0].Panels.Add(new RibbonPanel());
+            for (int i = 0; i < 6; i++)
+            {
+                ribbon.Tabs[0].Panels[0].Items.Add(new RibbonButton { Enabled = false });
+            }
+            Form fereastra = new Form();
+            Panel panel1 = new Panel { Name = "panel1" }, panel2 = new Panel { Name = "panel2" }, interior = new Panel { Name = panou };
+            panel1.Controls.Add(ribbon);
+            fereastra.Controls.Add(panel1);
+            fereastra.Controls.Add(panel2);
+            panel2.Controls.Add(interior);
+            interior.Controls.Add(control);
+            return ribbon.Tabs[0].Panels[0].Items[4];
+        }
+
         static DataRow DosarSalvat()
         {
             SqlCEEngine.ReadTableDosare();
@@ -112,25 +135,12 @@ namespace Parts.Tests
         {
             BazaNoua();
             AtribuireVariabile.DosarNou();
-            Ribbon ribbon = new Ribbon { Name = "ribbon1" };
-            ribbon.Tabs.Add(new RibbonTab());
-            ribbon.Tabs[0].Panels.Add(new RibbonPanel());
-            for (int i = 0; i < 6; i++)
-            {
-                ribbon.Tabs[0].Panels[0].Items.Add(new RibbonButton { Enabled = false });
-            }
-            Form fereastra = new Form();
-            Panel panel1 = new Panel { Name = "panel1" }, panel2 = new Panel { Name = "panel2" }, panel4 = new Panel { Name = "panel4" };
-            panel1.Controls.Add(ribbon);
-            fereastra.Controls.Add(panel1);
-            fereastra.Controls.Add(panel2);
-            panel2.Controls.Add(panel4);
             ControlDosare editor = new ControlDosare();
-            panel4.Controls.Add(editor);
+            RibbonItem salvare = FereastraCuSalvare(editor, "panel4");
 
-            Assert.False(ribbon.Tabs[0].Panels[0].Items[4].Enabled);
+            Assert.False(salvare.Enabled);
             Control<TextBox>(editor, "textBoxAbonat").Text = "Abonat";
-            Assert.True(ribbon.Tabs[0].Panels[0].Items[4].Enabled);
+            Assert.True(salvare.Enabled);
             Assert.Equal("Abonat", AtribuireVariabile.sh_textBoxAbonat);
         }
     }

@@ -218,6 +218,24 @@ namespace Parts.Tests
             Assert.Equal(AtribuireVariabile.sh_InstAutoExec.Rows[0]["PrIdKey"], dosar["InstAutoExecVTP"]);
         }
 
+        /// <summary>OK in the VTP data form opened from the print selection enables the ribbon's Save.</summary>
+        [Fact]
+        public void DeAcordInDateleVTPActiveazaSalvarea()
+        {
+            AtribuireVariabile.DosarNou();
+            ControlTiparireIn selectie = new ControlTiparireIn();
+            RibbonItem salvare = ControlDosareTests.FereastraCuSalvare(selectie, "panel3");
+            System.Windows.Forms.Timer ceas = new System.Windows.Forms.Timer { Interval = 100 };
+            ceas.Tick += (s, e) =>
+            {
+                FormDateVTP forma = Application.OpenForms.OfType<FormDateVTP>().FirstOrDefault(f => f.Visible);
+                if (forma != null) { ceas.Stop(); ControlDosareTests.Control<Button>(forma, "buttonDeAcord").PerformClick(); }
+            };
+            ceas.Start();
+            Apasa(selectie, "buttonDateVTP_Click");
+            Assert.True(salvare.Enabled);
+        }
+
         [Fact]
         public void StergereaPaginilorLasaAlteFisiere()
         {
