@@ -174,7 +174,7 @@ namespace norlaria
             //
             sh_nrInregistrari = 0;
             sh_IndexCautare = 0;
-            sh_ColoanaDeCautat = 1;
+            sh_ColoanaDeCautat = 6;
             sh_PrIdKey = "";
             sh_nrInregistrari = 0;
             string sh_tSU;
