@@ -108,6 +108,7 @@ namespace shdgcoop
             this.textBoxOpNume.Name = "textBoxOpNume";
             this.textBoxOpNume.Size = new System.Drawing.Size(300, 21);
             this.textBoxOpNume.TabIndex = 1;
+            this.textBoxOpNume.TextChanged += new System.EventHandler(this.textBoxOpNume_TextChanged);
             // 
             // label2
             // 

@@ -210,7 +210,7 @@ namespace shdgcoop
             bool sh_Selectat = (RandSelectat() != null);
             this.buttonNouAnuleaza.Text = sh_SeAdauga ? sh_buttonNouAnuleaza_2Text : sh_buttonNouAnuleaza_1Text;
             this.buttonAdaugaSterge.Text = sh_SeAdauga ? sh_buttonAdaugaSterge_1Text : sh_buttonAdaugaSterge_2Text;
-            this.buttonAdaugaSterge.Enabled = sh_SeAdauga || sh_Selectat;
+            this.buttonAdaugaSterge.Enabled = sh_SeAdauga ? this.textBoxOpNume.Text.Trim() != "" : sh_Selectat;
             this.buttonModifica.Enabled = !sh_SeAdauga && sh_Selectat;
             this.listViewOperatori.Enabled = !sh_SeAdauga;
             this.groupBoxCautare.Enabled = !sh_SeAdauga;
@@ -314,6 +314,11 @@ namespace shdgcoop
         private void textBoxCauta_TextChanged(object sender, EventArgs e)
         {
             AfisareOperatori();
+            StareButoane();
+        }
+
+        private void textBoxOpNume_TextChanged(object sender, EventArgs e)
+        {
             StareButoane();
         }
 

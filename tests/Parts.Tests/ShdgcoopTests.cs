@@ -54,6 +54,7 @@ namespace Parts.Tests
             ListView lista = ControlDosareTests.Control<ListView>(ecran, "listViewOperatori");
 
             buton("buttonNouAnuleaza").PerformClick();
+            Assert.False(buton("buttonAdaugaSterge").Enabled);
             caseta("textBoxOpNume").Text = "Distributie Gaz";
             caseta("textBoxOpPctLucru").Text = "Brasov";
             caseta("textBoxOpTarifA1").Text = "12,5";
