@@ -10,8 +10,8 @@ namespace welverel
     /// <summary>
     /// Pasii de upgrade ai tabelelor, folositi de FormUpgradeDatabase: coloanele adaugate si sterse
     /// la fiecare versiune de tabela (aceleasi ca in ReadTableDateUtile si ReadTableDosare), tipul
-    /// fiecarei coloane adaugate luat din comanda create table curenta, si randurile de versiune din
-    /// Utile.
+    /// fiecarei coloane adaugate luat din comanda create table curenta (sau dat aici, pentru cele pe
+    /// care o versiune mai noua le sterge iar), si randurile de versiune din Utile.
     /// </summary>
     public partial class SqlCEEngine
     {
@@ -136,6 +136,8 @@ namespace welverel
                                          Dictionary<int, string> sh_ColoaneNoi, Dictionary<int, string> sh_ColoaneSterse)
         {
             Dictionary<string, string> sh_Tipuri = TipuriColoane(sh_ComandaCreare);
+            // Datele adaugate de DateUtile 4 si sterse iar de 7 si 8 lipsesc din comanda curenta.
+            foreach (string sh_Coloana in "FirmaInstAutExeDataVaPaLa FirmaInstAutProDataVaPaLa FirmaResponsAQAutDataVaPaLa".Split(' ')) sh_Tipuri[sh_Coloana] = "datetime";
             List<string> sh_Existente = ColoaneExistente(sh_TableName);
             string sh_Coloane;
             if (sh_ColoaneNoi.TryGetValue(sh_VersiuneNoua, out sh_Coloane))

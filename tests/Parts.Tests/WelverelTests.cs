@@ -67,6 +67,30 @@ namespace Parts.Tests
             return rand;
         }
 
+        /// <summary>The upgrade form as Program.Main runs it; the user clicks "De acord".</summary>
+        static void RuleazaFormaUpgrade()
+        {
+            FormUpgradeDatabase forma = new FormUpgradeDatabase();
+            forma.Shown += (s, e) => ((Button)forma.Controls.Find("buttonDeAcord", true).Single()).PerformClick();
+            System.Windows.Forms.Timer limita = new System.Windows.Forms.Timer { Interval = 120000 };
+            limita.Tick += (s, e) => { limita.Stop(); forma.Close(); };
+            limita.Start();
+            Application.Run(forma);
+            limita.Stop();
+        }
+
+        /// <summary>
+        /// Gives a table of the file the columns its Read method built (sh_DataTable…) for the
+        /// version written in Utile; those the old program added are text.
+        /// </summary>
+        static void ColoaneCitite(string fisier, string tabela, DataTable citita)
+        {
+            List<string> inFisier = Coloane(fisier, tabela);
+            List<string> citite = citita.Columns.Cast<DataColumn>().Select(c => c.ColumnName).Except(new[] { "RandNou", "RandModificat" }).ToList();
+            foreach (string c in inFisier.Except(citite)) SqlCEEngine.RemoveColumnFromTable(tabela, c);
+            foreach (string c in citite.Except(inFisier)) SqlCEEngine.AddColumnToTable(tabela, c, "nvarchar (255)", "", "yes");
+        }
+
         /// <summary>Program.Main's start on a fresh HOME, then a dosar written and read back.</summary>
         [Fact]
         public void CreeazaPopuleazaScrieSiCitesteDosar()
@@ -178,14 +202,7 @@ namespace Parts.Tests
             Assert.True(Utile.sh_UpgradeFrom0012To0013 && Utile.sh_UpgradeFrom0019To0020);
             Assert.False(Utile.sh_UpgradeFrom0011To0012);
 
-            // As Program.Main runs it; the user clicks "De acord".
-            FormUpgradeDatabase forma = new FormUpgradeDatabase();
-            forma.Shown += (s, e) => ((Button)forma.Controls.Find("buttonDeAcord", true).Single()).PerformClick();
-            System.Windows.Forms.Timer limita = new System.Windows.Forms.Timer { Interval = 120000 };
-            limita.Tick += (s, e) => { limita.Stop(); forma.Close(); };
-            limita.Start();
-            Application.Run(forma);
-            limita.Stop();
+            RuleazaFormaUpgrade();
 
             Assert.True(Utile.sh_ProgramulContinua);
             Assert.False(Utile.sh_UpgradeFrom0012To0013 || Utile.sh_UpgradeFrom0013To0014 || Utile.sh_UpgradeFrom0019To0020);
@@ -215,6 +232,66 @@ namespace Parts.Tests
             // The next start finds nothing more to do.
             Utile.UpgradeDatabase();
             Assert.True(Utile.sh_ProgramulContinua);
+        }
+
+        /// <summary>
+        /// A database at version 00.02 (DateUtile and Dosare 2, before Instalatori and
+        /// ReviziiVerificari) upgrades through the upgrade form to the tables of a new database,
+        /// keeping the firm and the dosar; the firm's people move to Instalatori.
+        /// </summary>
+        [Fact]
+        public void BazaDin0002SeActualizeaza()
+        {
+            string noua = DosarNou() + "shdgdb.sdf";
+            SqlCEEngine.CreateEntireDatabase();
+            string fisier = DosarNou() + "shdgdb.sdf";
+            SqlCEEngine.CreateEntireDatabase();
+            SqlCeConnection conn = new SqlCeConnection("DataSource=\"" + fisier + "\"");
+            conn.Open();
+            new SqlCeCommand("drop table Instalatori; drop table ReviziiVerificari", conn).ExecuteNonQuery();
+            conn.Close();
+            SqlCEEngine.ReadTableUtile();
+            foreach (DataRow r in SqlCEEngine.sh_DataTableUtile.Rows)
+            {
+                if (r["DatabaseName"].ToString() != "" || r["TableName"].ToString() == "DateUtile" || r["TableName"].ToString() == "Dosare")
+                {
+                    r["Version"] = "00.02";
+                    r["RandModificat"] = true;
+                }
+            }
+            SqlCEEngine.WriteTableUtile();
+            SqlCEEngine.ReadTableDateUtile();
+            ColoaneCitite(fisier, "DateUtile", SqlCEEngine.sh_DataTableDateUtile);
+            SqlCEEngine.ReadTableDosare();
+            ColoaneCitite(fisier, "Dosare", SqlCEEngine.sh_DataTableDosare);
+
+            // The firm and a dosar as the old program wrote them.
+            DataRow firma = RandNou(SqlCEEngine.sh_DataTableDateUtile, "20100101120000001");
+            firma["FirmaNume"] = "FIRMA DIN 2010";
+            firma["FirmaInstAutExeNume"] = "Ion Executant";
+            firma["FirmaInstAutProNume"] = "Ana Proiectant";
+            firma["FirmaResponsAQNume"] = "Dan Calitate";
+            SqlCEEngine.WriteTableDateUtile();
+            RandNou(SqlCEEngine.sh_DataTableDosare, "20100101120000002")["Numar1"] = "3";
+            SqlCEEngine.WriteTableDosare();
+
+            Utile.UpgradeDatabase();
+            Assert.True(Utile.sh_UpgradeFrom0002To0003);
+            RuleazaFormaUpgrade();
+
+            Assert.Equal("00.20", Utile.VerificaVersiuneDataBaseInDB());
+            foreach (string tabela in Tabele)
+            {
+                Assert.Equal(Coloane(noua, tabela).OrderBy(c => c), Coloane(fisier, tabela).OrderBy(c => c));
+            }
+            SqlCEEngine.ReadTableDateUtile();
+            Assert.Equal("FIRMA DIN 2010", SqlCEEngine.sh_DataTableDateUtile.Rows.Cast<DataRow>().Single()["FirmaNume"]);
+            SqlCEEngine.ReadTableInstalatori();
+            Assert.Equal(new[] { "Ana Proiectant", "Dan Calitate", "Ion Executant" }, SqlCEEngine.sh_DataTableInstalatori.Rows.Cast<DataRow>().Select(r => r["Nume"].ToString()).OrderBy(n => n));
+            SqlCEEngine.ReadTableDosare();
+            DataRow dosar = SqlCEEngine.sh_DataTableDosare.Rows.Cast<DataRow>().Single();
+            Assert.Equal("3", dosar["Numar1"]);
+            Assert.NotEqual("", dosar["InstAutoExec"].ToString());
         }
 
         /// <summary>
