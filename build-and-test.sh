@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
 # Builds every project of garladex.sln into bin/ and runs the xunit tests under Mono and Xvfb,
-# each run with a fresh HOME (registry settings, database and documents folder start empty).
+# each run with a fresh HOME (registry settings, database and documents folder start empty) and no input (the
+# desktop opener a test starts, xdg-open, falls back to a terminal browser here, which then ends at once).
 set -uo pipefail
 cd "$(dirname "$0")"
 
@@ -9,7 +10,7 @@ dotnet build garladex.sln -nologo -v:q -clp:ErrorsOnly || { echo "0 passed, 1 fa
 runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 home=$(mktemp -d)
 out=$(mktemp)
-HOME="$home" MONO_IOMAP=all xvfb-run -a mono "$runner" tests/Parts.Tests/bin/Debug/Parts.Tests.dll -noshadow 2>&1 | tee "$out"
+HOME="$home" MONO_IOMAP=all xvfb-run -a mono "$runner" tests/Parts.Tests/bin/Debug/Parts.Tests.dll -noshadow </dev/null 2>&1 | tee "$out"
 summary=$(grep -E 'Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+' "$out" | tail -n 1)
 rm -rf "$home" "$out"
 if [ -z "$summary" ]; then echo "0 passed, 1 failed"; exit 1; fi
