@@ -762,6 +762,9 @@ namespace norlaria
             }
             sh_Tiparire.Dock = DockStyle.Fill;
             sh_Tiparire.BackColor = System.Drawing.Color.FromArgb(235, 245, 255);
+            // Hidden while still in the window, the outgoing selection clears its own ticks (its
+            // VisibleChanged), so none of them prints and the print buttons go off.
+            foreach (Control sh_Vechi in sh_Panel3.Controls) { sh_Vechi.Visible = false; }
             sh_Panel3.Controls.Clear();
             sh_Panel3.Controls.Add(sh_Tiparire);
         }

@@ -176,6 +176,29 @@ namespace Parts.Tests
             }
         }
 
+        [Fact]
+        public void SchimbareaTipuluiDusIntorsNuTiparesteBifaSelectieiInlocuite()
+        {
+            // A tick on the connection selection, then the type switched to installation and back:
+            // the replaced selection is cleared, so nothing of it prints and the print buttons are off.
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
+            try
+            {
+                ((CheckBox)forma.Controls.Find("checkBoxBrP01_2", true).Single()).Checked = true;   // cover (shdgd046)
+                ComboBox tip = (ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single();
+                tip.SelectedIndex = 1;
+                tip.SelectedIndex = 0;
+
+                Assert.All(((Ribbon)forma.Controls.Find("ribbon1", true).Single()).Tabs[0].Panels[2].Items, b => Assert.False(b.Enabled));
+                TiparireRapida(forma);
+                Assert.Empty(WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini()));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
+
         static void Invoca(object obiect, string metoda, params object[] argumente)
         {
             obiect.GetType().GetMethod(metoda, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(obiect, argumente);
