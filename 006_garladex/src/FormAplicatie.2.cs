@@ -202,8 +202,10 @@ namespace garladex
 
             AtribuireVariabile.DosarNou();
             AfisareDosar();
-            // A new dossier is not stored yet, so it can be saved at once.
+            // A new dossier is not stored yet, so it can be saved at once; Save as copies a stored
+            // dossier, so it waits for the first Save.
             ribbonButtonDosSalveaza.Enabled = true;
+            ribbonButtonDosSalvCa.Enabled = false;
         }
 
         private void DosarDeschide()
@@ -282,6 +284,7 @@ namespace garladex
         {
             AtribuireVariabile.SalvareDosar();
             ribbonButtonDosSalveaza.Enabled = false;
+            ribbonButtonDosSalvCa.Enabled = true;
         }
 
         /// <summary>

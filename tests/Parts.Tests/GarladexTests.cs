@@ -176,6 +176,31 @@ namespace Parts.Tests
         }
 
         [Fact]
+        public void SalvareCaEsteOferitaDoarPentruUnDosarSalvat()
+        {
+            FormAplicatie forma = FereastraPrincipala();
+            try
+            {
+                Tasta(forma, Keys.Control | Keys.N);
+                Control<TextBox>(forma, "textBoxBeneficiar").Text = "Ion Popescu";
+                Control<TextBox>(forma, "textBoxProiect2").Text = "7";
+                Tasta(forma, Keys.F12);
+                Assert.Empty(DosareActive());
+
+                Tasta(forma, Keys.Control | Keys.S);
+                Tasta(forma, Keys.F12);
+                Control<TextBox>(forma, "textBoxBeneficiar").Text = "Ion Popescu Jr";
+                Tasta(forma, Keys.Control | Keys.S);
+
+                Assert.Equal(new[] { "7", "7_A" }, DosareActive().Select(r => r["Numar2"].ToString().Trim()).OrderBy(n => n));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
+
+        [Fact]
         public void IntrebareaLaIesireSalveazaDosarulCandSeRaspundeDa()
         {
             FormAplicatie forma = FereastraPrincipala();
