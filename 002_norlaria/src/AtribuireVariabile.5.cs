@@ -148,6 +148,11 @@ namespace norlaria
                 SqlCEEngine.sh_DataTableReviziiVerificari.Rows.Add(sh_RandTabla_V);
                 }
 
+            // The numbers just stored become the previous ones, so the next save adds an entry
+            // only when a number changes again.
+            sh_RevizieVeche = sh_DateIntoarseDinFormDateRTP[1].ToString().Trim();
+            sh_VerificareVeche = sh_DateIntoarseDinFormDateVTP[1].ToString().Trim();
+
             try
                 {
                 SqlCEEngine.WriteTableReviziiVerificari();

@@ -218,6 +218,26 @@ namespace Parts.Tests
             Assert.Equal(AtribuireVariabile.sh_InstAutoExec.Rows[0]["PrIdKey"], dosar["InstAutoExecVTP"]);
         }
 
+        /// <summary>A VTP saved once is not entered again when another field is saved.</summary>
+        [Fact]
+        public void VTPSalvatNuSeAdaugaLaUrmatoareaSalvare()
+        {
+            AtribuireVariabile.DosarNou();
+            FormDateVTP forma = new FormDateVTP();
+            forma.Shown += (s, e) =>
+            {
+                ControlDosareTests.Control<TextBox>(forma, "textBoxNumar").Text = "VTP-2026-07";
+                ControlDosareTests.Control<Button>(forma, "buttonDeAcord").PerformClick();
+            };
+            forma.ShowDialog();
+            AtribuireVariabile.SalvareDosar();
+            AtribuireVariabile.sh_textBoxBeneficiar = "Ion Pop";
+            AtribuireVariabile.SalvareDosar();
+
+            SqlCEEngine.ReadTableReviziiVerificari();
+            Assert.Equal(new[] { "V" }, SqlCEEngine.sh_DataTableReviziiVerificari.Rows.Cast<DataRow>().Select(r => r["TipOperatie"].ToString().Trim()));
+        }
+
         /// <summary>OK in the VTP data form opened from the print selection enables the ribbon's Save.</summary>
         [Fact]
         public void DeAcordInDateleVTPActiveazaSalvarea()
