@@ -754,7 +754,6 @@ namespace norlaria
             private void buttonBon_Click(object sender, EventArgs e)
             {
                 buttonDeAcord_Click(sender, e);
-                this.DialogResult = DialogResult.None;
 
                 AtribuireVariabile.sh_TempVarBonConsum = new string[24, 4];
                 int sh_Rand = 0;

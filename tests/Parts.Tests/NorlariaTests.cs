@@ -256,6 +256,33 @@ namespace Parts.Tests
             Assert.True(salvare.Enabled);
         }
 
+        /// <summary>A quantity changed in the materials form, then the slip button: Save is on and stores it.</summary>
+        [Fact]
+        public void BonulDinMaterialePastreazaCantitatea()
+        {
+            AtribuireVariabile.DosarNou();
+            ControlDosare editor = new ControlDosare();
+            RibbonItem salvare = ControlDosareTests.FereastraCuSalvare(editor, "panel4");
+            System.Windows.Forms.Timer ceas = new System.Windows.Forms.Timer { Interval = 100 };
+            ceas.Tick += (s, e) =>
+            {
+                FormBonMateriale bon = Application.OpenForms.OfType<FormBonMateriale>().FirstOrDefault(f => f.Visible);
+                FormInstalatieMateriale forma = Application.OpenForms.OfType<FormInstalatieMateriale>().FirstOrDefault(f => f.Visible);
+                if (bon != null) { ceas.Stop(); bon.Close(); }
+                else if (forma != null && ControlDosareTests.Control<TextBox>(forma, "textBoxTeava1Cantitate").Text != "13")
+                {
+                    ControlDosareTests.Control<TextBox>(forma, "textBoxTeava1Cantitate").Text = "13";
+                    forma.BeginInvoke(new Action(ControlDosareTests.Control<Button>(forma, "buttonBon").PerformClick));
+                }
+            };
+            ceas.Start();
+            Apasa(editor, "buttonMateriale_Click");
+
+            Assert.True(salvare.Enabled);
+            AtribuireVariabile.SalvareDosar();
+            Assert.Equal("13", DosareActive().Single()["Teava1Cantitate"]);
+        }
+
         [Fact]
         public void StergereaPaginilorLasaAlteFisiere()
         {
