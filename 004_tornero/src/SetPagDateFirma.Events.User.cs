@@ -463,6 +463,7 @@ namespace tornero
          sh_VaProVerPJ = "";
          sh_VaProAutPJ = "";
          sh_ValoarePJ = "";
+         sh_VPrF = sh_VAvF = sh_VAuF = sh_VPrJ = sh_VAvJ = sh_VAuJ = 0;
 
          sh_ValVTP = "";
          sh_ValRTP = "";

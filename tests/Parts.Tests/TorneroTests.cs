@@ -180,5 +180,29 @@ namespace Parts.Tests
             // 10,46 and the seeded firm's 200,00 and 100,00.
             Assert.Equal("310,46", PrimaFirma()["ValoProiectPF"].ToString());
         }
+
+        [Fact]
+        public void DateFirma_FirmaNoua_ScrieDoarPreturileEi()
+        {
+            DeschideBazaDeDate();
+
+            InDialog(new tornero.FormSetari(), forma =>
+            {
+                var pagina = DeschidePagina<tornero.SetPagDateFirma>(forma);
+                Control<ComboBox>(pagina, "comboBoxFirme").SelectedIndex = 0;
+                Buton(pagina, "buttonNou").PerformClick();
+                Control<TextBox>(pagina, "textBoxNumeFirma").Text = "FIRMA NOUA S.R.L.";
+                TextBox pret = Control<TextBox>(pagina, "textBoxVaProProPF");
+                pret.Focus();
+                pret.Text = "50";
+                Control<TextBox>(pagina, "textBoxVaProVerPF").Focus();
+                Buton(forma, "buttonDeAcord").PerformClick();
+            });
+
+            // Not 350,00 with the loaded firm's 200,00 and 100,00.
+            welverel.SqlCEEngine.ReadTableDateUtile();
+            DataRow noua = welverel.SqlCEEngine.sh_DataTableDateUtile.Select("FirmaNume = 'FIRMA NOUA S.R.L.'").Single();
+            Assert.Equal("50,00", noua["ValoProiectPF"].ToString());
+        }
     }
 }
