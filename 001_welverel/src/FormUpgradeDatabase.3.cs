@@ -37,6 +37,7 @@ namespace welverel
 				SqlCEEngine.UpgradeTablaDateUtile(3);
 				PasFacut(sender);
 				SqlCEEngine.UpgradeTablaDosare(3);
+				SqlCEEngine.FirmaProiecteazaSiExecuta();
 				PasFacut(sender);
 				SqlCEEngine.ScrieVersiuneDatabase("00.03");
 				Utile.sh_UpgradeFrom0002To0003 = false;

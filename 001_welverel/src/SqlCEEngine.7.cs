@@ -264,6 +264,33 @@ namespace welverel
 
 
         /// <summary>
+        /// La trecerea la versiunea 3: pana atunci firma si proiecta si executa, deci randurile DateUtile
+        /// primesc ProiExec "PE" (ca firma unei baze noi), iar dosarele cheia firmei ca Proiectant si Executant.
+        /// </summary>
+        public static void FirmaProiecteazaSiExecuta()
+        {
+            ReadTableDateUtile();
+            DataRow[] sh_Firme = sh_DataTableDateUtile.Select("RandSters = false");
+            SqlCeConnection sh_DatabaseConnection = new SqlCeConnection(sh_DatabaseConnectString());
+            try
+            {
+                sh_DatabaseConnection.Open();
+                SqlCeCommand sh_CP1 = new SqlCeCommand("update DateUtile set ProiExec = @ProiExec", sh_DatabaseConnection);
+                sh_CP1.Parameters.AddWithValue("@ProiExec", "PE");
+                sh_CP1.ExecuteNonQuery();
+                if (sh_Firme.Length == 0) return;
+                sh_CP1 = new SqlCeCommand("update Dosare set Proiectant = @Firma, Executant = @Firma", sh_DatabaseConnection);
+                sh_CP1.Parameters.AddWithValue("@Firma", sh_Firme[0]["PrIdKey"]);
+                sh_CP1.ExecuteNonQuery();
+            }
+            finally
+            {
+                sh_DatabaseConnection.Close();
+            }
+        }
+
+
+        /// <summary>
         /// La trecerea la DateUtile 7 si 8 persoanele firmei (instalatorii autorizati de executie si
         /// proiectare, responsabilul AQ) trec din coloanele DateUtile in randuri Instalatori (tipul
         /// E, P sau R), iar dosarele existente primesc cheia lor in coloana Dosare corespunzatoare.

@@ -237,7 +237,8 @@ namespace Parts.Tests
         /// <summary>
         /// A database at version 00.02 (DateUtile and Dosare 2, before Instalatori and
         /// ReviziiVerificari) upgrades through the upgrade form to the tables of a new database,
-        /// keeping the firm and the dosar; the firm's people move to Instalatori.
+        /// keeping the firm and the dosar; the firm's people move to Instalatori, and the firm
+        /// ("PE") becomes the dosar's designer and executant.
         /// </summary>
         [Fact]
         public void BazaDin0002SeActualizeaza()
@@ -285,13 +286,16 @@ namespace Parts.Tests
                 Assert.Equal(Coloane(noua, tabela).OrderBy(c => c), Coloane(fisier, tabela).OrderBy(c => c));
             }
             SqlCEEngine.ReadTableDateUtile();
-            Assert.Equal("FIRMA DIN 2010", SqlCEEngine.sh_DataTableDateUtile.Rows.Cast<DataRow>().Single()["FirmaNume"]);
+            DataRow firmaActualizata = SqlCEEngine.sh_DataTableDateUtile.Rows.Cast<DataRow>().Single();
+            Assert.Equal("FIRMA DIN 2010", firmaActualizata["FirmaNume"]);
+            Assert.Equal("PE", firmaActualizata["ProiExec"]);
             SqlCEEngine.ReadTableInstalatori();
             Assert.Equal(new[] { "Ana Proiectant", "Dan Calitate", "Ion Executant" }, SqlCEEngine.sh_DataTableInstalatori.Rows.Cast<DataRow>().Select(r => r["Nume"].ToString()).OrderBy(n => n));
             SqlCEEngine.ReadTableDosare();
             DataRow dosar = SqlCEEngine.sh_DataTableDosare.Rows.Cast<DataRow>().Single();
             Assert.Equal("3", dosar["Numar1"]);
             Assert.NotEqual("", dosar["InstAutoExec"].ToString());
+            Assert.Equal(new object[] { "20100101120000001", "20100101120000001" }, new[] { dosar["Proiectant"], dosar["Executant"] });
         }
 
         /// <summary>
