@@ -341,7 +341,7 @@ namespace norlaria
             sh_TotalPrivat = "";
 
             // Resets both checkbox groups, suffix _1 and suffix _2, to "0" (unchecked). Each group
-            // has P01 to P46 and BrP01 to BrP56, and the two groups are cleared in full.
+            // has P01 to P47 and BrP01 to BrP56, and the two groups are cleared in full.
             sh_checkBoxP01_1 = "0";
             sh_checkBoxP02_1 = "0";
             sh_checkBoxP03_1 = "0";
@@ -388,6 +388,7 @@ namespace norlaria
             sh_checkBoxP44_1 = "0";
             sh_checkBoxP45_1 = "0";
             sh_checkBoxP46_1 = "0";
+            sh_checkBoxP47_1 = "0";
             sh_checkBoxBrP01_1 = "0";
             sh_checkBoxBrP02_1 = "0";
             sh_checkBoxBrP03_1 = "0";
@@ -490,6 +491,7 @@ namespace norlaria
             sh_checkBoxP44_2 = "0";
             sh_checkBoxP45_2 = "0";
             sh_checkBoxP46_2 = "0";
+            sh_checkBoxP47_2 = "0";
             sh_checkBoxBrP01_2 = "0";
             sh_checkBoxBrP02_2 = "0";
             sh_checkBoxBrP03_2 = "0";

@@ -983,8 +983,7 @@ namespace norlaria
             }
 
             // The second-column flags are always cleared on open, whether or not a row matched.
-            // This covers P01 to P46, then BrP01 to BrP42 and BrP56. P47 and BrP43 to BrP55 are
-            // not touched here.
+            // This covers P01 to P47, then BrP01 to BrP56.
             sh_checkBoxP01_2 = "0";
             sh_checkBoxP02_2 = "0";
             sh_checkBoxP03_2 = "0";
@@ -1031,6 +1030,7 @@ namespace norlaria
             sh_checkBoxP44_2 = "0";
             sh_checkBoxP45_2 = "0";
             sh_checkBoxP46_2 = "0";
+            sh_checkBoxP47_2 = "0";
 
             sh_checkBoxBrP01_2 = "0";
             sh_checkBoxBrP02_2 = "0";
@@ -1074,6 +1074,19 @@ namespace norlaria
             sh_checkBoxBrP40_2 = "0";
             sh_checkBoxBrP41_2 = "0";
             sh_checkBoxBrP42_2 = "0";
+            sh_checkBoxBrP43_2 = "0";
+            sh_checkBoxBrP44_2 = "0";
+            sh_checkBoxBrP45_2 = "0";
+            sh_checkBoxBrP46_2 = "0";
+            sh_checkBoxBrP47_2 = "0";
+            sh_checkBoxBrP48_2 = "0";
+            sh_checkBoxBrP49_2 = "0";
+            sh_checkBoxBrP50_2 = "0";
+            sh_checkBoxBrP51_2 = "0";
+            sh_checkBoxBrP52_2 = "0";
+            sh_checkBoxBrP53_2 = "0";
+            sh_checkBoxBrP54_2 = "0";
+            sh_checkBoxBrP55_2 = "0";
             sh_checkBoxBrP56_2 = "0";
 
 

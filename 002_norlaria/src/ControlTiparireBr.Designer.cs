@@ -505,6 +505,7 @@ namespace norlaria
             checkBoxBrP45_2.Checked = false;
             checkBoxBrP48_2.Checked = false;
             checkBoxBrP39_2.Checked = false;
+            checkBoxBrP55_2.Checked = false;
             checkBoxBrTot.Checked = false;
         }
 

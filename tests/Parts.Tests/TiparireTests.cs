@@ -185,6 +185,7 @@ namespace Parts.Tests
             try
             {
                 ((CheckBox)forma.Controls.Find("checkBoxBrP01_2", true).Single()).Checked = true;   // cover (shdgd046)
+                ((CheckBox)forma.Controls.Find("checkBoxBrP55_2", true).Single()).Checked = true;   // quality sheet (shdgd149)
                 ComboBox tip = (ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single();
                 tip.SelectedIndex = 1;
                 tip.SelectedIndex = 0;
@@ -197,6 +198,73 @@ namespace Parts.Tests
             {
                 forma.Dispose();
             }
+        }
+
+        [Fact]
+        public void UnDosarDeschisNuTiparesteBifaDosaruluiDinainte()
+        {
+            // P52 ticked on the connection selection, then a dossier opened (Ctrl+O) and its cover
+            // ticked: only the cover prints.
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
+            try
+            {
+                Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.S));
+                ((CheckBox)forma.Controls.Find("checkBoxBrP52_2", true).Single()).Checked = true;   // shdgd123
+                DeschideDosarul(forma);
+                ((CheckBox)forma.Controls.Find("checkBoxBrP01_2", true).Single()).Checked = true;   // cover (shdgd046)
+                TiparireRapida(forma);
+
+                Assert.Equal(new[] { "shdgd046.xml" }, WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini()).Select(Path.GetFileName));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
+
+        [Fact]
+        public void UnDosarNouNuPreiaP47DosaruluiDinainte()
+        {
+            // An installation dossier stored with P47 (quality sheet) printed, opened and P47 ticked
+            // again; then Ctrl+N as installation, its cover ticked: only the cover prints, and the
+            // new dossier is not stored with P47 printed.
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
+            try
+            {
+                ((ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single()).SelectedIndex = 1;
+                ((CheckBox)forma.Controls.Find("checkBoxP47_2", true).Single()).Checked = true;   // shdgd148
+                Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.S));
+                DeschideDosarul(forma);
+                ((CheckBox)forma.Controls.Find("checkBoxP47_2", true).Single()).Checked = true;
+                Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.N));
+                ((ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single()).SelectedIndex = 1;
+                ((CheckBox)forma.Controls.Find("checkBoxP01_2", true).Single()).Checked = true;   // cover (shdgd001)
+                TiparireRapida(forma);
+                Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.S));
+
+                Assert.Equal(new[] { "shdgd001.xml" }, WeSeRe.PaginiInOrdine(AtribuireVariabileTiparire.sh_CaleDirectorPagini()).Select(Path.GetFileName));
+                SqlCEEngine.ReadTableDosare();
+                Assert.Equal(new[] { "Ion Popescu" }, SqlCEEngine.sh_DataTableDosare.Rows.Cast<System.Data.DataRow>()
+                    .Where(r => r["PInC47ApreCalit"].ToString() == "1").Select(r => r["BeneficiarNume"].ToString().Trim()));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
+
+        /// <summary>Ctrl+O, the first dossier of the list opened.</summary>
+        static void DeschideDosarul(garladex.FormAplicatie forma)
+        {
+            Func<Form, bool> deschide = f =>
+            {
+                if (!(f is garladex.FormDeschideDosar)) return false;
+                ((Button)f.Controls.Find("buttonDeschidere", true).Single()).PerformClick();
+                return true;
+            };
+            var ceas = (System.Windows.Forms.Timer)typeof(GarladexTests).GetMethod("RaspundeLaFereastraModala", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { deschide });
+            Invoca(forma, "FormAplicatie_KeyDown", forma, new KeyEventArgs(Keys.Control | Keys.O));
+            ceas.Stop();
         }
 
         static void Invoca(object obiect, string metoda, params object[] argumente)
