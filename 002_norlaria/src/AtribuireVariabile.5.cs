@@ -117,8 +117,8 @@ namespace norlaria
                 {
                 DataRow sh_RandTabla_V; sh_RandTabla_V = SqlCEEngine.sh_DataTableReviziiVerificari.NewRow();
 
-                // Same timestamp key as the inspection row; both rows are built within the same
-                // call, so they can receive equal keys when the clock has not advanced a
+                // Same timestamp key as the inspection row, with 1 added to the milliseconds so
+                // the two rows built within this call get different keys even within one
                 // millisecond.
                 sh_RandTabla_V["PrIdKey"] =
                     DateTime.Now.Year.ToString() +
@@ -127,7 +127,7 @@ namespace norlaria
                     (DateTime.Now.Hour + 100).ToString().Substring(1, 2) +
                     (DateTime.Now.Minute + 100).ToString().Substring(1, 2) +
                     (DateTime.Now.Second + 100).ToString().Substring(1, 2) +
-                    (DateTime.Now.Millisecond + 1000).ToString().Substring(1, 3);
+                    (DateTime.Now.Millisecond + 1000 + 1).ToString().Substring(1, 3);
 
                 sh_RandTabla_V["RandSters"] = false;
                 sh_RandTabla_V["DataStergere"] = System.DBNull.Value;

@@ -238,6 +238,37 @@ namespace Parts.Tests
             Assert.Equal(new[] { "V" }, SqlCEEngine.sh_DataTableReviziiVerificari.Rows.Cast<DataRow>().Select(r => r["TipOperatie"].ToString().Trim()));
         }
 
+        /// <summary>
+        /// A VTP and an RTP entered before one save: both rows are stored, each under its own key.
+        /// Saved three times so the two keys of one save fall in one millisecond at least once.
+        /// </summary>
+        [Fact]
+        public void VTPSiRTPDinAceeasiSalvareAuCheiProprii()
+        {
+            AtribuireVariabile.DosarNou();
+            // The key clash shows the database error box; it is closed so the save returns.
+            System.Windows.Forms.Timer ceas = new System.Windows.Forms.Timer { Interval = 100 };
+            ceas.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible).ToList().ForEach(f => f.Close());
+            for (int i = 1; i <= 3; i++)
+            {
+                foreach (Form forma in new Form[] { new FormDateVTP(), new FormDateRTP() })
+                {
+                    forma.Shown += (s, e) =>
+                    {
+                        ControlDosareTests.Control<TextBox>(forma, "textBoxNumar").Text = "N-" + i;
+                        ControlDosareTests.Control<Button>(forma, "buttonDeAcord").PerformClick();
+                    };
+                    forma.ShowDialog();
+                }
+                ceas.Start();
+                AtribuireVariabile.SalvareDosar();
+                ceas.Stop();
+            }
+
+            SqlCEEngine.ReadTableReviziiVerificari();
+            Assert.Equal(6, SqlCEEngine.sh_DataTableReviziiVerificari.Rows.Cast<DataRow>().Select(r => r["PrIdKey"].ToString()).Distinct().Count());
+        }
+
         /// <summary>OK in the VTP data form opened from the print selection enables the ribbon's Save.</summary>
         [Fact]
         public void DeAcordInDateleVTPActiveazaSalvarea()
