@@ -288,10 +288,18 @@ namespace garladex
         }
 
         /// <summary>
-        /// Saves a copy as a new dossier, which stays open.
+        /// Saves a copy as a new dossier, which stays open; an unregistered copy stops at
+        /// sh_NDAcceptate dossiers, as DosarNou does.
         /// </summary>
         private void DosarSalveazaCa()
         {
+            VerificareNrDosare();
+            if (!sh_MaiMergeNrDosare)
+            {
+                MessageBox.Show(sh_MessageBoxContent1 + " " + sh_NDAcceptate.ToString() + " " + sh_MessageBoxContent2, sh_MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
             AtribuireVariabile.sh_DuplicareDosar = true;
             AtribuireVariabile.SalvareDosar();
             controlDosare1.Controls["textBoxProiect2"].Text = AtribuireVariabile.sh_textBoxProiect2;

@@ -201,6 +201,42 @@ namespace Parts.Tests
         }
 
         [Fact]
+        public void SalvareCaNuTreceDeLimitaDeDosareAUneiCopiiNeinregistrate()
+        {
+            // The count is the store's, shared by the tests: it is put back afterwards.
+            string numarate = shdgprda.PreDatCitesteScrie.sh_PreluareLinieNDE();
+            FormAplicatie forma = FereastraPrincipala();
+            try
+            {
+                for (int i = 1; i <= 10; i++)
+                {
+                    Tasta(forma, Keys.Control | Keys.N);
+                    Control<TextBox>(forma, "textBoxProiect2").Text = i.ToString();
+                    Control<TextBox>(forma, "textBoxBeneficiar").Text = "Ion Popescu";
+                    Tasta(forma, Keys.Control | Keys.S);
+                }
+                string cutie = null;
+                Timer ceas = RaspundeLaFereastraModala(f =>
+                {
+                    cutie = f.GetType().Name;
+                    f.DialogResult = DialogResult.OK;
+                    return true;
+                });
+                Tasta(forma, Keys.F12);
+                ceas.Stop();
+
+                // The limit box, as Ctrl+N shows it: Mono's message box window.
+                Assert.Equal("MessageBoxForm", cutie);
+                Assert.Equal(10, DosareActive().Length);
+            }
+            finally
+            {
+                forma.Dispose();
+                shdgprda.PreDatCitesteScrie.sh_ScrieLinieNDE(Convert.ToInt32(numarate));
+            }
+        }
+
+        [Fact]
         public void IntrebareaLaIesireSalveazaDosarulCandSeRaspundeDa()
         {
             FormAplicatie forma = FereastraPrincipala();
