@@ -257,6 +257,8 @@ namespace garladex
             panel3.Controls.Clear();
             panel4.Controls.Clear();
             panel2.Controls.Clear();
+            // Under Mono the focus would stay with a removed editor field, out of reach of the shortcuts (KeyPreview).
+            Focus();
             StergerePaginiExistente.GolireTableDinMemorie();
 
             ribbonButtonDosInchide.Enabled = false;

@@ -255,5 +255,27 @@ namespace Parts.Tests
             Assert.True(forma.IsDisposed);
             Assert.Equal("Maria Ionescu", DosareActive().Single()["BeneficiarNume"].ToString().Trim());
         }
+
+        [Fact]
+        public void DupaInchidereaDosaruluiFereastraPrincipalaPrimesteTastele()
+        {
+            FormAplicatie forma = FereastraPrincipala();
+            try
+            {
+                Tasta(forma, Keys.Control | Keys.N);
+                TextBox camp = Control<TextBox>(forma, "textBoxBeneficiar");
+                camp.Focus();
+                Application.DoEvents();
+                Assert.True(camp.Focused);
+                Tasta(forma, Keys.Control | Keys.I);
+
+                // Keys go to the focused control: the window sees them (KeyPreview) only while the focus is inside it.
+                Assert.True(forma.ContainsFocus);
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
     }
 }
