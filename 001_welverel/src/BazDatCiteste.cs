@@ -459,10 +459,9 @@ namespace welverel
 			System.Collections.ArrayList grup_date = new System.Collections.ArrayList();
 			foreach(string linie in grup)
 			{
-				// Here every non-empty line needs a key of at least 11 characters. The
-				// non-short-circuit & evaluates all the Substring calls, even when an earlier test
-				// has already failed.
-				if (linie != "" & 
+				// Empty lines and lines shorter than an 11-character key are skipped before any
+				// Substring call is evaluated.
+				if (linie != "" && linie.Length >= 11 && 
 					linie.Substring(0,11) != "0000000000=" &
 					linie.Substring(0,11) != "0000000001=" &
 					linie.Substring(0,11) != "0000000002=" &
@@ -652,7 +651,7 @@ namespace welverel
 			{
 				// Lines 0 to 3 are the header: title, creation date, registration flag and
 				// registration date. Every other line is one case record.
-				if (linie != "" & 
+				if (linie != "" && linie.Length >= 11 && 
 					linie.Substring(0,11) != "0000000000=" &
 					linie.Substring(0,11) != "0000000001=" &
 					linie.Substring(0,11) != "0000000002=" &
