@@ -109,7 +109,7 @@ namespace welverel
                     // The current encrypted file becomes the backup, and the original is removed
                     // so the new encrypted file can take its name. If the backup entry is listed
                     // after this one, the delete above removes the backup that was just made.
-                    File.Copy(sh_CaleDirectorDate + "shbd0001" + sh_ca505, sh_CaleDirectorDate + "shbd0001" + sh_ca528);
+                    File.Copy(sh_CaleDirectorDate + "shbd0001" + sh_ca505, sh_CaleDirectorDate + "shbd0001" + sh_ca528, true);
                     File.Delete(sh_CaleDirectorDate + "shbd0001" + sh_ca505);
                 }
             }
