@@ -117,11 +117,11 @@ namespace welverel
                     }
                 }
             }
-            catch
+            catch (Exception sh_Exc)
             {
-                // Write failures are silently dropped, just like read failures, and finally still
-                // closes the connection.
-                return;
+                // Write failures are shown to the user, as UpdateTable shows its own, and not
+                // passed on; finally still closes the connection.
+                MessageBox.Show(sh_Exc.Message, sh_ExceptionMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally
             {
