@@ -412,9 +412,9 @@ namespace welverel
                     }
                 }
             }
-            catch
+            catch (Exception sh_Exc)
             {
-                
+                MessageBox.Show(sh_Exc.Message, sh_ExceptionMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally
             {
@@ -572,9 +572,9 @@ namespace welverel
                     }
                 }
             }
-            catch
+            catch (Exception sh_Exc)
             {
-
+                MessageBox.Show(sh_Exc.Message, sh_ExceptionMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally
             {
