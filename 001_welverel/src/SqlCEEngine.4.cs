@@ -65,7 +65,8 @@ namespace welverel
         /// <summary>
         /// Rebuilds sh_DataTableOperatori from the database, sorted by PrIdKey. If the table does
         /// not exist, the method returns before the in-memory table is replaced, and the previous
-        /// contents stay. Any exception is swallowed, which can leave the table partly filled.
+        /// contents stay. Any exception is swallowed, and the previous contents, if any, are put
+        /// back; a failed first read leaves the rows read before the error.
         /// </summary>
         public static void ReadTableOperatori()
         {
@@ -81,6 +82,7 @@ namespace welverel
             // This first connection is never opened and is replaced inside the try block. It only
             // ensures that the finally block has a non-null object to close on the early return.
             SqlCeConnection sh_DBConnection = new SqlCeConnection(sh_DatabaseConnectString());
+            DataTable sh_DataTableAnterior = sh_DataTableOperatori;
 
             // Se incearca deschiderea bazei de date
             try
@@ -187,15 +189,15 @@ namespace welverel
                 }
             }
             catch
-            { return; }
+            { if (sh_DataTableAnterior != null) { sh_DataTableOperatori = sh_DataTableAnterior; } return; }
             finally
             { sh_DBConnection.Close(); }
         }
 
         /// <summary>
         /// Saves sh_DataTableOperatori through UpdateTable. ReadTableOperatori must have run first,
-        /// otherwise the field may be null and the resulting exception is swallowed by the catch.
-        /// Errors are never reported to the caller.
+        /// otherwise the field may be null and the resulting exception is shown in an error box.
+        /// Errors are shown to the user and not passed on to the caller.
         /// </summary>
         public static void WriteTableOperatori()
         {
@@ -223,8 +225,8 @@ namespace welverel
                 // An empty table is skipped, so saving zero rows never calls UpdateTable.
                 if (sh_DataTableOperatori.Rows.Count >=1 ) { UpdateTable(sh_DBTableName, sh_DataTableOperatori); }
             }
-            catch
-            { return; }
+            catch (Exception sh_Exc)
+            { System.Windows.Forms.MessageBox.Show(sh_Exc.Message, sh_ExceptionMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); }
             finally
             { sh_DBConnection.Close(); }
         }
@@ -348,7 +350,7 @@ namespace welverel
 
         /// <summary>
         /// Saves sh_DataTableReviziiVerificari only when the database table exists and the
-        /// in-memory table holds at least one row. Errors are swallowed.
+        /// in-memory table holds at least one row. Errors are shown to the user and not passed on.
         /// </summary>
         public static void WriteTableReviziiVerificari()
         {
@@ -373,8 +375,8 @@ namespace welverel
                 // table name and the DataTable.
                 if (sh_DataTableReviziiVerificari.Rows.Count >=1 ) { UpdateTable(sh_DBTableName, sh_DataTableReviziiVerificari); }
             }
-            catch
-            { return; }
+            catch (Exception sh_Exc)
+            { System.Windows.Forms.MessageBox.Show(sh_Exc.Message, sh_ExceptionMessage, System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error); }
             finally
             { sh_DBConnection.Close(); }
         }
