@@ -1705,12 +1705,15 @@ namespace welverel
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Dosare", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
             finally
             {
                 // Runs whether or not the load succeeded. Any exception inside the try is
-                // swallowed by the empty catch, so the caller gets no signal and sees only how
-                // many rows arrived.
+                // reported by the catch in a message box, so a failed load is visible even when
+                // only some rows arrived.
                 conn.Close();
             }
         }
