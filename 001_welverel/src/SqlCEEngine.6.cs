@@ -31,8 +31,8 @@ namespace welverel
 
          /// <summary>
          /// Saves sh_DataTableDosare to the "Dosare" table, only when that table exists in the
-         /// database and the in-memory table holds at least one row. Any exception is swallowed, so
-         /// callers get no sign of failure.
+         /// database and the in-memory table holds at least one row. Any exception is reported to the
+         /// user in a message box and is not rethrown.
          /// </summary>
          public static void WriteTableDosare()
          {
@@ -64,8 +64,9 @@ namespace welverel
 
                  }
              }
-             catch
+             catch (System.Exception ex)
              {
+                 MessageBox.Show(ex.Message);
                  return;
              }
              finally
