@@ -56,22 +56,24 @@ namespace welverel
                     SqlCeDataReader sh_DR1 = sh_CP1.ExecuteReader();
                     DataTable sh_DataTableS = sh_DR1.GetSchemaTable();
 
-                    foreach (DataColumn sh_DataColumn in sh_DataTableS.Columns)
+                    foreach (DataRow sh_R1 in sh_DataTableS.Rows)
                     {
-                        sh_DT.Columns.Add(sh_DataColumn.ColumnName, sh_DataColumn.DataType);
+                        sh_DT.Columns.Add(sh_R1["ColumnName"].ToString(), (Type)sh_R1["DataType"]);
                     }
 
                     int sh_i = 0;
 
-                    foreach (DataRow sh_R1 in sh_DataTableS.Rows)
+                    while (sh_DR1.Read())
                     {
                         DataRow sh_DRW = sh_DT.NewRow();
+                        sh_i = 0;
 
-                        foreach (DataColumn sh_DataColumn in sh_DataTableS.Columns)
+                        foreach (DataColumn sh_DataColumn in sh_DT.Columns)
                         {
-                            sh_DRW[sh_i] = sh_R1[sh_DataColumn];
+                            sh_DRW[sh_i] = sh_DR1[sh_DataColumn.ColumnName];
                             sh_i += 1;
                         }
+                        sh_DT.Rows.Add(sh_DRW);
                     }
                 }
                 catch (SqlCeException sh_SqlCeExc)
@@ -312,17 +314,17 @@ namespace welverel
                         sh_InsertCommand = sh_InsertCommand + "@" + sh_DataTable.Columns[ix].Caption.Trim() + " )";
                     }
                 }
-                SqlCeCommand sh_CP1 = new SqlCeCommand(sh_InsertCommand, sh_DatabaseConnection);
-                for (int ix = 0; ix < sh_DataTable.Rows.Count; ix++)
-                {
-                    for (int jx = 0; jx < sh_DataTable.Columns.Count; jx++)
-                    {
-                        sh_CP1.Parameters.AddWithValue("@" + sh_DataTable.Columns[jx].Caption.Trim(), sh_DataTable.Rows[ix][jx]);
-                    }
-                }
                 try
                 {
-                    sh_CP1.ExecuteNonQuery();
+                    for (int ix = 0; ix < sh_DataTable.Rows.Count; ix++)
+                    {
+                        SqlCeCommand sh_CP1 = new SqlCeCommand(sh_InsertCommand, sh_DatabaseConnection);
+                        for (int jx = 0; jx < sh_DataTable.Columns.Count; jx++)
+                        {
+                            sh_CP1.Parameters.AddWithValue("@" + sh_DataTable.Columns[jx].Caption.Trim(), sh_DataTable.Rows[ix][jx]);
+                        }
+                        sh_CP1.ExecuteNonQuery();
+                    }
                 }
                 catch (SqlCeException sh_SqlCeExc)
                 {
