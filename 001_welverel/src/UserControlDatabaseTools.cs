@@ -164,11 +164,14 @@ namespace welverel
 
         private void buttonDeAcordCha_Click(object sender, EventArgs e)
         {
-            // Any exception from saving, creating or switching is swallowed, and the form closes
-            // either way.
+            // Any exception from saving, creating or switching is shown, the previous path is
+            // saved and opened again, and the form stays open.
+            string sh_CaleDBOrig = quavivel.IniDatCiteste.sh_CaleDBInit();
+            string sh_NumeDBOrig = quavivel.IniDatCiteste.sh_NumeDBInit();
             try
             {
-                // The new path is set and saved before the database is created or opened.
+                // The new path is set and saved before the database is created or opened, since
+                // both read it from the saved settings.
                 quavivel.IniDatScrie.sh_CaleDBInit = sh_CaleDBCha;
                 quavivel.IniDatScrie.sh_NumeDBInit = sh_NumeDBCha;
                 quavivel.IniDatScrie.sh_MemoDate();
@@ -183,8 +186,14 @@ namespace welverel
 
                 SqlCEEngine.ChangeDatabase();
             }
-            catch
-            { 
+            catch (Exception ex)
+            {
+                quavivel.IniDatScrie.sh_CaleDBInit = sh_CaleDBOrig;
+                quavivel.IniDatScrie.sh_NumeDBInit = sh_NumeDBOrig;
+                quavivel.IniDatScrie.sh_MemoDate();
+                SqlCEEngine.ChangeDatabase();
+                MessageBox.Show(this, ex.Message);
+                return;
             }
 
             ((Form)(TopLevelControl)).Close();
@@ -211,6 +220,7 @@ namespace welverel
 
                 sh_CaleDBCha = Path.GetDirectoryName(openFileDialog1.FileName) + "\\";
                 sh_NumeDBCha = Path.GetFileName(openFileDialog1.FileName);
+                sh_DBNoua = false;
             }
         }
 
@@ -237,6 +247,7 @@ namespace welverel
         {
             // The counter is static and outlives a previous run, so it starts again from zero.
             sh_NumarPasiPB = 0;
+            sh_SeOpresteForma = false;
 
             // Everything that changes paths or starts work is disabled for the rest of the panel's
             // life. The form closes when the export ends.
@@ -294,6 +305,9 @@ namespace welverel
             SqlCEEngine.sh_DataTableOperatoriDin = SqlCEEngine.sh_DataTableOperatori.Copy();
             sh_NumarPasiPB = sh_NumarPasiPB + SqlCEEngine.sh_DataTableOperatoriDin.Rows.Count;
 
+            string sh_CaleDBOrig = quavivel.IniDatCiteste.sh_CaleDBInit();
+            string sh_NumeDBOrig = quavivel.IniDatCiteste.sh_NumeDBInit();
+
             // Se seteaza fundalul unde se exporta
             try
             {
@@ -330,6 +344,7 @@ namespace welverel
                         DataRow datarow = SqlCEEngine.sh_DataTableDosareDin.Rows[i];
                         if (SqlCEEngine.sh_DataTableDosareIn.Rows.Count >= 1)
                         {
+                            bool sh_Gasit = false;
                             for (int j = 0; j < SqlCEEngine.sh_DataTableDosareIn.Rows.Count; j++)
                             {
                                 if (SqlCEEngine.sh_DataTableDosareIn.Rows[j]["RandSters"].ToString().Trim() == "False")
@@ -344,14 +359,14 @@ namespace welverel
                                     {
                                         SqlCEEngine.sh_DataTableDosareIn.Rows[j].Delete();
                                         SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
-                                        break;
-                                    }
-                                    else
-                                    {
-                                        SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
+                                        sh_Gasit = true;
                                         break;
                                     }
                                 }
+                            }
+                            if (!sh_Gasit)
+                            {
+                                SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
                             }
                         }
                         else
@@ -359,7 +374,6 @@ namespace welverel
                             if (SqlCEEngine.sh_DataTableDosareIn.Rows.Count <= 0)
                             {
                                 SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
-                                break;
                             }
                         }
 
@@ -376,6 +390,18 @@ namespace welverel
             SqlCEEngine.sh_DataTableDosareIn.Clear();
             SqlCEEngine.sh_DataTableOperatoriDin.Clear();
             SqlCEEngine.sh_DataTableOperatoriIn.Clear();
+
+            // The working database is switched back once the copy ends.
+            try
+            {
+                quavivel.IniDatScrie.sh_CaleDBInit = sh_CaleDBOrig;
+                quavivel.IniDatScrie.sh_NumeDBInit = sh_NumeDBOrig;
+
+                SqlCEEngine.ChangeDatabase();
+            }
+            catch
+            {
+            }
 
             // Se asteapta sincronizarea
             Thread.Sleep(1000);
