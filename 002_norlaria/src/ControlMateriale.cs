@@ -197,10 +197,10 @@ namespace norlaria
                                 continue;
                             }
                             // The upper bound is built the same way, as midnight at the start of
-                            // the end day, and the record is skipped when the difference is above
-                            // 0. A record stamped exactly at that midnight gives 0 and is kept.
+                            // the end day, and the record is skipped when the difference is 1 or
+                            // more, so every record stamped during the end day is kept.
                             if ((Convert.ToDateTime(welverel.SqlCEEngine.sh_DataTableDosare.Rows[i]["DataDos"]) -
-                                Convert.ToDateTime(dateTimePickerDataFinala.Value.ToShortDateString())).TotalDays > 0)
+                                Convert.ToDateTime(dateTimePickerDataFinala.Value.ToShortDateString())).TotalDays >= 1)
                             {
                                 continue;
                             }
