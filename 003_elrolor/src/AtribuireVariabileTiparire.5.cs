@@ -96,7 +96,7 @@ namespace elrolor
             }
 
             // The template is looked up next to the application, not in the pages directory.
-            XPdfForm XPDFSchitaBransament = XPdfForm.FromFile(sh_CaleAplicatie() + sh_SchitaBransamentFisier);
+            XPdfForm XPDFSchitaBransament = sh_SchitaBransamentFisier == "" ? null : XPdfForm.FromFile(sh_CaleAplicatie() + sh_SchitaBransamentFisier);
             double xPageWidth = sh_Page.Width, yPageHeight = sh_Page.Height;
             XGraphics xGraphics = XGraphics.FromPdfPage(sh_Page);
 
@@ -115,9 +115,12 @@ namespace elrolor
             XFont xFont8 = new XFont("Times New Roman", 7, XFontStyleEx.Regular, xOptions);
 
             // === XPdfForm - Draw the template page
-            XPDFSchitaBransament.PageNumber = 1;
-            xRect = new XRect(0.0, 0.0, xPageWidth, yPageHeight);
-            xGraphics.DrawImage(XPDFSchitaBransament, xRect);
+            if (XPDFSchitaBransament != null)
+            {
+                XPDFSchitaBransament.PageNumber = 1;
+                xRect = new XRect(0.0, 0.0, xPageWidth, yPageHeight);
+                xGraphics.DrawImage(XPDFSchitaBransament, xRect);
+            }
             // === Write text on input document
             if (sh_TipSchitaBransamentZona == "0" || sh_TipSchitaBransamentZona == "1" || sh_TipSchitaBransamentZona == "2")
             {
