@@ -537,6 +537,12 @@ namespace elrolor
             for (int k = 0; k < sh_Tabla.Rows.Count && k < 14; k++)
             {
                 int sh_InaltimeReala = Convert.ToInt32(sh_Tabla.Rows[k]["InaltimeReala"]);
+                // The first row marked page 2 starts a new page at Y 40.
+                if (sh_Tabla.Rows[k]["Pagina"].ToString().Trim() == "2" && (k == 0 || sh_Tabla.Rows[k - 1]["Pagina"].ToString().Trim() == "1"))
+                {
+                    Utile.sh_CoordY = 40;
+                    Utile.sh_Pagina = Utile.sh_Pagina + 1;
+                }
                 int presentCoordYRand = Utile.sh_CoordY;
                 // The blank cells at 585 and 685 keep the grid borders for values filled in by
                 // hand.
