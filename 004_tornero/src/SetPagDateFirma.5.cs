@@ -638,6 +638,7 @@ namespace tornero
 
         private void buttonInstAutExecEditare_Click(object sender, System.EventArgs e)
         {
+            if (comboBoxInstAutExec.SelectedIndex < 0) return;
             sh_InstAutoExecSeModifica = true;
             sh_InstAutoExecSeAdauga = false;
             sh_InstAutoExecSeSterge = false;
@@ -654,6 +655,7 @@ namespace tornero
         /// </summary>
         private void buttonInstAutExecSterg_Click(object sender, System.EventArgs e)
         {
+            if (comboBoxInstAutExec.SelectedIndex < 0) return;
             sh_InstAutoExecSeModifica = false;
             sh_InstAutoExecSeAdauga = false;
             sh_InstAutoExecSeSterge = true;
@@ -710,6 +712,7 @@ namespace tornero
 
         private void buttonInstAutProiEditare_Click(object sender, System.EventArgs e)
         {
+            if (comboBoxInstAutProi.SelectedIndex < 0) return;
             sh_InstAutoProiSeModifica = true;
             sh_InstAutoProiSeAdauga = false;
             sh_InstAutoProiSeSterge = false;
@@ -722,6 +725,7 @@ namespace tornero
 
         private void buttonInstAutProiSterg_Click(object sender, System.EventArgs e)
         {
+            if (comboBoxInstAutProi.SelectedIndex < 0) return;
             sh_InstAutoProiSeModifica = false;
             sh_InstAutoProiSeAdauga = false;
             // The delete flag is set before Activare, so the fields stay read-only.
