@@ -261,7 +261,7 @@ namespace tornero
 		{
 			// This acts only when the box differs from its stored value. Setting a box to match
 			// that value, as DoSetInitialValues does, marks no change.
-			if (checkBoxDiacritice.Checked&&sh_checkBoxDiacriticeValue=="0")
+			if (checkBoxDiacritice.Checked&&sh_checkBoxDiacriticeValue!="1")
 			{
 				sh_ConfigChangeEvent=true;
 				DoConfigChange(e);
@@ -277,7 +277,7 @@ namespace tornero
 		void checkBoxGoToEndDesDos_CheckedChanged(object sender, EventArgs e)
 		{
 			// Same rule as for the diacritics box.
-			if (checkBoxGoToEndDesDos.Checked&&sh_checkBoxGoToEndDesDosValue=="0")
+			if (checkBoxGoToEndDesDos.Checked&&sh_checkBoxGoToEndDesDosValue!="1")
 			{
 				sh_ConfigChangeEvent=true;
 				DoConfigChange(e);
@@ -293,7 +293,7 @@ namespace tornero
 		void checkBoxPorAutFisPreMat_CheckedChanged(object sender, EventArgs e)
 		{
 			// Same rule as for the diacritics box.
-			if (checkBoxPorAutFisPreMat.Checked&&sh_checkBoxPorAutFisPreMatValue=="0")
+			if (checkBoxPorAutFisPreMat.Checked&&sh_checkBoxPorAutFisPreMatValue!="1")
 			{
 				sh_ConfigChangeEvent=true;
 				DoConfigChange(e);
@@ -309,7 +309,7 @@ namespace tornero
 		void checkBoxPorAutFisRegEvi_CheckedChanged(object sender, EventArgs e)
 		{
 			// Same rule as for the diacritics box.
-			if (checkBoxPorAutFisRegEvi.Checked&&sh_checkBoxPorAutFisRegEviValue=="0")
+			if (checkBoxPorAutFisRegEvi.Checked&&sh_checkBoxPorAutFisRegEviValue!="1")
 			{
 				sh_ConfigChangeEvent=true;
 				DoConfigChange(e);
