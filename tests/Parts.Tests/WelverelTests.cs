@@ -332,5 +332,60 @@ namespace Parts.Tests
             }
             Assert.Empty(SqlCEEngine.sh_DataTableDateUtile.Rows);
         }
+
+        /// <summary>
+        /// A reload of the operators that fails part way (the stored table lacks a column the read
+        /// copies) keeps the list read before; a failed first read still leaves a table.
+        /// </summary>
+        [Fact]
+        public void OperatoriiCititiRamanCandRecitireaEsueaza()
+        {
+            DosarNou();
+            SqlCEEngine.CreateEntireDatabase();
+            Utile.PopuleazaTableleGoale();
+            SqlCEEngine.ReadTableOperatori();
+            Assert.Single(SqlCEEngine.sh_DataTableOperatori.Rows);
+
+            SqlCEEngine.RemoveColumnFromTable("Operatori", "OpTarifB6");
+            SqlCEEngine.ReadTableOperatori();
+            Assert.Equal("GAS GAS S.A.", SqlCEEngine.sh_DataTableOperatori.Rows.Cast<DataRow>().Single()["OpNume"]);
+
+            // As at the program's start, nothing read yet.
+            SqlCEEngine.sh_DataTableOperatori = null;
+            SqlCEEngine.ReadTableOperatori();
+            Assert.NotNull(SqlCEEngine.sh_DataTableOperatori);
+        }
+
+        /// <summary>
+        /// Dosare that cannot be read (the stored table lacks a column of its version) are not
+        /// shown as a shorter list in silence: an error box tells the user.
+        /// </summary>
+        [Fact]
+        public void DosareleNecititeArataCutiaDeEroare()
+        {
+            DosarNou();
+            SqlCEEngine.CreateEntireDatabase();
+            Utile.PopuleazaTableleGoale();
+            RandNou(SqlCEEngine.sh_DataTableDosare, "20200101120000001")["Numar1"] = "1";
+            SqlCEEngine.WriteTableDosare();
+            SqlCEEngine.RemoveColumnFromTable("Dosare", "NrAutorizConstruire");
+
+            string cutie = null;
+            System.Windows.Forms.Timer ceas = new System.Windows.Forms.Timer { Interval = 100 };
+            ceas.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible);
+                if (f != null)
+                {
+                    cutie = f.GetType().Name;
+                    f.Close();
+                }
+            };
+            ceas.Start();
+            SqlCEEngine.ReadTableDosare();
+            ceas.Stop();
+
+            Assert.Equal("MessageBoxForm", cutie);
+        }
     }
 }
