@@ -226,7 +226,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000001=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000001=")
 				{
 					sh_data_creare = linie.Replace("0000000001=", "");
 				}
@@ -242,7 +242,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000002=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000002=")
 				{
 					sh_data_creare = linie.Replace("0000000002=", "");
 				}
@@ -258,7 +258,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000003=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000003=")
 				{
 					sh_data_creare = linie.Replace("0000000003=", "");
 				}
@@ -273,7 +273,7 @@ namespace welverel
 			string sh_date_firma = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000004=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000004=")
 				{
 					sh_date_firma = linie.Replace("0000000004=", "");
 				}
@@ -412,7 +412,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000001=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000001=")
 				{
 					sh_data_creare = linie.Replace("0000000001=", "");
 				}
@@ -427,7 +427,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000002=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000002=")
 				{
 					sh_data_creare = linie.Replace("0000000002=", "");
 				}
@@ -442,7 +442,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000003=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000003=")
 				{
 					sh_data_creare = linie.Replace("0000000003=", "");
 				}
@@ -602,7 +602,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000001=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000001=")
 				{
 					sh_data_creare = linie.Replace("0000000001=", "");
 				}
@@ -617,7 +617,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000002=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000002=")
 				{
 					sh_data_creare = linie.Replace("0000000002=", "");
 				}
@@ -632,7 +632,7 @@ namespace welverel
 			string sh_data_creare = "";
 			foreach(string linie in grup)
 			{
-				if (linie != "" && linie.Substring(0, 11) == "0000000003=")
+				if (linie != "" && linie.Length >= 11 && linie.Substring(0, 11) == "0000000003=")
 				{
 					sh_data_creare = linie.Replace("0000000003=", "");
 				}
