@@ -182,7 +182,7 @@ namespace welverel
                 // Pregatire fisier vechi criptat C10 pentru Operatori02
                 if (infofilesitem.Name.ToString() == "shbd0002" + sh_ca505)
                 {
-                    File.Copy(sh_CaleDirectorDate + "shbd0002" + sh_ca505, sh_CaleDirectorDate + "shbd0002" + sh_ca528);
+                    File.Copy(sh_CaleDirectorDate + "shbd0002" + sh_ca505, sh_CaleDirectorDate + "shbd0002" + sh_ca528, true);
                     File.Delete(sh_CaleDirectorDate + "shbd0002" + sh_ca505);
                 }
             }
@@ -262,7 +262,7 @@ namespace welverel
                 // Pregatire fisier vechi criptat C10 pentru Dosare03
                 if (infofilesitem.Name.ToString() == "shbd0003" + sh_ca505)
                 {
-                    File.Copy(sh_CaleDirectorDate + "shbd0003" + sh_ca505, sh_CaleDirectorDate + "shbd0003" + sh_ca528);
+                    File.Copy(sh_CaleDirectorDate + "shbd0003" + sh_ca505, sh_CaleDirectorDate + "shbd0003" + sh_ca528, true);
                     File.Delete(sh_CaleDirectorDate + "shbd0003" + sh_ca505);
                 }
             }
