@@ -23,6 +23,65 @@ namespace Parts.Tests
     {
         static readonly string[] Tabele = { "Utile", "DateUtile", "Instalatori", "Operatori", "Dosare", "ReviziiVerificari" };
 
+        /// <summary>
+        /// The change-database panel: a new database that can't be created (its name is taken by
+        /// a folder) gives an error box and the panel stays open; the settings and the program
+        /// stay on the current database, so the next start opens it.
+        /// </summary>
+        [Fact]
+        public void BazaNouaCareNuSePoateCreaPastreazaBazaCurenta()
+        {
+            string dir = DosarNou();
+            SqlCEEngine.CreateEntireDatabase();
+            Utile.PopuleazaTableleGoale();
+
+            string dirAlt = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "welverel-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dirAlt);
+            Directory.CreateDirectory(Path.Combine(dirAlt, "alta.sdf"));
+            Form gazda = new Form();
+            UserControlDatabaseTools panou = new UserControlDatabaseTools();
+            gazda.Controls.Add(panou);
+            // What the save dialog of "Baza de date noua" leaves behind.
+            Type tip = typeof(UserControlDatabaseTools);
+            tip.GetField("sh_CaleDBCha", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, dirAlt + Path.DirectorySeparatorChar);
+            tip.GetField("sh_NumeDBCha", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "alta.sdf");
+            tip.GetField("sh_DBNoua", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, true);
+            string cutie = null;
+            bool deschisa = false;
+            System.Windows.Forms.Timer ceas = new System.Windows.Forms.Timer { Interval = 200 };
+            ceas.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (f != gazda && f.Visible)
+                    {
+                        cutie = f.GetType().Name;
+                        f.DialogResult = DialogResult.OK;
+                    }
+                }
+            };
+            gazda.Shown += (s, e) =>
+            {
+                ceas.Start();
+                ((Button)panou.Controls.Find("buttonDeAcordCha", true).Single()).PerformClick();
+                ceas.Stop();
+                deschisa = !gazda.IsDisposed && gazda.Visible;
+                gazda.Close();
+            };
+            Application.Run(gazda);
+
+            Assert.Equal("MessageBoxForm", cutie);
+            Assert.True(deschisa);
+            Assert.Equal(dir, IniDatCiteste.sh_CaleDBInit());
+            Assert.Equal("shdgdb.sdf", IniDatCiteste.sh_NumeDBInit());
+            Assert.Equal("shdgdb.sdf", SqlCEEngine.sh_DBFileName);
+            Assert.Single(SqlCEEngine.sh_DataTableDateUtile.Rows);
+            // Program.Main's start on the saved settings.
+            SqlCEEngine.CreateEntireDatabase();
+            Utile.UpgradeDatabase();
+            Assert.True(Utile.sh_ProgramulContinua);
+        }
+
         public WelverelTests()
         {
             // Program.Main sets ro-RO before any database work; the versions are read with it.
