@@ -14,9 +14,8 @@ namespace elrolor {
             PdfDocument document = new PdfDocument();
             PdfPage page = document.AddPage();
 
-            // Stays empty when sh_TipSchitaBransamentZona is not one of "0" to "11". The template
-            // path is then only the application directory, and loading it in XPdfForm.FromFile
-            // will fail.
+            // Stays empty when sh_TipSchitaBransamentZona is not one of "0" to "11". No template
+            // is then loaded, and the page gets only the title block.
             string filename1 = "";
             // Codes "0" to "2" and "6" to "8" each have a template with the protective tube and
             // one without, chosen by sh_BransamentTubProtectie. Codes "3" to "5" and "9" to "11"
@@ -71,7 +70,7 @@ namespace elrolor {
             // The templates are PDF files despite the extension; XPdfForm needs a PDF to import as
             // a form. The path is joined by plain concatenation, so sh_CaleAplicatie must already
             // end with a separator.
-            XPdfForm form = XPdfForm.FromFile(sh_CaleAplicatie() + filename1);
+            XPdfForm form = filename1 == "" ? null : XPdfForm.FromFile(sh_CaleAplicatie() + filename1);
             // The page keeps its default size, and the template is stretched to it below. The
             // fixed coordinates assume the template and the page have the same size.
             double width = page.Width;
@@ -94,11 +93,13 @@ namespace elrolor {
             XFont font12 = new XFont("Times New Roman", 7.0, XFontStyleEx.Regular, options);
 
             // XPdfForm page numbers start at 1, so this selects the first page of the template.
-            form.PageNumber = 1;
-            rect = new XRect(0.0, 0.0, width, height);
-            // The template is drawn first so that all later text lands on top of it; drawing it
-            // after the text would hide the text.
-            graphics3.DrawImage(form, rect);
+            if (form != null) {
+                form.PageNumber = 1;
+                rect = new XRect(0.0, 0.0, width, height);
+                // The template is drawn first so that all later text lands on top of it; drawing
+                // it after the text would hide the text.
+                graphics3.DrawImage(form, rect);
+            }
 
             // Each template code has its own block because the drawings differ. The same seven or
             // nine strings are built in every block, and only the rectangles move.
