@@ -751,6 +751,8 @@ namespace elrolor
             // here.
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 2)
             {
+                // The first row marked page 2 starts a new page at Y 40.
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[1]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[0]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[1]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -762,6 +764,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 3)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[2]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[1]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[2]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -773,6 +776,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 4)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[3]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[2]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[3]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -784,6 +788,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 5)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[4]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[3]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[4]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -795,6 +800,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 6)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[5]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[4]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[5]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -806,6 +812,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 7)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[6]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[5]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[6]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -817,6 +824,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 8)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[7]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[6]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[7]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -828,6 +836,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 9)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[8]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[7]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[8]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -839,6 +848,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 10)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[9]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[8]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[9]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -850,6 +860,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 11)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[10]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[9]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[10]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -861,6 +872,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 12)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[11]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[10]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[11]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -873,6 +885,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 13)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[12]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[11]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[12]["InaltimeReala"]), 85, 1, "Black", 0);
@@ -884,6 +897,7 @@ namespace elrolor
 
             if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Count >= 14)
             {
+                if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[13]["Pagina"].ToString().Trim() == "2" && AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[12]["Pagina"].ToString().Trim() == "1") { Utile.sh_CoordY = 40; Utile.sh_Pagina = Utile.sh_Pagina + 1; }
                 int t2;
                 t2 = Utile.sh_CoordY;
                 Utile.AddingTextToTable(" ", new System.Drawing.Font("Times New Roman", 10, FontStyle.Regular), "Black", "Transparent", "Left", "Middle", false, 685, t2, Convert.ToInt32(AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows[13]["InaltimeReala"]), 85, 1, "Black", 0);
