@@ -233,9 +233,9 @@ namespace norlaria
                                 continue;
                             }
 
-                            // Files dated after midnight of the chosen final day are skipped. For
-                            // date-only values, both bounds are therefore inclusive.
-                            if ((Convert.ToDateTime(SqlCEEngine.sh_DataTableDosare.Rows[i]["DataDos"]) - Convert.ToDateTime(dateTimePickerDataFinala.Value.ToShortDateString())).TotalDays > 0)
+                            // Files dated from midnight after the chosen final day on are skipped,
+                            // so both bounds are inclusive, whatever the time of day.
+                            if ((Convert.ToDateTime(SqlCEEngine.sh_DataTableDosare.Rows[i]["DataDos"]) - Convert.ToDateTime(dateTimePickerDataFinala.Value.ToShortDateString())).TotalDays >= 1)
                             {
                                 continue;
                             }
