@@ -328,5 +328,61 @@ namespace Parts.Tests
 
             Assert.Equal(new[] { "altul.xml" }, Directory.GetFiles(dir).Select(Path.GetFileName));
         }
+
+        // Five dossiers with a pipe of 1, 2, 4, 8 and 16 m, stamped around the period 10 to 12
+        // March 2024: the evening before, the start day's morning, the end day's midnight and
+        // afternoon, the next midnight. The save keeps only the date, so the times are set on the
+        // rows read back, as a dossier stamped with its time of day would hold them.
+        static void DosareInJurulPerioadei()
+        {
+            DateTime[] date = { new DateTime(2024, 3, 9, 23, 0, 0), new DateTime(2024, 3, 10, 8, 0, 0), new DateTime(2024, 3, 12),
+                new DateTime(2024, 3, 12, 15, 30, 0), new DateTime(2024, 3, 13) };
+            for (int i = 0; i < date.Length; i++)
+            {
+                AtribuireVariabile.DosarNou();
+                AtribuireVariabile.sh_textBoxProiect1 = "P" + i;
+                AtribuireVariabile.sh_textBoxProiect2 = "P" + i;
+                AtribuireVariabile.sh_comboBoxTeava1Material = "1";
+                AtribuireVariabile.sh_textBoxTeava1Diametru = "20";
+                AtribuireVariabile.sh_textBoxTeava1Cantitate = (1 << i).ToString();
+                AtribuireVariabile.sh_dateTimePickerDataProiect = date[i].ToShortDateString();
+                AtribuireVariabile.SalvareDosar();
+            }
+            foreach (DataRow r in DosareActive())
+                r["DataDos"] = date[int.Parse(r["Numar1"].ToString().Trim().Substring(1))];
+        }
+
+        static void Perioada(Control control)
+        {
+            ControlDosareTests.Control<RadioButton>(control, "radioButtonAfisarePerioada").Checked = true;
+            ControlDosareTests.Control<RadioButton>(control, "radioButtonAfisareTotala").Checked = false;
+            ControlDosareTests.Control<DateTimePicker>(control, "dateTimePickerDataInitiala").Value = new DateTime(2024, 3, 10, 17, 45, 0);
+            ControlDosareTests.Control<DateTimePicker>(control, "dateTimePickerDataFinala").Value = new DateTime(2024, 3, 12, 9, 0, 0);
+            Apasa(control, "buttonSortare_Click");
+        }
+
+        /// <summary>The period 10 to 12 March counts every dossier of its first and last day, whatever its time of day.</summary>
+        [Fact]
+        public void MaterialelePerioadeiCuprindZiuaFinalaIntreaga()
+        {
+            DosareInJurulPerioadei();
+            ControlMateriale.sh_Editie = "1";
+            ControlMateriale materiale = new ControlMateriale();
+            Perioada(materiale);
+
+            Assert.Equal(2.0 + 4 + 8, Convert.ToDouble(ControlMateriale.sh_TablaMateriale.Rows.Cast<DataRow>().Single()["Cantitate"]));
+        }
+
+        /// <summary>The register of the same period lists the same dossiers.</summary>
+        [Fact]
+        public void RegistrulPerioadeiCuprindeZiuaFinalaIntreaga()
+        {
+            DosareInJurulPerioadei();
+            ControlRegistruUnic.sh_Editie = "1";
+            ControlRegistruUnic registru = new ControlRegistruUnic();
+            Perioada(registru);
+
+            Assert.Equal(new[] { "P1", "P2", "P3" }, AtribuireVariabileTiparire.sh_TablaRegistruUnicEvidenta.Rows.Cast<DataRow>().Select(r => r["NrProiect"].ToString().Trim()).OrderBy(n => n));
+        }
     }
 }
