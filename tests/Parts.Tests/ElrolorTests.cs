@@ -81,5 +81,66 @@ namespace Parts.Tests
             PdfSharp.Pdf.PdfDocument pdf = PdfSharp.Pdf.IO.PdfReader.Open(Path.Combine(dir, "shdgdf00.pdf"), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
             Assert.Equal(3, pdf.PageCount);
         }
+
+        /// <summary>A zone type left unset (or -1, no list choice): each sketch gets its title block, the merge its three pages.</summary>
+        [Fact]
+        public void SketchesWithoutAZoneTypeGetOnlyTheirTitleBlock()
+        {
+            string dir = AtribuireVariabileTiparire.sh_CaleDirectorPagini();
+            foreach (string zona in new[] { "", "-1" })
+            {
+                DosarGol();
+                AtribuireVariabileTiparire.sh_TipSchitaBransamentZona = zona;
+                AtribuireVariabileTiparire.sh_Abonat = "Ionescu";
+                File.Delete(Path.Combine(dir, "shdgdf00.pdf"));
+
+                AtribuireVariabileTiparire.CreeazaSchitaBransamentIncadrareZona();
+                AtribuireVariabileTiparire.CreeazaSchitaBransamentIzometrie();
+                AtribuireVariabileTiparire.CreeazaSchitaBransamentTransversal();
+                AtribuireVariabileTiparire.ConcateneazaDocumente("00");
+
+                PdfSharp.Pdf.PdfDocument pdf = PdfSharp.Pdf.IO.PdfReader.Open(Path.Combine(dir, "shdgdf00.pdf"), PdfSharp.Pdf.IO.PdfDocumentOpenMode.Import);
+                Assert.Equal(3, pdf.PageCount);
+            }
+        }
+
+        // Fourteen consumers whose names wrap to three lines: the rows reach past the first page.
+        private static string[] ConsumatoriLungi()
+        {
+            DosarGol();
+            if (AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Columns.Count == 0) AtribuireVariabileTiparire.FormareTablaConsumatoriVtpRtp();
+            AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Clear();
+            string[] nume = Enumerable.Range(1, 14).Select(i => "Centrala termica murala cu tiraj fortat si boiler incorporat " + i).ToArray();
+            for (int i = 0; i < nume.Length; i++)
+                AtribuireVariabileTiparire.sh_TablaConsumatoriVtpRtp.Rows.Add((i + 1).ToString(), nume[i], "2,5");
+            return nume;
+        }
+
+        // The consumer cells of the first consumer table (x 400, 6 pt): each name once, each cell
+        // inside the page's usable height (Y 1110), and the last ones on a later page.
+        private static void RandurileConsumatorilorIncapPePagini(string[] nume)
+        {
+            System.Data.DataRow[] celule = Utile.sh_dt.Rows.Cast<System.Data.DataRow>()
+                .Where(r => r["CoordX"].ToString() == "400" && r["FontSize"].ToString() == "6").ToArray();
+            Assert.Equal(nume, celule.Select(r => r["Text"].ToString()));
+            Assert.All(celule, r => Assert.True(Convert.ToInt32(r["CoordY"]) + Convert.ToInt32(r["Inaltime"]) <= 1110, r["Text"] + " ends at " + (Convert.ToInt32(r["CoordY"]) + Convert.ToInt32(r["Inaltime"]))));
+            Assert.True(Convert.ToInt32(celule.Last()["Pagina"]) > Convert.ToInt32(celule.First()["Pagina"]));
+        }
+
+        [Fact]
+        public void RTPConsumerRowsPastThePageBottomGoOnTheNextPage()
+        {
+            string[] nume = ConsumatoriLungi();
+            In_P121_P122_P140_P141_P142_P143_P147_RTP.CreateTableForReport();
+            RandurileConsumatorilorIncapPePagini(nume);
+        }
+
+        [Fact]
+        public void VTPConsumerRowsPastThePageBottomGoOnTheNextPage()
+        {
+            string[] nume = ConsumatoriLungi();
+            In_P119_P120_P139_P144_P145_P146_VTP.CreateTableForReport();
+            RandurileConsumatorilorIncapPePagini(nume);
+        }
     }
 }
