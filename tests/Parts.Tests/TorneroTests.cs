@@ -204,5 +204,74 @@ namespace Parts.Tests
             DataRow noua = welverel.SqlCEEngine.sh_DataTableDateUtile.Select("FirmaNume = 'FIRMA NOUA S.R.L.'").Single();
             Assert.Equal("50,00", noua["ValoProiectPF"].ToString());
         }
+
+        /// <summary>
+        /// Deletes the only firm, as Sterge and OK leave it, then opens the firm page (no firm,
+        /// empty lists) and clicks Edit and Delete of each given section with nothing selected.
+        /// </summary>
+        static void FaraFirma_ApasaEditareSiStergere(params string[] sectiuni)
+        {
+            DeschideBazaDeDate();
+            welverel.SqlCEEngine.ReadTableDateUtile();
+            foreach (DataRow r in welverel.SqlCEEngine.sh_DataTableDateUtile.Rows)
+            {
+                r["RandSters"] = true;
+                r["RandNou"] = false;
+                r["RandModificat"] = true;
+            }
+            welverel.SqlCEEngine.WriteTableDateUtile();
+
+            InDialog(new tornero.FormSetari(), forma =>
+            {
+                var pagina = DeschidePagina<tornero.SetPagDateFirma>(forma);
+                Assert.Equal(0, Control<ComboBox>(pagina, "comboBoxFirme").Items.Count);
+                foreach (string sectiune in sectiuni)
+                {
+                    Assert.Equal(-1, Control<ComboBox>(pagina, "comboBox" + sectiune).SelectedIndex);
+                    foreach (string buton in new[] { "Editare", "Sterg" })
+                    {
+                        Button b = Buton(pagina, "button" + sectiune + buton);
+                        Assert.True(b.Enabled);
+                        b.PerformClick();
+                    }
+                    // Nothing was started, so the section's Add stays usable.
+                    Assert.True(Buton(pagina, "button" + sectiune + "Adaug").Enabled);
+                }
+            });
+        }
+
+        [Fact]
+        public void DateFirma_FaraFirma_EditareSiStergereInstalatorNuAruncaSiNuBlocheaza()
+        {
+            FaraFirma_ApasaEditareSiStergere("InstAutExec", "InstAutProi");
+        }
+
+        [Fact]
+        public void OptiuniProgram_ValoareGoala_BifaSiOKScrie1()
+        {
+            DeschideBazaDeDate();
+            string vechi = quavivel.IniDatCiteste.sh_PorAutFisRegEviInit();
+            // A stored option that exists but is empty shows as unticked.
+            quavivel.IniDatScrie.sh_PorAutFisRegEviInit = "";
+            quavivel.IniDatScrie.sh_MemoDate();
+            try
+            {
+                InDialog(new tornero.FormSetari(), forma =>
+                {
+                    var pagina = DeschidePagina<tornero.SetPagOptiuniProgram>(forma);
+                    CheckBox bifa = Control<CheckBox>(pagina, "checkBoxPorAutFisRegEvi");
+                    Assert.False(bifa.Checked);
+                    bifa.Checked = true;
+                    Buton(forma, "buttonDeAcord").PerformClick();
+                });
+
+                Assert.Equal("1", quavivel.IniDatCiteste.sh_PorAutFisRegEviInit());
+            }
+            finally
+            {
+                quavivel.IniDatScrie.sh_PorAutFisRegEviInit = vechi;
+                quavivel.IniDatScrie.sh_MemoDate();
+            }
+        }
     }
 }
