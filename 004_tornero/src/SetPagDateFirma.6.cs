@@ -14,6 +14,7 @@ namespace tornero {
     /// the combo holds at least one item, and the combo is then set to index 0.
     /// </summary>
     private void buttonRespAQEditare_Click(Object sender, EventArgs e) {
+      if (comboBoxRespAQ.SelectedIndex < 0) return;
       // The add, edit and delete modes exclude each other, so exactly one flag is set before
       // ActivareControaleResponsabiliAQ decides which buttons are enabled.
       sh_RespAQSeModifica = true;
@@ -29,6 +30,7 @@ namespace tornero {
     /// RandSters, not removed, and the combo is rebuilt from the rows still live.
     /// </summary>
     private void buttonRespAQSterg_Click(Object sender, EventArgs e) {
+      if (comboBoxRespAQ.SelectedIndex < 0) return;
       sh_RespAQSeModifica = false;
       sh_RespAQSeAdauga = false;
       sh_RespAQSeSterge = true;
