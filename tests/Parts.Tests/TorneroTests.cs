@@ -273,5 +273,11 @@ namespace Parts.Tests
                 quavivel.IniDatScrie.sh_MemoDate();
             }
         }
+
+        [Fact]
+        public void DateFirma_FaraFirma_EditareSiStergereResponsabilAQNuAruncaSiNuBlocheaza()
+        {
+            FaraFirma_ApasaEditareSiStergere("RespAQ");
+        }
     }
 }
