@@ -26,15 +26,15 @@ namespace elrolor
 
             // -----------------
             // SCRIEM FISIERUL "shdgd030.xml" - PAGINA 1 A CONTRACTULUI
-            System.IO.StreamWriter sh_objReader = new System.IO.StreamWriter(Utile.sh_path + "shdgd030.xml", false, System.Text.Encoding.UTF8);
+            System.IO.StreamWriter sh_objWriter = new System.IO.StreamWriter(Utile.sh_path + "shdgd030.xml", false, System.Text.Encoding.UTF8);
 
             //Write some XML
-            sh_objReader.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
-            sh_objReader.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
-            sh_objReader.WriteLine("<parameters>");
-            sh_objReader.WriteLine("</parameters>");
-            sh_objReader.WriteLine("<content>");
-            sh_objReader.WriteLine("<staticContent>");
+            sh_objWriter.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
+            sh_objWriter.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
+            sh_objWriter.WriteLine("<parameters>");
+            sh_objWriter.WriteLine("</parameters>");
+            sh_objWriter.WriteLine("<content>");
+            sh_objWriter.WriteLine("<staticContent>");
             
             // Rows are written in table order. An element added later is written after, and so
             // drawn over, the elements before it. Rows for pages other than 1 are skipped here.
@@ -45,35 +45,35 @@ namespace elrolor
                     // silently left out of the file.
                     if (Utile.sh_dt.Rows[sh_Executie1]["Tip"].ToString() == "T")
                     {
-                        sh_objReader.WriteLine("");
-                        sh_objReader.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                        sh_objWriter.WriteLine("");
+                        sh_objWriter.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
                         // Only the text body and the picture path are escaped for XML. Every
                         // attribute value is inserted unescaped, so the table must hold values
                         // that are already valid inside quotes.
-                        sh_objReader.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Text"].ToString()) + "</text>");
-                        sh_objReader.WriteLine("<font family=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontSize"] + "\"" + Utile.sh_dt.Rows[sh_Executie1]["FontStyle"] + "></font>");
-                        sh_objReader.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontColor"] + "\"></foregroundColor>");
-                        sh_objReader.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BackGroundColor"] + "\"></backgroundColor>");
-                        sh_objReader.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
-                        sh_objReader.WriteLine("</textField>");
+                        sh_objWriter.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Text"].ToString()) + "</text>");
+                        sh_objWriter.WriteLine("<font family=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontSize"] + "\"" + Utile.sh_dt.Rows[sh_Executie1]["FontStyle"] + "></font>");
+                        sh_objWriter.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontColor"] + "\"></foregroundColor>");
+                        sh_objWriter.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BackGroundColor"] + "\"></backgroundColor>");
+                        sh_objWriter.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
+                        sh_objWriter.WriteLine("</textField>");
                     }
 
                     if (Utile.sh_dt.Rows[sh_Executie1]["Tip"].ToString() == "P")
                     {
-                        sh_objReader.WriteLine("");
-                        sh_objReader.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[sh_Executie1]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
-                        sh_objReader.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Picture"].ToString()) + "</file>");
-                        sh_objReader.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
-                        sh_objReader.WriteLine("</pictureBox>");
+                        sh_objWriter.WriteLine("");
+                        sh_objWriter.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[sh_Executie1]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                        sh_objWriter.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Picture"].ToString()) + "</file>");
+                        sh_objWriter.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
+                        sh_objWriter.WriteLine("</pictureBox>");
                     }             
                 }  
 
-            sh_objReader.WriteLine("</staticContent>");
-            sh_objReader.WriteLine("</content>");
-            sh_objReader.WriteLine("</TelnoraReportDesigner>");
+            sh_objWriter.WriteLine("</staticContent>");
+            sh_objWriter.WriteLine("</content>");
+            sh_objWriter.WriteLine("</TelnoraReportDesigner>");
 
             //Close the writer and underlying file.
-            sh_objReader.Close();
+            sh_objWriter.Close();
             // -----------------
 
 
@@ -84,15 +84,15 @@ namespace elrolor
             {
                 // The append flag is false, so an existing file is truncated, and it is written as
                 // UTF-8 to match the first page.
-                sh_objReader = new System.IO.StreamWriter(Utile.sh_path + "shdgd031.xml", false, System.Text.Encoding.UTF8);
+                sh_objWriter = new System.IO.StreamWriter(Utile.sh_path + "shdgd031.xml", false, System.Text.Encoding.UTF8);
 
                 //Write some XML
-                sh_objReader.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
-                sh_objReader.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
-                sh_objReader.WriteLine("<parameters>");
-                sh_objReader.WriteLine("</parameters>");
-                sh_objReader.WriteLine("<content>");
-                sh_objReader.WriteLine("<staticContent>");       
+                sh_objWriter.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
+                sh_objWriter.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
+                sh_objWriter.WriteLine("<parameters>");
+                sh_objWriter.WriteLine("</parameters>");
+                sh_objWriter.WriteLine("<content>");
+                sh_objWriter.WriteLine("<staticContent>");       
        
                 // Same layout as page one, filtered to page 2. A row with a page number above 2 is
                 // never written to either file.
@@ -101,32 +101,32 @@ namespace elrolor
                     {
                         if (Utile.sh_dt.Rows[sh_Executie1]["Tip"].ToString() == "T")
                         {
-                            sh_objReader.WriteLine("");
-                            sh_objReader.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
-                            sh_objReader.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Text"].ToString()) + "</text>");
-                            sh_objReader.WriteLine("<font family=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontSize"] + "\"" + Utile.sh_dt.Rows[sh_Executie1]["FontStyle"] + "></font>");
-                            sh_objReader.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontColor"] + "\"></foregroundColor>");
-                            sh_objReader.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BackGroundColor"] + "\"></backgroundColor>");
-                            sh_objReader.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
-                            sh_objReader.WriteLine("</textField>");
+                            sh_objWriter.WriteLine("");
+                            sh_objWriter.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                            sh_objWriter.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[sh_Executie1]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Text"].ToString()) + "</text>");
+                            sh_objWriter.WriteLine("<font family=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontSize"] + "\"" + Utile.sh_dt.Rows[sh_Executie1]["FontStyle"] + "></font>");
+                            sh_objWriter.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["FontColor"] + "\"></foregroundColor>");
+                            sh_objWriter.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BackGroundColor"] + "\"></backgroundColor>");
+                            sh_objWriter.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
+                            sh_objWriter.WriteLine("</textField>");
                         }
 
                         if (Utile.sh_dt.Rows[sh_Executie1]["Tip"].ToString() == "P")
                         {
-                            sh_objReader.WriteLine("");
-                            sh_objReader.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[sh_Executie1]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
-                            sh_objReader.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Picture"].ToString()) + "</file>");
-                            sh_objReader.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
-                            sh_objReader.WriteLine("</pictureBox>");
+                            sh_objWriter.WriteLine("");
+                            sh_objWriter.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[sh_Executie1]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[sh_Executie1]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[sh_Executie1]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[sh_Executie1]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                            sh_objWriter.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[sh_Executie1]["Picture"].ToString()) + "</file>");
+                            sh_objWriter.WriteLine("<border width=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[sh_Executie1]["BorderColor"] + "\"></border>");
+                            sh_objWriter.WriteLine("</pictureBox>");
                         }
                     }
 
-                sh_objReader.WriteLine("</staticContent>");
-                sh_objReader.WriteLine("</content>");
-                sh_objReader.WriteLine("</TelnoraReportDesigner>");
+                sh_objWriter.WriteLine("</staticContent>");
+                sh_objWriter.WriteLine("</content>");
+                sh_objWriter.WriteLine("</TelnoraReportDesigner>");
 
                 //Close the writer and underlying file.
-                sh_objReader.Close();
+                sh_objWriter.Close();
             }
             // -----------------
 
