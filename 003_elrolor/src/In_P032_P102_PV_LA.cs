@@ -24,17 +24,17 @@ namespace elrolor
             CreateTableForReport();
 
             #region creare report 032
-            System.IO.StreamWriter coaie;
+            System.IO.StreamWriter sw;
 
-            coaie = new System.IO.StreamWriter(Utile.sh_path + "shdgd032.xml", false, System.Text.Encoding.UTF8);
-            coaie.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
-            coaie.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
-            coaie.WriteLine("<parameters>");
-            coaie.WriteLine("</parameters>");
-            coaie.WriteLine("<content>");
+            sw = new System.IO.StreamWriter(Utile.sh_path + "shdgd032.xml", false, System.Text.Encoding.UTF8);
+            sw.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
+            sw.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
+            sw.WriteLine("<parameters>");
+            sw.WriteLine("</parameters>");
+            sw.WriteLine("<content>");
 
             #region header/footer
-            coaie.WriteLine("<staticContent>");
+            sw.WriteLine("<staticContent>");
 
             // Only rows whose Pagina is 1 belong in this file. A row whose Tip is neither "T" nor
             // "P" matches neither branch and is left out of the output.
@@ -43,40 +43,40 @@ namespace elrolor
                 {
                     if (Utile.sh_dt.Rows[i]["Tip"].ToString() == "T")
                     {
-                        coaie.WriteLine("");
-                        coaie.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                        sw.WriteLine("");
+                        sw.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
                         // Only Text is escaped for XML. The other columns go into attribute values
                         // as they are, so they must not contain quotes, ampersands or angle
                         // brackets.
-                        coaie.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[i]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[i]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Text"].ToString()) + "</text>");
+                        sw.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[i]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[i]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Text"].ToString()) + "</text>");
                         // FontStyle is placed straight after the closing quote of size with no
                         // separator. It must therefore be empty or already start with a space and
                         // be a complete attribute, for example ` style="Bold"`.
-                        coaie.WriteLine("<font family=\"" + Utile.sh_dt.Rows[i]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[i]["FontSize"] + "\"" + Utile.sh_dt.Rows[i]["FontStyle"] + "></font>");
-                        coaie.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[i]["FontColor"] + "\"></foregroundColor>");
-                        coaie.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[i]["BackGroundColor"] + "\"></backgroundColor>");
-                        coaie.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
-                        coaie.WriteLine("</textField>");
+                        sw.WriteLine("<font family=\"" + Utile.sh_dt.Rows[i]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[i]["FontSize"] + "\"" + Utile.sh_dt.Rows[i]["FontStyle"] + "></font>");
+                        sw.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[i]["FontColor"] + "\"></foregroundColor>");
+                        sw.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[i]["BackGroundColor"] + "\"></backgroundColor>");
+                        sw.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
+                        sw.WriteLine("</textField>");
                     }
                     if (Utile.sh_dt.Rows[i]["Tip"].ToString() == "P")
                     {
-                        coaie.WriteLine("");
-                        coaie.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[i]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                        sw.WriteLine("");
+                        sw.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[i]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
                         // The picture path is escaped the same way as the text, because a file
                         // path may contain characters that are special in XML.
-                        coaie.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Picture"].ToString()) + "</file>");
-                        coaie.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
-                        coaie.WriteLine("</pictureBox>");
+                        sw.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Picture"].ToString()) + "</file>");
+                        sw.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
+                        sw.WriteLine("</pictureBox>");
                     }
                 }
-            coaie.WriteLine("</staticContent>");
+            sw.WriteLine("</staticContent>");
             #endregion
 
-            coaie.WriteLine("</content>");
-            coaie.WriteLine("</TelnoraReportDesigner>");
+            sw.WriteLine("</content>");
+            sw.WriteLine("</TelnoraReportDesigner>");
             // The page 1 file is complete once this is closed. It is written on every call, even
             // when all content fits on one page.
-            coaie.Close();
+            sw.Close();
             #endregion
 
             #region creare report 102
@@ -85,15 +85,15 @@ namespace elrolor
             if (Utile.sh_Pagina >= 2)
             {
 
-                coaie = new System.IO.StreamWriter(Utile.sh_path + "shdgd102.xml", false, System.Text.Encoding.UTF8);
-                coaie.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
-                coaie.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
-                coaie.WriteLine("<parameters>");
-                coaie.WriteLine("</parameters>");
-                coaie.WriteLine("<content>");
+                sw = new System.IO.StreamWriter(Utile.sh_path + "shdgd102.xml", false, System.Text.Encoding.UTF8);
+                sw.WriteLine("<TelnoraReportDesigner papersize=\"A4\" layout=\"Portrait\">");
+                sw.WriteLine("<margins left=\"30\" top=\"30\" right=\"30\" bottom=\"30\"></margins>");
+                sw.WriteLine("<parameters>");
+                sw.WriteLine("</parameters>");
+                sw.WriteLine("<content>");
 
                 #region header/footer
-                coaie.WriteLine("<staticContent>");
+                sw.WriteLine("<staticContent>");
 
                 // This repeats the page 1 loop for rows whose Pagina is 2, with the same markup. A
                 // change to either loop should be made in both, or the two pages will be laid out
@@ -103,30 +103,30 @@ namespace elrolor
                     {
                         if (Utile.sh_dt.Rows[i]["Tip"].ToString() == "T")
                         {
-                            coaie.WriteLine("");
-                            coaie.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
-                            coaie.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[i]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[i]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Text"].ToString()) + "</text>");
-                            coaie.WriteLine("<font family=\"" + Utile.sh_dt.Rows[i]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[i]["FontSize"] + "\"" + Utile.sh_dt.Rows[i]["FontStyle"] + "></font>");
-                            coaie.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[i]["FontColor"] + "\"></foregroundColor>");
-                            coaie.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[i]["BackGroundColor"] + "\"></backgroundColor>");
-                            coaie.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
-                            coaie.WriteLine("</textField>");
+                            sw.WriteLine("");
+                            sw.WriteLine("<textField x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                            sw.WriteLine("<text horAlignment=\"" + Utile.sh_dt.Rows[i]["AliOri"] + "\" verAlignment=\"" + Utile.sh_dt.Rows[i]["AliVer"] + "\">" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Text"].ToString()) + "</text>");
+                            sw.WriteLine("<font family=\"" + Utile.sh_dt.Rows[i]["FontFamily"] + "\" size=\"" + Utile.sh_dt.Rows[i]["FontSize"] + "\"" + Utile.sh_dt.Rows[i]["FontStyle"] + "></font>");
+                            sw.WriteLine("<foregroundColor color=\"" + Utile.sh_dt.Rows[i]["FontColor"] + "\"></foregroundColor>");
+                            sw.WriteLine("<backgroundColor color=\"" + Utile.sh_dt.Rows[i]["BackGroundColor"] + "\"></backgroundColor>");
+                            sw.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
+                            sw.WriteLine("</textField>");
                         }
                         if (Utile.sh_dt.Rows[i]["Tip"].ToString() == "P")
                         {
-                            coaie.WriteLine("");
-                            coaie.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[i]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
-                            coaie.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Picture"].ToString()) + "</file>");
-                            coaie.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
-                            coaie.WriteLine("</pictureBox>");
+                            sw.WriteLine("");
+                            sw.WriteLine("<pictureBox x=\"" + Utile.sh_dt.Rows[i]["CoordX"] + "\" y=\"" + Utile.sh_dt.Rows[i]["CoordY"] + "\" width=\"" + Utile.sh_dt.Rows[i]["Latime"] + "\" height=\"" + Utile.sh_dt.Rows[i]["Inaltime"] + "\" stretch=\"" + Utile.sh_dt.Rows[i]["Stretch"] + "\" horAlignment=\"None\" verAlignment=\"None\" Selectable=\"True\">");
+                            sw.WriteLine("<file>" + Utile.ReplaceForXML(Utile.sh_dt.Rows[i]["Picture"].ToString()) + "</file>");
+                            sw.WriteLine("<border width=\"" + Utile.sh_dt.Rows[i]["BorderWidth"] + "\" color=\"" + Utile.sh_dt.Rows[i]["BorderColor"] + "\"></border>");
+                            sw.WriteLine("</pictureBox>");
                         }
                     }
-                coaie.WriteLine("</staticContent>");
+                sw.WriteLine("</staticContent>");
                 #endregion
 
-                coaie.WriteLine("</content>");
-                coaie.WriteLine("</TelnoraReportDesigner>");
-                coaie.Close();
+                sw.WriteLine("</content>");
+                sw.WriteLine("</TelnoraReportDesigner>");
+                sw.Close();
 
             }
             #endregion
