@@ -298,7 +298,7 @@ namespace norlaria
                 AtribuireVariabile.sh_SaApasatButonulOk = true;
 
                 // Worksheet indexes here start at 1, so this is the first sheet of the template.
-                var worksheet12 = xlPackage.Workbook.Worksheets[1];
+                var worksheet = xlPackage.Workbook.Worksheets[1];
 
                 // The address line is built as the subscriber, then the street, then the number,
                 // each part only when not empty, with sh_Text26 as the separator and sh_Text27 put
@@ -313,174 +313,174 @@ namespace norlaria
                 { scrut = scrut + sh_Text26 + sh_Text27 + AtribuireVariabileTiparire.sh_NrPC; }
 
 
-                worksheet12.Cell(1, 1).Value = sh_Text01;
+                worksheet.Cell(1, 1).Value = sh_Text01;
 
-                worksheet12.Cell(3, 1).Value = sh_Text02 + AtribuireVariabileTiparire.sh_ExecutantDosarNume;
-                worksheet12.Cell(3, 5).Value = sh_Text03 + scrut;
-                worksheet12.Cell(3, 9).Value = sh_Text04;
+                worksheet.Cell(3, 1).Value = sh_Text02 + AtribuireVariabileTiparire.sh_ExecutantDosarNume;
+                worksheet.Cell(3, 5).Value = sh_Text03 + scrut;
+                worksheet.Cell(3, 9).Value = sh_Text04;
 
-                worksheet12.Cell(4, 1).Value = sh_Text05;
-                worksheet12.Cell(4, 2).Value = sh_Text06;
-                worksheet12.Cell(4, 5).Value = sh_Text07;
-                worksheet12.Cell(4, 6).Value = sh_Text08;
-                worksheet12.Cell(4, 7).Value = sh_Text09;
+                worksheet.Cell(4, 1).Value = sh_Text05;
+                worksheet.Cell(4, 2).Value = sh_Text06;
+                worksheet.Cell(4, 5).Value = sh_Text07;
+                worksheet.Cell(4, 6).Value = sh_Text08;
+                worksheet.Cell(4, 7).Value = sh_Text09;
 
-                worksheet12.Cell(5, 5).Value = textBoxPredator.Text;
-                worksheet12.Cell(5, 6).Value = textBoxPrimitor.Text;
-                worksheet12.Cell(5, 7).Value = textBoxNrComanda.Text;
+                worksheet.Cell(5, 5).Value = textBoxPredator.Text;
+                worksheet.Cell(5, 6).Value = textBoxPrimitor.Text;
+                worksheet.Cell(5, 7).Value = textBoxNrComanda.Text;
 
-                worksheet12.Cell(6, 2).Value = sh_Text10;
-                worksheet12.Cell(6, 3).Value = sh_Text11;
-                worksheet12.Cell(6, 4).Value = sh_Text12;
-                worksheet12.Cell(6, 7).Value = sh_Text13;
+                worksheet.Cell(6, 2).Value = sh_Text10;
+                worksheet.Cell(6, 3).Value = sh_Text11;
+                worksheet.Cell(6, 4).Value = sh_Text12;
+                worksheet.Cell(6, 7).Value = sh_Text13;
 
-                worksheet12.Cell(7, 1).Value = textBoxNrDocument.Text;
+                worksheet.Cell(7, 1).Value = textBoxNrDocument.Text;
                 // The date is split over three cells: the day as a number, the month name, then
                 // the year.
-                worksheet12.Cell(7, 2).Value = dateTimePickerDataDocument.Value.Day.ToString(); // data;
+                worksheet.Cell(7, 2).Value = dateTimePickerDataDocument.Value.Day.ToString(); // data;
                 // The "MMMM" format gives the month name in the thread culture, which is ro-RO
                 // here, so the month name is Romanian; its first letter is raised before writing.
-                worksheet12.Cell(7, 3).Value = AtribuireVariabile.UppercaseWords(dateTimePickerDataDocument.Value.ToString("MMMM")); // luna
-                worksheet12.Cell(7, 4).Value = dateTimePickerDataDocument.Value.Year.ToString(); // anul
-                worksheet12.Cell(7, 7).Value = textBoxCodProdus.Text;
+                worksheet.Cell(7, 3).Value = AtribuireVariabile.UppercaseWords(dateTimePickerDataDocument.Value.ToString("MMMM")); // luna
+                worksheet.Cell(7, 4).Value = dateTimePickerDataDocument.Value.Year.ToString(); // anul
+                worksheet.Cell(7, 7).Value = textBoxCodProdus.Text;
 
-                worksheet12.Cell(8, 1).Value = sh_Text14;
-                worksheet12.Cell(8, 2).Value = sh_Text15;
-                worksheet12.Cell(8, 5).Value = sh_Text16;
-                worksheet12.Cell(8, 7).Value = sh_Text17;
-                worksheet12.Cell(8, 8).Value = sh_Text18;
-                worksheet12.Cell(8, 9).Value = sh_Text19;
-                worksheet12.Cell(8, 10).Value = sh_Text20;
+                worksheet.Cell(8, 1).Value = sh_Text14;
+                worksheet.Cell(8, 2).Value = sh_Text15;
+                worksheet.Cell(8, 5).Value = sh_Text16;
+                worksheet.Cell(8, 7).Value = sh_Text17;
+                worksheet.Cell(8, 8).Value = sh_Text18;
+                worksheet.Cell(8, 9).Value = sh_Text19;
+                worksheet.Cell(8, 10).Value = sh_Text20;
 
-                worksheet12.Cell(33, 1).Value = sh_Text21;
-                worksheet12.Cell(33, 3).Value = sh_Text22;
-                worksheet12.Cell(33, 6).Value = sh_Text23;
-                worksheet12.Cell(33, 9).Value = sh_Text24;
+                worksheet.Cell(33, 1).Value = sh_Text21;
+                worksheet.Cell(33, 3).Value = sh_Text22;
+                worksheet.Cell(33, 6).Value = sh_Text23;
+                worksheet.Cell(33, 9).Value = sh_Text24;
 
-                worksheet12.Cell(35, 1).Value = sh_Text25;
+                worksheet.Cell(35, 1).Value = sh_Text25;
 
-                worksheet12.Cell(37, 10).Value = AtribuireVariabileTiparire.sh_Text0414;
+                worksheet.Cell(37, 10).Value = AtribuireVariabileTiparire.sh_Text0414;
 
                 // merge vectorul cu materiale din memorie la random access
-                if (AtribuireVariabile.sh_TempVarBonConsum[0, 0] != null) worksheet12.Cell(9, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[0, 1] != null) worksheet12.Cell(9, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[0, 2] != null) worksheet12.Cell(9, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[0, 3] != null) worksheet12.Cell(9, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[0, 0] != null) worksheet.Cell(9, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[0, 1] != null) worksheet.Cell(9, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[0, 2] != null) worksheet.Cell(9, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[0, 3] != null) worksheet.Cell(9, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[0, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[1, 0] != null) worksheet12.Cell(10, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[1, 1] != null) worksheet12.Cell(10, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[1, 2] != null) worksheet12.Cell(10, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[1, 3] != null) worksheet12.Cell(10, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[1, 0] != null) worksheet.Cell(10, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[1, 1] != null) worksheet.Cell(10, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[1, 2] != null) worksheet.Cell(10, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[1, 3] != null) worksheet.Cell(10, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[1, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[2, 0] != null) worksheet12.Cell(11, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[2, 1] != null) worksheet12.Cell(11, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[2, 2] != null) worksheet12.Cell(11, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[2, 3] != null) worksheet12.Cell(11, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[2, 0] != null) worksheet.Cell(11, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[2, 1] != null) worksheet.Cell(11, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[2, 2] != null) worksheet.Cell(11, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[2, 3] != null) worksheet.Cell(11, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[2, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[3, 0] != null) worksheet12.Cell(12, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[3, 1] != null) worksheet12.Cell(12, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[3, 2] != null) worksheet12.Cell(12, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[3, 3] != null) worksheet12.Cell(12, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[3, 0] != null) worksheet.Cell(12, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[3, 1] != null) worksheet.Cell(12, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[3, 2] != null) worksheet.Cell(12, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[3, 3] != null) worksheet.Cell(12, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[3, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[4, 0] != null) worksheet12.Cell(13, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[4, 1] != null) worksheet12.Cell(13, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[4, 2] != null) worksheet12.Cell(13, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[4, 3] != null) worksheet12.Cell(13, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[4, 0] != null) worksheet.Cell(13, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[4, 1] != null) worksheet.Cell(13, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[4, 2] != null) worksheet.Cell(13, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[4, 3] != null) worksheet.Cell(13, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[4, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[5, 0] != null) worksheet12.Cell(14, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[5, 1] != null) worksheet12.Cell(14, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[5, 2] != null) worksheet12.Cell(14, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[5, 3] != null) worksheet12.Cell(14, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[5, 0] != null) worksheet.Cell(14, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[5, 1] != null) worksheet.Cell(14, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[5, 2] != null) worksheet.Cell(14, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[5, 3] != null) worksheet.Cell(14, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[5, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[6, 0] != null) worksheet12.Cell(15, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[6, 1] != null) worksheet12.Cell(15, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[6, 2] != null) worksheet12.Cell(15, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[6, 3] != null) worksheet12.Cell(15, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[6, 0] != null) worksheet.Cell(15, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[6, 1] != null) worksheet.Cell(15, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[6, 2] != null) worksheet.Cell(15, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[6, 3] != null) worksheet.Cell(15, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[6, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[7, 0] != null) worksheet12.Cell(16, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[7, 1] != null) worksheet12.Cell(16, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[7, 2] != null) worksheet12.Cell(16, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[7, 3] != null) worksheet12.Cell(16, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[7, 0] != null) worksheet.Cell(16, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[7, 1] != null) worksheet.Cell(16, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[7, 2] != null) worksheet.Cell(16, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[7, 3] != null) worksheet.Cell(16, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[7, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[8, 0] != null) worksheet12.Cell(17, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[8, 1] != null) worksheet12.Cell(17, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[8, 2] != null) worksheet12.Cell(17, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[8, 3] != null) worksheet12.Cell(17, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[8, 0] != null) worksheet.Cell(17, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[8, 1] != null) worksheet.Cell(17, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[8, 2] != null) worksheet.Cell(17, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[8, 3] != null) worksheet.Cell(17, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[8, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[9, 0] != null) worksheet12.Cell(18, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[9, 1] != null) worksheet12.Cell(18, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[9, 2] != null) worksheet12.Cell(18, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[9, 3] != null) worksheet12.Cell(18, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[9, 0] != null) worksheet.Cell(18, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[9, 1] != null) worksheet.Cell(18, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[9, 2] != null) worksheet.Cell(18, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[9, 3] != null) worksheet.Cell(18, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[9, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[10, 0] != null) worksheet12.Cell(19, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[10, 1] != null) worksheet12.Cell(19, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[10, 2] != null) worksheet12.Cell(19, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[10, 3] != null) worksheet12.Cell(19, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[10, 0] != null) worksheet.Cell(19, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[10, 1] != null) worksheet.Cell(19, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[10, 2] != null) worksheet.Cell(19, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[10, 3] != null) worksheet.Cell(19, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[10, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[11, 0] != null) worksheet12.Cell(20, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[11, 1] != null) worksheet12.Cell(20, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[11, 2] != null) worksheet12.Cell(20, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[11, 3] != null) worksheet12.Cell(20, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[11, 0] != null) worksheet.Cell(20, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[11, 1] != null) worksheet.Cell(20, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[11, 2] != null) worksheet.Cell(20, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[11, 3] != null) worksheet.Cell(20, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[11, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[12, 0] != null) worksheet12.Cell(21, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[12, 1] != null) worksheet12.Cell(21, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[12, 2] != null) worksheet12.Cell(21, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[12, 3] != null) worksheet12.Cell(21, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[12, 0] != null) worksheet.Cell(21, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[12, 1] != null) worksheet.Cell(21, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[12, 2] != null) worksheet.Cell(21, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[12, 3] != null) worksheet.Cell(21, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[12, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[13, 0] != null) worksheet12.Cell(22, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[13, 1] != null) worksheet12.Cell(22, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[13, 2] != null) worksheet12.Cell(22, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[13, 3] != null) worksheet12.Cell(22, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[13, 0] != null) worksheet.Cell(22, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[13, 1] != null) worksheet.Cell(22, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[13, 2] != null) worksheet.Cell(22, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[13, 3] != null) worksheet.Cell(22, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[13, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[14, 0] != null) worksheet12.Cell(23, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[14, 1] != null) worksheet12.Cell(23, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[14, 2] != null) worksheet12.Cell(23, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[14, 3] != null) worksheet12.Cell(23, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[14, 0] != null) worksheet.Cell(23, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[14, 1] != null) worksheet.Cell(23, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[14, 2] != null) worksheet.Cell(23, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[14, 3] != null) worksheet.Cell(23, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[14, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[15, 0] != null) worksheet12.Cell(24, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[15, 1] != null) worksheet12.Cell(24, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[15, 2] != null) worksheet12.Cell(24, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[15, 3] != null) worksheet12.Cell(24, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[15, 0] != null) worksheet.Cell(24, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[15, 1] != null) worksheet.Cell(24, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[15, 2] != null) worksheet.Cell(24, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[15, 3] != null) worksheet.Cell(24, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[15, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[16, 0] != null) worksheet12.Cell(25, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[16, 1] != null) worksheet12.Cell(25, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[16, 2] != null) worksheet12.Cell(25, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[16, 3] != null) worksheet12.Cell(25, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[16, 0] != null) worksheet.Cell(25, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[16, 1] != null) worksheet.Cell(25, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[16, 2] != null) worksheet.Cell(25, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[16, 3] != null) worksheet.Cell(25, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[16, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[17, 0] != null) worksheet12.Cell(26, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[17, 1] != null) worksheet12.Cell(26, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[17, 2] != null) worksheet12.Cell(26, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[17, 3] != null) worksheet12.Cell(26, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[17, 0] != null) worksheet.Cell(26, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[17, 1] != null) worksheet.Cell(26, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[17, 2] != null) worksheet.Cell(26, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[17, 3] != null) worksheet.Cell(26, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[17, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[18, 0] != null) worksheet12.Cell(27, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[18, 1] != null) worksheet12.Cell(27, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[18, 2] != null) worksheet12.Cell(27, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[18, 3] != null) worksheet12.Cell(27, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[18, 0] != null) worksheet.Cell(27, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[18, 1] != null) worksheet.Cell(27, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[18, 2] != null) worksheet.Cell(27, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[18, 3] != null) worksheet.Cell(27, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[18, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[19, 0] != null) worksheet12.Cell(28, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[19, 1] != null) worksheet12.Cell(28, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[19, 2] != null) worksheet12.Cell(28, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[19, 3] != null) worksheet12.Cell(28, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[19, 0] != null) worksheet.Cell(28, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[19, 1] != null) worksheet.Cell(28, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[19, 2] != null) worksheet.Cell(28, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[19, 3] != null) worksheet.Cell(28, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[19, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[20, 0] != null) worksheet12.Cell(29, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[20, 1] != null) worksheet12.Cell(29, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[20, 2] != null) worksheet12.Cell(29, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[20, 3] != null) worksheet12.Cell(29, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[20, 0] != null) worksheet.Cell(29, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[20, 1] != null) worksheet.Cell(29, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[20, 2] != null) worksheet.Cell(29, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[20, 3] != null) worksheet.Cell(29, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[20, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[21, 0] != null) worksheet12.Cell(30, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[21, 1] != null) worksheet12.Cell(30, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[21, 2] != null) worksheet12.Cell(30, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[21, 3] != null) worksheet12.Cell(30, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[21, 0] != null) worksheet.Cell(30, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[21, 1] != null) worksheet.Cell(30, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[21, 2] != null) worksheet.Cell(30, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[21, 3] != null) worksheet.Cell(30, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[21, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[22, 0] != null) worksheet12.Cell(31, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[22, 1] != null) worksheet12.Cell(31, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[22, 2] != null) worksheet12.Cell(31, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[22, 3] != null) worksheet12.Cell(31, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[22, 0] != null) worksheet.Cell(31, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[22, 1] != null) worksheet.Cell(31, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[22, 2] != null) worksheet.Cell(31, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[22, 3] != null) worksheet.Cell(31, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[22, 3].ToString();
 
-                if (AtribuireVariabile.sh_TempVarBonConsum[23, 0] != null) worksheet12.Cell(32, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 0].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[23, 1] != null) worksheet12.Cell(32, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 1].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[23, 2] != null) worksheet12.Cell(32, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 2].ToString();
-                if (AtribuireVariabile.sh_TempVarBonConsum[23, 3] != null) worksheet12.Cell(32, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 3].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[23, 0] != null) worksheet.Cell(32, 1).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 0].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[23, 1] != null) worksheet.Cell(32, 2).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 1].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[23, 2] != null) worksheet.Cell(32, 7).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 2].ToString();
+                if (AtribuireVariabile.sh_TempVarBonConsum[23, 3] != null) worksheet.Cell(32, 8).Value = AtribuireVariabile.sh_TempVarBonConsum[23, 3].ToString();
 
                 // Save writes the filled sheet back over the copied file. Dispose is also called
                 // by the enclosing using block, so it runs twice.
