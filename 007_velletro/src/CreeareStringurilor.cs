@@ -12,13 +12,13 @@ namespace velletro
         {
             // This variant scans the table without diacritics. The table is requested anew on
             // every call, so each text costs one full pass over all its lines.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             // Starting from "" means a missing key, an empty table and a line holding only
             // "11433=" all return "", never null. Callers cannot tell these cases apart.
             string myResult = "";
             // foreach casts each element to string, so the list must not be null and must hold
             // only non-null strings. Anything else throws before or at the check below.
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The empty test must stay first. && short-circuits, so Substring(0, 6) never runs
                 // on "", where it would throw ArgumentOutOfRangeException. Every other line needs
@@ -45,9 +45,9 @@ namespace velletro
         {
             // Same key as the method below, read from the table with diacritics. The pair differs
             // only in which table is scanned.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Comparing six characters including the '=' keeps longer keys out. "114345=x"
                 // starts with "114345", not "11434=", so it is skipped.
@@ -70,9 +70,9 @@ namespace velletro
         {
             // Same key 11434 as the method above, but from the table without diacritics. If only
             // one table holds the key, only that variant returns text.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // string == compares ordinally and case-sensitively, so anything before the key,
                 // such as " 11434=x", prevents a match.
@@ -91,9 +91,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0875CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A line equal to the key alone, "11435=", passes this test and sets the result to
                 // "".
@@ -114,9 +114,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0875FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A line of exactly six characters is valid here: "11435=" gives Substring(0, 6)
                 // the whole line without an exception.
@@ -137,9 +137,9 @@ namespace velletro
         {
             // Reads the table with diacritics. The returned text keeps its characters exactly as
             // stored, since nothing here alters what follows the key.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A line such as "11436 =x" is skipped, because the space sits where '=' is
                 // expected among the six compared characters.
@@ -160,9 +160,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0876FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11436=")
                 {
@@ -182,9 +182,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0877CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11437=")
                 {
@@ -205,9 +205,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0877FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Any non-empty line shorter than six characters, such as "1143", makes Substring
                 // throw ArgumentOutOfRangeException before the comparison.
@@ -227,9 +227,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0878CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11438=")
                 {
@@ -250,9 +250,9 @@ namespace velletro
         {
             // Same lookup as the method above, against the table without diacritics. If only one
             // table holds 11438, only that variant returns text.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11438=")
                 {
@@ -269,9 +269,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0879CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The key must start the line exactly, since the comparison is ordinal on the
                 // first six characters. "11439=" after a space is not found.
@@ -290,9 +290,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0879FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11439=")
                 {
@@ -311,9 +311,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0880CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Text0880 uses 11440, following the same step of 10560 between the name number
                 // and the key.
@@ -332,9 +332,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0880FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11440=")
                 {
@@ -353,9 +353,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0881CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // An empty element is skipped without reaching Substring, which is why the
                 // emptiness test stays on the left of &&.
@@ -374,9 +374,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0881FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11441=")
                 {
@@ -395,9 +395,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0882CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // "114420=x" is not a match, because its first six characters are "114420". The
                 // '=' in the key acts as a boundary.
@@ -416,9 +416,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0882FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11442=")
                 {
@@ -437,9 +437,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0883CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11443=")
                 {
@@ -460,9 +460,9 @@ namespace velletro
         {
             // The table without diacritics is scanned here. The method above reads the same key
             // from the other table.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11443=")
                 {
@@ -479,9 +479,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0884CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A non-empty line shorter than six characters, such as "1144", would make
                 // Substring throw before any comparison.
@@ -500,9 +500,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0884FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11444=")
                 {
@@ -521,11 +521,11 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0885CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
             // Every line is visited even after a match, so the cost grows with the size of the
             // whole table.
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11445=")
                 {
@@ -542,9 +542,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0885FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11445=")
                 {
@@ -563,9 +563,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0886CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The comparison is ordinal: the six characters must equal "11446=" code unit for
                 // code unit, with no culture rules applied.
@@ -584,9 +584,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0886FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11446=")
                 {
@@ -605,9 +605,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0887CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The list must contain strings only. foreach casts each element, and a value of
                 // another type stops the lookup with an exception.
@@ -626,9 +626,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0887FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11447=")
                 {
@@ -647,9 +647,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0888CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A line that is exactly "11448=" is long enough for Substring(0, 6) and matches,
                 // giving an empty result.
@@ -668,9 +668,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0888FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11448=")
                 {
@@ -689,9 +689,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0889CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11449=")
                 {
@@ -711,9 +711,9 @@ namespace velletro
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0889FaraDiacri()
         {
             // Uses the table without diacritics. This pair of methods differs only in that call.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11449=")
                 {
@@ -730,9 +730,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0890CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Key 11450 matches Text0890, the same 10560 step as in the other methods.
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11450=")
@@ -750,9 +750,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0890FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11450=")
                 {
@@ -771,9 +771,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0891CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A line such as "11451 =x" is skipped, because the space occupies the place where
                 // '=' is expected.
@@ -792,9 +792,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0891FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11451=")
                 {
@@ -812,9 +812,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0892CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The emptiness test must precede Substring, because with the operands swapped
                 // every empty line would throw.
@@ -833,9 +833,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0892FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11452=")
                 {
@@ -855,9 +855,9 @@ namespace velletro
         {
             // This method keeps nothing between calls. Every call fetches the table and scans it
             // from the start.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11453=")
                 {
@@ -874,9 +874,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0893FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11453=")
                 {
@@ -895,9 +895,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0894CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Every non-empty line must have at least six characters, because "11454" alone
                 // would make Substring(0, 6) throw.
@@ -916,9 +916,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0894FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11454=")
                 {
@@ -937,9 +937,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0895CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11455=")
                 {
@@ -957,9 +957,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0895FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11455=")
                 {
@@ -978,9 +978,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0896CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // "114560=x" is skipped, because the six compared characters are "114560", not
                 // "11456=".
@@ -999,9 +999,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0896FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11456=")
                 {
@@ -1019,11 +1019,11 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0897CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
             // foreach throws if the list is null or holds a non-string element, so the table must
             // contain only strings.
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11457=")
                 {
@@ -1040,9 +1040,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0897FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11457=")
                 {
@@ -1061,9 +1061,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0898CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11458=")
                 {
@@ -1083,9 +1083,9 @@ namespace velletro
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0898FaraDiacri()
         {
             // Same key 11458 as above, looked up in the table without diacritics instead.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11458=")
                 {
@@ -1102,9 +1102,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0899CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // A match needs the key at position 0, so "x11459=abc" is not found.
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11459=")
@@ -1122,9 +1122,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0899FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11459=")
                 {
@@ -1143,9 +1143,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0900CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Key 11460 belongs to Text0900: the name number 900 plus 10560.
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11460=")
@@ -1163,9 +1163,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0900FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11460=")
                 {
@@ -1183,9 +1183,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0901CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11461=")
                 {
@@ -1204,9 +1204,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0901FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Skipping "" first keeps Substring(0, 6) from throwing
                 // ArgumentOutOfRangeException on blank lines.
@@ -1225,9 +1225,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0902CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11462=")
                 {
@@ -1246,9 +1246,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0902FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11462=")
                 {
@@ -1267,9 +1267,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0903CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The comparison is exact and ordinal, and no culture rules apply to the key.
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11463=")
@@ -1287,9 +1287,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0903FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11463=")
                 {
@@ -1309,9 +1309,9 @@ namespace velletro
         {
             // The table with diacritics is scanned here. The method below reads 11464 from the
             // table without them.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11464=")
                 {
@@ -1328,9 +1328,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0904FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Every non-empty line must be at least six characters long, or Substring(0, 6)
                 // throws here.
@@ -1349,9 +1349,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0905CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11465=")
                 {
@@ -1369,9 +1369,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0905FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11465=")
                 {
@@ -1389,9 +1389,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0906CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // "114660=x" does not match, because the sixth compared character is '0', not '='.
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11466=")
@@ -1409,9 +1409,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0906FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11466=")
                 {
@@ -1429,9 +1429,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0907CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11467=")
                 {
@@ -1452,9 +1452,9 @@ namespace velletro
         {
             // Reads the table without diacritics. Nothing is kept between calls, so each call
             // scans the table again.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11467=")
                 {
@@ -1471,9 +1471,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0908CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Text0908 reads key 11468, which is 10560 above the number in its name.
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11468=")
@@ -1491,9 +1491,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0908FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11468=")
                 {
@@ -1511,9 +1511,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0909CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Blank elements are passed over before Substring is reached, because &&
                 // short-circuits.
@@ -1532,9 +1532,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0909FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11469=")
                 {
@@ -1552,9 +1552,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0910CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // The key must start at the first character, so leading spaces, as in " 11470=x",
                 // prevent a match.
@@ -1573,9 +1573,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0910FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11470=")
                 {
@@ -1594,9 +1594,9 @@ namespace velletro
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0911CuDiacri()
         {
             // Same key as the method below, but read from the table with diacritics.
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11471=")
                 {
@@ -1613,9 +1613,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0911FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11471=")
                 {
@@ -1634,9 +1634,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0912CuDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoCuDiacritice.sh_PreluareLimbaCuDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 // Key 11472 is the highest read by these methods, matching Text0912 by the same
                 // 10560 step.
@@ -1655,9 +1655,9 @@ namespace velletro
         [STAThread]
         public static string sh_elrolor_AtribuireVariabileTiparire_Text0912FaraDiacri()
         {
-            System.Collections.ArrayList mypReprezentanti = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
+            System.Collections.ArrayList myLinii = LimbaRoFaraDiacritice.sh_PreluareLimbaFaDiacri();
             string myResult = "";
-            foreach (string myLinie in mypReprezentanti)
+            foreach (string myLinie in myLinii)
             {
                 if (myLinie != "" && myLinie.Substring(0, 6) == "11472=")
                 {
