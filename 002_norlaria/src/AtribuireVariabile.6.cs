@@ -917,7 +917,7 @@ namespace norlaria
             {
                 // The loop alone already skips an empty table. With zero rows the method does
                 // nothing and sh_CodLiniePtrRevVer is not touched.
-                if (SqlCEEngine.sh_DataTableDosare.Rows.Count >= (int)1)
+                if (SqlCEEngine.sh_DataTableDosare.Rows.Count >= 1)
                     for (int i = 0; i <= SqlCEEngine.sh_DataTableDosare.Rows.Count - 1; i++)
                         // Conditie sa nu se modifice si un rand gasit stearsharia
                         if (SqlCEEngine.sh_DataTableDosare.Rows[i]["RandSters"].ToString().Trim() == "False" &&

@@ -308,7 +308,7 @@ namespace norlaria
                 RibbonTab tabTiparire = (this.Parent.Parent.Parent.Controls["panel1"].Controls["ribbon1"] as Ribbon).Tabs[0];
 
                 //cautare RibbonPanels[2]
-                RibbonPanel panelTiparireVizualizareImprimare = (RibbonPanel)tabTiparire.Panels[2];
+                RibbonPanel panelTiparireVizualizareImprimare = tabTiparire.Panels[2];
 
                 // The buttons are found by position: tab 0, panel 2, items 0 and 1. This requires
                 // the control to sit exactly three parents below a container holding "panel1" with
@@ -344,7 +344,7 @@ namespace norlaria
             RibbonTab tabTiparire = (this.Parent.Parent.Parent.Controls["panel1"].Controls["ribbon1"] as Ribbon).Tabs[0];
 
             //cautare RibbonPanels[2]
-            RibbonPanel panelTiparireVizualizareImprimare = (RibbonPanel)tabTiparire.Panels[2];
+            RibbonPanel panelTiparireVizualizareImprimare = tabTiparire.Panels[2];
 
             // Same positional lookup as in TiparireActivare: tab 0, panel 2, items 0 and 1 under
             // "panel1" and "ribbon1" three parents up. Both methods must be changed together if

@@ -151,7 +151,7 @@ namespace elrolor
                 if (sh_NewRow == true)
                 {
                     // If the cell would go past Y 1110, it starts a new page at Y 40.
-                    if ((int)xInaltime + sh_CoordY > 1110)
+                    if (xInaltime + sh_CoordY > 1110)
                     {
                         sh_CoordY = 40;
                         sh_Pagina = sh_Pagina + 1;
@@ -419,7 +419,7 @@ namespace elrolor
         public static int CoordY(int CoordY, int Height)
         {
             int Rezultat = 0;
-            if ((int)sh_CoordY + CoordY + Height < 1080)
+            if (sh_CoordY + CoordY + Height < 1080)
             {
                 Rezultat = sh_CoordY + CoordY;
             }
