@@ -34,12 +34,12 @@ namespace velletro
                 // than six characters makes Substring throw ArgumentOutOfRangeException. The list
                 // must therefore hold only "" or lines of at least six characters.
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10924" + "="))
+                    linie.Substring(0, 6) == "10924" + "=")
                 {
                     // Replace removes every occurrence of "10924=", not only the leading one.
                     // "10924=Pret" gives "Pret", "10924=a10924=b" gives "ab", and a line holding
                     // only "10924=" gives "".
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10924" + "="), "");
+                    valoareTextTiparire = linie.Replace("10924" + "=", "");
                 }
 
             }
@@ -63,11 +63,11 @@ namespace velletro
                 // The same six-character prefix rule applies here. A non-empty line under six
                 // characters, or a null element, throws before any later line is checked.
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10924" + "="))
+                    linie.Substring(0, 6) == "10924" + "=")
                 {
                     // As in the version with diacritics, every "10924=" in the line is removed,
                     // and if the key appears twice the last matching line is returned.
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10924" + "="), "");
+                    valoareTextTiparire = linie.Replace("10924" + "=", "");
                 }
 
 
@@ -90,9 +90,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10925" + "="))
+                    linie.Substring(0, 6) == "10925" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10925" + "="), "");
+                    valoareTextTiparire = linie.Replace("10925" + "=", "");
                 }
 
             }
@@ -113,9 +113,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10925" + "="))
+                    linie.Substring(0, 6) == "10925" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10925" + "="), "");
+                    valoareTextTiparire = linie.Replace("10925" + "=", "");
                 }
 
 
@@ -138,9 +138,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10926" + "="))
+                    linie.Substring(0, 6) == "10926" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10926" + "="), "");
+                    valoareTextTiparire = linie.Replace("10926" + "=", "");
                 }
 
             }
@@ -161,9 +161,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10926" + "="))
+                    linie.Substring(0, 6) == "10926" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10926" + "="), "");
+                    valoareTextTiparire = linie.Replace("10926" + "=", "");
                 }
 
 
@@ -186,9 +186,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10927" + "="))
+                    linie.Substring(0, 6) == "10927" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10927" + "="), "");
+                    valoareTextTiparire = linie.Replace("10927" + "=", "");
                 }
 
             }
@@ -209,9 +209,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10927" + "="))
+                    linie.Substring(0, 6) == "10927" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10927" + "="), "");
+                    valoareTextTiparire = linie.Replace("10927" + "=", "");
                 }
 
 
@@ -234,9 +234,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10928" + "="))
+                    linie.Substring(0, 6) == "10928" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10928" + "="), "");
+                    valoareTextTiparire = linie.Replace("10928" + "=", "");
                 }
 
             }
@@ -257,9 +257,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10928" + "="))
+                    linie.Substring(0, 6) == "10928" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10928" + "="), "");
+                    valoareTextTiparire = linie.Replace("10928" + "=", "");
                 }
 
 
@@ -282,9 +282,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10929" + "="))
+                    linie.Substring(0, 6) == "10929" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10929" + "="), "");
+                    valoareTextTiparire = linie.Replace("10929" + "=", "");
                 }
 
             }
@@ -305,9 +305,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10929" + "="))
+                    linie.Substring(0, 6) == "10929" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10929" + "="), "");
+                    valoareTextTiparire = linie.Replace("10929" + "=", "");
                 }
 
 
@@ -330,9 +330,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10930" + "="))
+                    linie.Substring(0, 6) == "10930" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10930" + "="), "");
+                    valoareTextTiparire = linie.Replace("10930" + "=", "");
                 }
 
             }
@@ -353,9 +353,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10930" + "="))
+                    linie.Substring(0, 6) == "10930" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10930" + "="), "");
+                    valoareTextTiparire = linie.Replace("10930" + "=", "");
                 }
 
 
@@ -378,9 +378,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10931" + "="))
+                    linie.Substring(0, 6) == "10931" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10931" + "="), "");
+                    valoareTextTiparire = linie.Replace("10931" + "=", "");
                 }
 
             }
@@ -401,9 +401,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10931" + "="))
+                    linie.Substring(0, 6) == "10931" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10931" + "="), "");
+                    valoareTextTiparire = linie.Replace("10931" + "=", "");
                 }
 
 
@@ -426,9 +426,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10932" + "="))
+                    linie.Substring(0, 6) == "10932" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10932" + "="), "");
+                    valoareTextTiparire = linie.Replace("10932" + "=", "");
                 }
 
             }
@@ -449,9 +449,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10932" + "="))
+                    linie.Substring(0, 6) == "10932" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10932" + "="), "");
+                    valoareTextTiparire = linie.Replace("10932" + "=", "");
                 }
 
 
@@ -474,9 +474,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10933" + "="))
+                    linie.Substring(0, 6) == "10933" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10933" + "="), "");
+                    valoareTextTiparire = linie.Replace("10933" + "=", "");
                 }
 
             }
@@ -497,9 +497,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10933" + "="))
+                    linie.Substring(0, 6) == "10933" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10933" + "="), "");
+                    valoareTextTiparire = linie.Replace("10933" + "=", "");
                 }
 
 
@@ -522,9 +522,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10934" + "="))
+                    linie.Substring(0, 6) == "10934" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10934" + "="), "");
+                    valoareTextTiparire = linie.Replace("10934" + "=", "");
                 }
 
             }
@@ -545,9 +545,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10934" + "="))
+                    linie.Substring(0, 6) == "10934" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10934" + "="), "");
+                    valoareTextTiparire = linie.Replace("10934" + "=", "");
                 }
 
 
@@ -570,9 +570,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10935" + "="))
+                    linie.Substring(0, 6) == "10935" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10935" + "="), "");
+                    valoareTextTiparire = linie.Replace("10935" + "=", "");
                 }
 
             }
@@ -593,9 +593,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10935" + "="))
+                    linie.Substring(0, 6) == "10935" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10935" + "="), "");
+                    valoareTextTiparire = linie.Replace("10935" + "=", "");
                 }
 
 
@@ -617,9 +617,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10936" + "="))
+                    linie.Substring(0, 6) == "10936" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10936" + "="), "");
+                    valoareTextTiparire = linie.Replace("10936" + "=", "");
                 }
 
             }
@@ -640,9 +640,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10936" + "="))
+                    linie.Substring(0, 6) == "10936" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10936" + "="), "");
+                    valoareTextTiparire = linie.Replace("10936" + "=", "");
                 }
 
 
@@ -665,9 +665,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10937" + "="))
+                    linie.Substring(0, 6) == "10937" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10937" + "="), "");
+                    valoareTextTiparire = linie.Replace("10937" + "=", "");
                 }
 
             }
@@ -688,9 +688,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10937" + "="))
+                    linie.Substring(0, 6) == "10937" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10937" + "="), "");
+                    valoareTextTiparire = linie.Replace("10937" + "=", "");
                 }
 
 
@@ -713,9 +713,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10938" + "="))
+                    linie.Substring(0, 6) == "10938" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10938" + "="), "");
+                    valoareTextTiparire = linie.Replace("10938" + "=", "");
                 }
 
             }
@@ -736,9 +736,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10938" + "="))
+                    linie.Substring(0, 6) == "10938" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10938" + "="), "");
+                    valoareTextTiparire = linie.Replace("10938" + "=", "");
                 }
 
 
@@ -761,9 +761,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10939" + "="))
+                    linie.Substring(0, 6) == "10939" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10939" + "="), "");
+                    valoareTextTiparire = linie.Replace("10939" + "=", "");
                 }
 
             }
@@ -784,9 +784,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10939" + "="))
+                    linie.Substring(0, 6) == "10939" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10939" + "="), "");
+                    valoareTextTiparire = linie.Replace("10939" + "=", "");
                 }
 
 
@@ -808,9 +808,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10940" + "="))
+                    linie.Substring(0, 6) == "10940" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10940" + "="), "");
+                    valoareTextTiparire = linie.Replace("10940" + "=", "");
                 }
 
             }
@@ -831,9 +831,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10940" + "="))
+                    linie.Substring(0, 6) == "10940" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10940" + "="), "");
+                    valoareTextTiparire = linie.Replace("10940" + "=", "");
                 }
 
 
@@ -856,9 +856,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10941" + "="))
+                    linie.Substring(0, 6) == "10941" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10941" + "="), "");
+                    valoareTextTiparire = linie.Replace("10941" + "=", "");
                 }
 
             }
@@ -879,9 +879,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10941" + "="))
+                    linie.Substring(0, 6) == "10941" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10941" + "="), "");
+                    valoareTextTiparire = linie.Replace("10941" + "=", "");
                 }
 
 
@@ -903,9 +903,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10942" + "="))
+                    linie.Substring(0, 6) == "10942" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10942" + "="), "");
+                    valoareTextTiparire = linie.Replace("10942" + "=", "");
                 }
 
             }
@@ -926,9 +926,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10942" + "="))
+                    linie.Substring(0, 6) == "10942" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10942" + "="), "");
+                    valoareTextTiparire = linie.Replace("10942" + "=", "");
                 }
 
 
@@ -950,9 +950,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10943" + "="))
+                    linie.Substring(0, 6) == "10943" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10943" + "="), "");
+                    valoareTextTiparire = linie.Replace("10943" + "=", "");
                 }
 
             }
@@ -973,9 +973,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10943" + "="))
+                    linie.Substring(0, 6) == "10943" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10943" + "="), "");
+                    valoareTextTiparire = linie.Replace("10943" + "=", "");
                 }
 
 
@@ -998,9 +998,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10944" + "="))
+                    linie.Substring(0, 6) == "10944" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10944" + "="), "");
+                    valoareTextTiparire = linie.Replace("10944" + "=", "");
                 }
 
             }
@@ -1021,9 +1021,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10944" + "="))
+                    linie.Substring(0, 6) == "10944" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10944" + "="), "");
+                    valoareTextTiparire = linie.Replace("10944" + "=", "");
                 }
 
 
@@ -1045,9 +1045,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10945" + "="))
+                    linie.Substring(0, 6) == "10945" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10945" + "="), "");
+                    valoareTextTiparire = linie.Replace("10945" + "=", "");
                 }
 
             }
@@ -1068,9 +1068,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10945" + "="))
+                    linie.Substring(0, 6) == "10945" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10945" + "="), "");
+                    valoareTextTiparire = linie.Replace("10945" + "=", "");
                 }
 
 
@@ -1092,9 +1092,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10946" + "="))
+                    linie.Substring(0, 6) == "10946" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10946" + "="), "");
+                    valoareTextTiparire = linie.Replace("10946" + "=", "");
                 }
 
             }
@@ -1115,9 +1115,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10946" + "="))
+                    linie.Substring(0, 6) == "10946" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10946" + "="), "");
+                    valoareTextTiparire = linie.Replace("10946" + "=", "");
                 }
 
 
@@ -1140,9 +1140,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10947" + "="))
+                    linie.Substring(0, 6) == "10947" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10947" + "="), "");
+                    valoareTextTiparire = linie.Replace("10947" + "=", "");
                 }
 
             }
@@ -1163,9 +1163,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10947" + "="))
+                    linie.Substring(0, 6) == "10947" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10947" + "="), "");
+                    valoareTextTiparire = linie.Replace("10947" + "=", "");
                 }
 
 
@@ -1187,9 +1187,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10948" + "="))
+                    linie.Substring(0, 6) == "10948" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10948" + "="), "");
+                    valoareTextTiparire = linie.Replace("10948" + "=", "");
                 }
 
             }
@@ -1210,9 +1210,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10948" + "="))
+                    linie.Substring(0, 6) == "10948" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10948" + "="), "");
+                    valoareTextTiparire = linie.Replace("10948" + "=", "");
                 }
 
 
@@ -1234,9 +1234,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10949" + "="))
+                    linie.Substring(0, 6) == "10949" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10949" + "="), "");
+                    valoareTextTiparire = linie.Replace("10949" + "=", "");
                 }
 
             }
@@ -1257,9 +1257,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10949" + "="))
+                    linie.Substring(0, 6) == "10949" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10949" + "="), "");
+                    valoareTextTiparire = linie.Replace("10949" + "=", "");
                 }
 
 
@@ -1282,9 +1282,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10950" + "="))
+                    linie.Substring(0, 6) == "10950" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10950" + "="), "");
+                    valoareTextTiparire = linie.Replace("10950" + "=", "");
                 }
 
             }
@@ -1305,9 +1305,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10950" + "="))
+                    linie.Substring(0, 6) == "10950" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10950" + "="), "");
+                    valoareTextTiparire = linie.Replace("10950" + "=", "");
                 }
 
 
@@ -1330,9 +1330,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10951" + "="))
+                    linie.Substring(0, 6) == "10951" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10951" + "="), "");
+                    valoareTextTiparire = linie.Replace("10951" + "=", "");
                 }
 
             }
@@ -1353,9 +1353,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10951" + "="))
+                    linie.Substring(0, 6) == "10951" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10951" + "="), "");
+                    valoareTextTiparire = linie.Replace("10951" + "=", "");
                 }
 
 
@@ -1378,9 +1378,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10952" + "="))
+                    linie.Substring(0, 6) == "10952" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10952" + "="), "");
+                    valoareTextTiparire = linie.Replace("10952" + "=", "");
                 }
 
             }
@@ -1401,9 +1401,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10952" + "="))
+                    linie.Substring(0, 6) == "10952" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10952" + "="), "");
+                    valoareTextTiparire = linie.Replace("10952" + "=", "");
                 }
 
 
@@ -1426,9 +1426,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10953" + "="))
+                    linie.Substring(0, 6) == "10953" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10953" + "="), "");
+                    valoareTextTiparire = linie.Replace("10953" + "=", "");
                 }
 
             }
@@ -1449,9 +1449,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10953" + "="))
+                    linie.Substring(0, 6) == "10953" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10953" + "="), "");
+                    valoareTextTiparire = linie.Replace("10953" + "=", "");
                 }
 
 
@@ -1474,9 +1474,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10954" + "="))
+                    linie.Substring(0, 6) == "10954" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10954" + "="), "");
+                    valoareTextTiparire = linie.Replace("10954" + "=", "");
                 }
 
             }
@@ -1497,9 +1497,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10954" + "="))
+                    linie.Substring(0, 6) == "10954" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10954" + "="), "");
+                    valoareTextTiparire = linie.Replace("10954" + "=", "");
                 }
 
 
@@ -1521,9 +1521,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10955" + "="))
+                    linie.Substring(0, 6) == "10955" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10955" + "="), "");
+                    valoareTextTiparire = linie.Replace("10955" + "=", "");
                 }
 
             }
@@ -1544,9 +1544,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10955" + "="))
+                    linie.Substring(0, 6) == "10955" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10955" + "="), "");
+                    valoareTextTiparire = linie.Replace("10955" + "=", "");
                 }
 
 
@@ -1568,9 +1568,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10956" + "="))
+                    linie.Substring(0, 6) == "10956" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10956" + "="), "");
+                    valoareTextTiparire = linie.Replace("10956" + "=", "");
                 }
 
             }
@@ -1591,9 +1591,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10956" + "="))
+                    linie.Substring(0, 6) == "10956" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10956" + "="), "");
+                    valoareTextTiparire = linie.Replace("10956" + "=", "");
                 }
 
 
@@ -1616,9 +1616,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10957" + "="))
+                    linie.Substring(0, 6) == "10957" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10957" + "="), "");
+                    valoareTextTiparire = linie.Replace("10957" + "=", "");
                 }
 
             }
@@ -1639,9 +1639,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10957" + "="))
+                    linie.Substring(0, 6) == "10957" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10957" + "="), "");
+                    valoareTextTiparire = linie.Replace("10957" + "=", "");
                 }
 
 
@@ -1663,9 +1663,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10958" + "="))
+                    linie.Substring(0, 6) == "10958" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10958" + "="), "");
+                    valoareTextTiparire = linie.Replace("10958" + "=", "");
                 }
 
             }
@@ -1686,9 +1686,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10958" + "="))
+                    linie.Substring(0, 6) == "10958" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10958" + "="), "");
+                    valoareTextTiparire = linie.Replace("10958" + "=", "");
                 }
 
 
@@ -1712,9 +1712,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10970" + "="))
+                    linie.Substring(0, 6) == "10970" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10970" + "="), "");
+                    valoareTextTiparire = linie.Replace("10970" + "=", "");
                 }
 
             }
@@ -1735,9 +1735,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10970" + "="))
+                    linie.Substring(0, 6) == "10970" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10970" + "="), "");
+                    valoareTextTiparire = linie.Replace("10970" + "=", "");
                 }
 
 
@@ -1759,9 +1759,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10971" + "="))
+                    linie.Substring(0, 6) == "10971" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10971" + "="), "");
+                    valoareTextTiparire = linie.Replace("10971" + "=", "");
                 }
 
             }
@@ -1782,9 +1782,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10971" + "="))
+                    linie.Substring(0, 6) == "10971" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10971" + "="), "");
+                    valoareTextTiparire = linie.Replace("10971" + "=", "");
                 }
 
 
@@ -1806,9 +1806,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10972" + "="))
+                    linie.Substring(0, 6) == "10972" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10972" + "="), "");
+                    valoareTextTiparire = linie.Replace("10972" + "=", "");
                 }
 
             }
@@ -1829,9 +1829,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10972" + "="))
+                    linie.Substring(0, 6) == "10972" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10972" + "="), "");
+                    valoareTextTiparire = linie.Replace("10972" + "=", "");
                 }
 
 
@@ -1853,9 +1853,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10973" + "="))
+                    linie.Substring(0, 6) == "10973" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10973" + "="), "");
+                    valoareTextTiparire = linie.Replace("10973" + "=", "");
                 }
 
             }
@@ -1876,9 +1876,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10973" + "="))
+                    linie.Substring(0, 6) == "10973" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10973" + "="), "");
+                    valoareTextTiparire = linie.Replace("10973" + "=", "");
                 }
 
 
@@ -1901,9 +1901,9 @@ namespace velletro
             foreach (string linie in listaString)
             {
                 if (linie != "" &&
-                    linie.Substring(0, 6) == Convert.ToString("10974" + "="))
+                    linie.Substring(0, 6) == "10974" + "=")
                 {
-                    valoareTextTiparire = linie.Replace(Convert.ToString("10974" + "="), "");
+                    valoareTextTiparire = linie.Replace("10974" + "=", "");
                 }
 
             }
