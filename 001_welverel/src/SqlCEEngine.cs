@@ -144,8 +144,7 @@ namespace welverel
 
             // The path and file name are joined with no separator, so sh_DBPath must already end
             // with a directory separator.
-            string sh_DatabaseConnectString = string.Format("DataSource=\"{0}\"; Password='{1}'; Max Database Size = '{2}'; Max Buffer Size = '{3}'", sh_DBPath.Trim() + sh_DBFileName.Trim(), sh_DBPassword, sh_DBMaxDBSize, sh_DBMaxBufferSize);
-            return sh_DatabaseConnectString;
+            return string.Format("DataSource=\"{0}\"; Password='{1}'; Max Database Size = '{2}'; Max Buffer Size = '{3}'", sh_DBPath.Trim() + sh_DBFileName.Trim(), sh_DBPassword, sh_DBMaxDBSize, sh_DBMaxBufferSize);
         }
 
 

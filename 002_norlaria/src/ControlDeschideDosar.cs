@@ -430,7 +430,7 @@ namespace norlaria
         {
             Initializare();
             // sh_LabelCauta must already be filled by Initializare, which runs on the line above.
-            InTextBoxGraphicLabel sh_LabelAdresa = new InTextBoxGraphicLabel(textBoxCauta, sh_LabelCauta);
+            new InTextBoxGraphicLabel(textBoxCauta, sh_LabelCauta);
         }
 
         private void radioButtonAbonat_CheckedChanged(object sender, EventArgs e)
