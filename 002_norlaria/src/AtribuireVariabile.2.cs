@@ -1,6 +1,0 @@
-namespace norlaria
-{
-    public partial class AtribuireVariabile
-    {
-    }
-}
