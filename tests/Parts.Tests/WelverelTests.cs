@@ -446,5 +446,49 @@ namespace Parts.Tests
 
             Assert.Equal("MessageBoxForm", cutie);
         }
+
+        /// <summary>
+        /// The export of the change-database panel: the dosare of the working database are written
+        /// into the chosen file (a dosar already there is replaced, a new one added, one only there
+        /// kept), and the program is back on the working database afterwards.
+        /// </summary>
+        [Fact]
+        public void ExportulScrieDosareleInBazaAleasa()
+        {
+            string exp = DosarNou();
+            SqlCEEngine.CreateEntireDatabase();
+            SqlCEEngine.ReadTableDosare();
+            RandNou(SqlCEEngine.sh_DataTableDosare, "20200101120000001")["NrAutorizConstruire"] = "AC 1";
+            RandNou(SqlCEEngine.sh_DataTableDosare, "20200101120000003");
+            SqlCEEngine.WriteTableDosare();
+            string sursa = DosarNou();
+            SqlCEEngine.CreateEntireDatabase();
+            SqlCEEngine.ReadTableDosare();
+            RandNou(SqlCEEngine.sh_DataTableDosare, "20200101120000001")["NrAutorizConstruire"] = "AC 2";
+            RandNou(SqlCEEngine.sh_DataTableDosare, "20200101120000002");
+            SqlCEEngine.WriteTableDosare();
+
+            Form gazda = new Form();
+            UserControlDatabaseTools panou = new UserControlDatabaseTools();
+            gazda.Controls.Add(panou);
+            // What the open dialog of the export leaves behind; the group is disabled in the designer.
+            Type tip = typeof(UserControlDatabaseTools);
+            tip.GetField("sh_CaleDBExp", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, exp);
+            tip.GetField("sh_NumeDBExp", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, "shdgdb.sdf");
+            gazda.Shown += (s, e) => tip.GetMethod("buttonDeAcordExp_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panou, new object[] { null, EventArgs.Empty });
+            System.Windows.Forms.Timer limita = new System.Windows.Forms.Timer { Interval = 60000 };
+            limita.Tick += (s, e) => { limita.Stop(); gazda.Close(); };
+            limita.Start();
+            Application.Run(gazda);
+            limita.Stop();
+
+            Assert.Equal(sursa, IniDatCiteste.sh_CaleDBInit());
+            Assert.Equal(new[] { "20200101120000001", "20200101120000002" }, SqlCEEngine.sh_DataTableDosare.Rows.Cast<DataRow>().Select(r => r["PrIdKey"].ToString()).OrderBy(k => k));
+            IniDatScrie.sh_CaleDBInit = exp;
+            IniDatScrie.sh_MemoDate();
+            SqlCEEngine.ChangeDatabase();
+            Assert.Equal(new[] { "20200101120000001 AC 2", "20200101120000002 ", "20200101120000003 " },
+                SqlCEEngine.sh_DataTableDosare.Rows.Cast<DataRow>().Select(r => r["PrIdKey"] + " " + r["NrAutorizConstruire"]).OrderBy(k => k));
+        }
     }
 }

@@ -311,10 +311,11 @@ namespace welverel
             // Se seteaza fundalul unde se exporta
             try
             {
-                // Unlike the change path, sh_MemoDate is not called here. Any failure while
-                // switching is swallowed and the copy goes on.
+                // As in the change path, the path is saved, since ChangeDatabase reads it from the
+                // saved settings. Any failure while switching is swallowed and the copy goes on.
                 quavivel.IniDatScrie.sh_CaleDBInit = sh_CaleDBExp;
                 quavivel.IniDatScrie.sh_NumeDBInit = sh_NumeDBExp;
+                quavivel.IniDatScrie.sh_MemoDate();
 
                 SqlCEEngine.ChangeDatabase();
             }
@@ -352,13 +353,14 @@ namespace welverel
                                     // A destination row counts as the same dosar only when
                                     // PrIdKey, Numar1 and Numar2 all match after trimming. The
                                     // matched row is deleted and the source row is imported in its
-                                    // place.
+                                    // place, marked to be written as an update of that PrIdKey.
                                     if (SqlCEEngine.sh_DataTableDosareIn.Rows[j]["PrIdKey"].ToString().Trim() == sh_PrIdKeyDin &&
                                         SqlCEEngine.sh_DataTableDosareIn.Rows[j]["Numar1"].ToString().Trim() == sh_Numar1Din &&
                                         SqlCEEngine.sh_DataTableDosareIn.Rows[j]["Numar2"].ToString().Trim() == sh_Numar2Din)
                                     {
                                         SqlCEEngine.sh_DataTableDosareIn.Rows[j].Delete();
                                         SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
+                                        SqlCEEngine.sh_DataTableDosareIn.Rows[SqlCEEngine.sh_DataTableDosareIn.Rows.Count - 1]["RandModificat"] = true;
                                         sh_Gasit = true;
                                         break;
                                     }
@@ -366,7 +368,9 @@ namespace welverel
                             }
                             if (!sh_Gasit)
                             {
+                                // A dosar the destination lacks is marked to be inserted.
                                 SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
+                                SqlCEEngine.sh_DataTableDosareIn.Rows[SqlCEEngine.sh_DataTableDosareIn.Rows.Count - 1]["RandNou"] = true;
                             }
                         }
                         else
@@ -374,6 +378,7 @@ namespace welverel
                             if (SqlCEEngine.sh_DataTableDosareIn.Rows.Count <= 0)
                             {
                                 SqlCEEngine.sh_DataTableDosareIn.ImportRow(datarow);
+                                SqlCEEngine.sh_DataTableDosareIn.Rows[SqlCEEngine.sh_DataTableDosareIn.Rows.Count - 1]["RandNou"] = true;
                             }
                         }
 
@@ -381,6 +386,10 @@ namespace welverel
                     }
                 }
             }
+
+            // Se scriu dosarele in fundalul unde se exporta, cat timp acesta e cel curent
+            SqlCEEngine.sh_DataTableDosare = SqlCEEngine.sh_DataTableDosareIn;
+            SqlCEEngine.WriteTableDosare();
             
             SqlCEEngine.sh_DataTableDateUtileDin.Clear();
             SqlCEEngine.sh_DataTableDateUtileIn.Clear();
@@ -396,6 +405,7 @@ namespace welverel
             {
                 quavivel.IniDatScrie.sh_CaleDBInit = sh_CaleDBOrig;
                 quavivel.IniDatScrie.sh_NumeDBInit = sh_NumeDBOrig;
+                quavivel.IniDatScrie.sh_MemoDate();
 
                 SqlCEEngine.ChangeDatabase();
             }
