@@ -78,8 +78,8 @@ namespace norlaria
                 sh_checkBoxBrP56_2Text = velletro.CreeareStringuri.sh_norlaria_ControlTiparireBr_checkBoxBrP56_2TextCuDiacri();
                 sh_checkBoxBrTotText = velletro.CreeareStringuri.sh_norlaria_ControlTiparireBr_checkBoxBrTotTextCuDiacri();
                 // The warning text and caption are loaded here but only shown by TiparireActivare,
-                // so this method must run before that one or the warning box gets whatever these
-                // fields held before.
+                // PrintPreviewActivare and the select-all handler, so this method must run before
+                // those or the warning box gets whatever these fields held before.
                 sh_MessageBoxText = velletro.CreeareStringuri.sh_norlaria_ControlTiparireBr_MessageBoxTextCuDiacri();
                 sh_MessageBoxCaption = velletro.CreeareStringuri.sh_norlaria_ControlTiparireBr_MessageBoxCaptionCuDiacri();
             }
@@ -294,8 +294,8 @@ namespace norlaria
 
         /// <summary>
         /// Turns on the preview and print buttons of the ribbon, but only when AtribuireVariabile
-        /// reports installed printers; otherwise it shows the warning and leaves the buttons in
-        /// whatever state they had.
+        /// reports installed printers; otherwise it shows the warning (not during select-all) and
+        /// leaves the buttons in whatever state they had.
         /// </summary>
         private void TiparireActivare()
         {
@@ -325,10 +325,11 @@ namespace norlaria
                 buttonTiparireVizualizare.Enabled = true;
                 buttonTiparireImprimare.Enabled = true;
             }
-            else
+            else if (this.checkBoxBrTot.Focused == false)
             {
                 // The warning is modal, so the call blocks until the user dismisses it, and it
-                // repeats on every call while no printer is installed.
+                // repeats on every call while no printer is installed, except while checkBoxBrTot
+                // has focus (select-all), whose handler shows it once.
                 MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

@@ -58,15 +58,16 @@ namespace norlaria
         private void PrintPreviewActivare()
         {
             // The preview button is enabled only when printers are installed. Otherwise a warning
-            // is shown and the button keeps whatever state it had.
+            // is shown (not during select-all) and the button keeps whatever state it had.
             if (AtribuireVariabile.sh_SuntInstalateImprimante == true)
             {
                 (this.Parent.Parent.Parent.Controls["panel1"].Controls["ribbon1"] as Ribbon).Tabs[0].Panels[2].Items[2].Enabled = true;
             }
-            else
+            else if (this.checkBoxBrTot.Focused == false)
             {
                 // This warning appears each time a check finds a ticked box and no printer.
-                // Ticking several sections repeats it.
+                // Ticking several sections repeats it. While checkBoxBrTot has focus (select-all)
+                // it is skipped, and the select-all handler shows it once.
                 MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }
@@ -212,6 +213,13 @@ namespace norlaria
                 this.checkBoxBrP48_2.Checked = true;
                 this.checkBoxBrP39_2.Checked = true;
                 this.checkBoxBrP55_2.Checked = true;
+
+                // The section handlers skip the no-printer warning while checkBoxBrTot has focus,
+                // so it is shown here once for the whole select-all.
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
             }
 
             // Clears every section, only when the user unticks checkBoxBrTot itself. The last

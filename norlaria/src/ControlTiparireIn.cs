@@ -1078,7 +1078,8 @@ namespace norlaria
         /// Enables the three print buttons when printers are installed. Otherwise it shows a
         /// warning and leaves the buttons as they are. It runs on every box change while anything
         /// is ticked, including each box set in code by a group or master box. Without printers,
-        /// the warning therefore appears once for each box changed.
+        /// the warning is skipped while a group or master box has focus; that box's handler shows
+        /// it once after ticking its documents.
         /// </summary>
         void TiparireActivare()
         {
@@ -1107,7 +1108,8 @@ namespace norlaria
                 sh_ribbonbutton_FDS.Enabled = true;
                 sh_ribbonbutton_ImporTopo.Enabled = true;
             }
-            else
+            else if (checkBoxP1.Focused == false && checkBoxP2.Focused == false && checkBoxP3.Focused == false
+                && checkBoxP4.Focused == false && checkBoxP5.Focused == false && checkBoxP6.Focused == false)
             {
                 // The buttons are not disabled in this branch; they keep the state from the
                 // previous call.
@@ -1292,6 +1294,14 @@ namespace norlaria
                 {
                     checkBoxP6.Checked = true;
                 }
+
+                // The document handlers skip the no-printer warning while this box has focus, so
+                // it is shown here once for the whole group.
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                }
             }
             if (checkBoxP1.Checked == false && checkBoxP1.Focused == true)
             {
@@ -1349,6 +1359,12 @@ namespace norlaria
                 {
                     checkBoxP6.Checked = true;
                 }
+
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                }
             }
             if (checkBoxP2.Checked == false && checkBoxP2.Focused == true)
             {
@@ -1385,6 +1401,12 @@ namespace norlaria
                 {
                     checkBoxP6.Checked = true;
                 }
+
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                }
             }
             if (checkBoxP3.Checked == false && checkBoxP3.Focused == true)
             {
@@ -1414,6 +1436,12 @@ namespace norlaria
                 {
                     checkBoxP6.Checked = true;
                 }
+
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                }
             }
             if (checkBoxP4.Checked == false && checkBoxP4.Focused == true)
             {
@@ -1441,6 +1469,12 @@ namespace norlaria
                     && checkBoxP4.Checked == true && checkBoxP45_2.Checked == true && checkBoxP46_2.Checked == true)
                 {
                     checkBoxP6.Checked = true;
+                }
+
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
                 }
             }
             if (checkBoxP5.Checked == false && checkBoxP5.Focused == true)
@@ -1526,6 +1560,14 @@ namespace norlaria
                 checkBoxP47_2.Checked = true;
 
                 checkBoxP4.Checked = true;
+
+                // Shown once here; the handlers of the boxes set above skip it while this box has
+                // focus.
+                if (AtribuireVariabile.sh_SuntInstalateImprimante == false)
+                {
+                    MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK,
+                        MessageBoxIcon.Warning);
+                }
             }
             // Clearing goes through the same boxes as ticking. Every document flag becomes "0",
             // and the date buttons are disabled through the P45_2 and P46_2 handlers.

@@ -289,5 +289,65 @@ namespace Parts.Tests
             Assert.DoesNotContain(Filigran, inregistrat);
             Assert.Equal(0, argintiuInregistrat);
         }
+
+        /// <summary>
+        /// With no printer, the box ticked as a user would (focused, then ticked); the warnings
+        /// shown, each answered.
+        /// </summary>
+        static int AvertizariLaBifaFaraImprimanta(garladex.FormAplicatie forma, string caseta)
+        {
+            EventHandler faraImprimanta = (s, e) => AtribuireVariabile.sh_SuntInstalateImprimante = false;
+            forma.Activated += faraImprimanta;
+            HashSet<Form> avertizari = new HashSet<Form>();
+            Func<Form, bool> inchide = f => { if (avertizari.Add(f)) f.DialogResult = DialogResult.OK; return false; };
+            var ceas = (System.Windows.Forms.Timer)typeof(GarladexTests).GetMethod("RaspundeLaFereastraModala", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { inchide });
+            try
+            {
+                AtribuireVariabile.sh_SuntInstalateImprimante = false;
+                CheckBox bifa = (CheckBox)forma.Controls.Find(caseta, true).Single();
+                Assert.True(bifa.Focus());
+                bifa.Checked = true;
+                Application.DoEvents();
+                return avertizari.Count;
+            }
+            finally
+            {
+                ceas.Stop();
+                forma.Activated -= faraImprimanta;
+                AtribuireVariabile.sh_SuntInstalateImprimante = PrinterSettings.InstalledPrinters.Count > 0;
+            }
+        }
+
+        [Fact]
+        public void BifaTotFaraImprimantaAvertizeazaOSinguraData()
+        {
+            // Select-all of the connection selection, no printer: one warning, not one per section.
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
+            try
+            {
+                Assert.Equal(1, AvertizariLaBifaFaraImprimanta(forma, "checkBoxBrTot"));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
+
+        [Fact]
+        public void BifaGeneralaInstalatieFaraImprimantaAvertizeazaOSinguraData()
+        {
+            // The master box of the installation selection, no printer: one warning, not one per
+            // document.
+            garladex.FormAplicatie forma = FereastraCuDosarNou();
+            try
+            {
+                ((ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single()).SelectedIndex = 1;
+                Assert.Equal(1, AvertizariLaBifaFaraImprimanta(forma, "checkBoxP6"));
+            }
+            finally
+            {
+                forma.Dispose();
+            }
+        }
     }
 }
