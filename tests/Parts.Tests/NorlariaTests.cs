@@ -67,6 +67,29 @@ namespace Parts.Tests
         }
 
         [Fact]
+        public void SalvareaInBazaMutataArataEroareaDosaruluiSiAReviziilor()
+        {
+            AtribuireVariabile.DosarNou();
+            AtribuireVariabile.sh_textBoxProiect1 = "31";
+            AtribuireVariabile.sh_DateIntoarseDinFormDateRTP[1] = "RTP-1";
+            SqlCEEngine.ReadTableReviziiVerificari();
+            File.Move(IniDatScrie.sh_CaleDBInit + "shdgdb.sdf", IniDatScrie.sh_CaleDBInit + "mutata.sdf");
+
+            int cutii = 0;
+            System.Windows.Forms.Timer ceas = new System.Windows.Forms.Timer { Interval = 100 };
+            ceas.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal && x.Visible);
+                if (f != null) { cutii++; f.Close(); }
+            };
+            ceas.Start();
+            AtribuireVariabile.SalvareDosar();
+            ceas.Stop();
+
+            Assert.Equal(2, cutii);
+        }
+
+        [Fact]
         public void SalvareCaAdaugaUnAlDoileaDosar()
         {
             DosarSalvat("12", "Ion Pop", DateTime.Today);

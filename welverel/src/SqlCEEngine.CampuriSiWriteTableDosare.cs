@@ -31,8 +31,9 @@ namespace welverel
 
          /// <summary>
          /// Saves sh_DataTableDosare to the "Dosare" table, only when that table exists in the
-         /// database and the in-memory table holds at least one row. Any exception is reported to the
-         /// user in a message box and is not rethrown.
+         /// database and the in-memory table holds at least one row. Any exception, and a database
+         /// or table that can't be reached, is reported to the user in a message box and is not
+         /// rethrown.
          /// </summary>
          public static void WriteTableDosare()
          {
@@ -62,6 +63,14 @@ namespace welverel
                          SqlCEEngine.UpdateTable(sh_DBTableName, sh_DataTableDosare);
                      }
 
+                 }
+                 else
+                 {
+                     // The check also answers false when the database can't be opened or read
+                     // (moved, locked); the same read here raises that error, so the catch shows
+                     // it and the save is not taken for stored.
+                     connA.Open();
+                     new SqlCeCommand("SELECT * FROM " + sh_DBTableName, connA).ExecuteReader();
                  }
              }
              catch (System.Exception ex)

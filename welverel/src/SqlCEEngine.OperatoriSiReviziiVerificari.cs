@@ -350,7 +350,8 @@ namespace welverel
 
         /// <summary>
         /// Saves sh_DataTableReviziiVerificari only when the database table exists and the
-        /// in-memory table holds at least one row. Errors are shown to the user and not passed on.
+        /// in-memory table holds at least one row. Errors, and a database or table that can't be
+        /// reached, are shown to the user and not passed on.
         /// </summary>
         public static void WriteTableReviziiVerificari()
         {
@@ -362,8 +363,10 @@ namespace welverel
             // Se incearca deschiderea bazei de date
             try
             {
-                // Verifica daca tabla exista, daca nu pleaca de aici
-                if (!sh_DBTableExists(sh_DBTableName, sh_DatabaseConnectString())) { return; }
+                // Verifica daca tabla exista, daca nu pleaca de aici. The check also answers false
+                // when the database can't be opened or read; the same read raises that error for
+                // the catch to show, so new entries are not lost unseen.
+                if (!sh_DBTableExists(sh_DBTableName, sh_DatabaseConnectString())) { sh_DBConnection.Open(); new SqlCeCommand("SELECT * FROM " + sh_DBTableName, sh_DBConnection).ExecuteReader(); return; }
 
                 // Deschide conexiunea la baza de date
                 sh_DBConnection = new SqlCeConnection(sh_DatabaseConnectString());
