@@ -294,8 +294,8 @@ namespace norlaria
 
         /// <summary>
         /// Turns on the preview and print buttons of the ribbon, but only when AtribuireVariabile
-        /// reports installed printers; otherwise it shows the warning (not during select-all) and
-        /// leaves the buttons in whatever state they had.
+        /// reports installed printers; otherwise it shows the warning (not during select-all, nor
+        /// while the panel is hidden) and leaves the buttons in whatever state they had.
         /// </summary>
         private void TiparireActivare()
         {
@@ -325,11 +325,12 @@ namespace norlaria
                 buttonTiparireVizualizare.Enabled = true;
                 buttonTiparireImprimare.Enabled = true;
             }
-            else if (this.checkBoxBrTot.Focused == false)
+            else if (this.checkBoxBrTot.Focused == false && this.Visible)
             {
                 // The warning is modal, so the call blocks until the user dismisses it, and it
                 // repeats on every call while no printer is installed, except while checkBoxBrTot
-                // has focus (select-all), whose handler shows it once.
+                // has focus (select-all), whose handler shows it once, and while the panel is
+                // hidden (VisibleChanged clears the sections in code).
                 MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

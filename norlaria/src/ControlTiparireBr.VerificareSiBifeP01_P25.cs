@@ -58,16 +58,18 @@ namespace norlaria
         private void PrintPreviewActivare()
         {
             // The preview button is enabled only when printers are installed. Otherwise a warning
-            // is shown (not during select-all) and the button keeps whatever state it had.
+            // is shown (not during select-all, nor while the panel is hidden) and the button keeps
+            // whatever state it had.
             if (AtribuireVariabile.sh_SuntInstalateImprimante == true)
             {
                 (this.Parent.Parent.Parent.Controls["panel1"].Controls["ribbon1"] as Ribbon).Tabs[0].Panels[2].Items[2].Enabled = true;
             }
-            else if (this.checkBoxBrTot.Focused == false)
+            else if (this.checkBoxBrTot.Focused == false && this.Visible)
             {
                 // This warning appears each time a check finds a ticked box and no printer.
                 // Ticking several sections repeats it. While checkBoxBrTot has focus (select-all)
-                // it is skipped, and the select-all handler shows it once.
+                // it is skipped, and the select-all handler shows it once; while the panel is hidden
+                // (VisibleChanged clears the sections in code) it is skipped too.
                 MessageBox.Show(sh_MessageBoxText, sh_MessageBoxCaption, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         }

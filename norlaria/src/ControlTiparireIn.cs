@@ -1079,7 +1079,8 @@ namespace norlaria
         /// warning and leaves the buttons as they are. It runs on every box change while anything
         /// is ticked, including each box set in code by a group or master box. Without printers,
         /// the warning is skipped while a group or master box has focus; that box's handler shows
-        /// it once after ticking its documents.
+        /// it once after ticking its documents. It is skipped too while the panel is hidden, when
+        /// ControlTiparireIn_VisibleChanged clears the boxes in code.
         /// </summary>
         void TiparireActivare()
         {
@@ -1109,7 +1110,7 @@ namespace norlaria
                 sh_ribbonbutton_ImporTopo.Enabled = true;
             }
             else if (checkBoxP1.Focused == false && checkBoxP2.Focused == false && checkBoxP3.Focused == false
-                && checkBoxP4.Focused == false && checkBoxP5.Focused == false && checkBoxP6.Focused == false)
+                && checkBoxP4.Focused == false && checkBoxP5.Focused == false && checkBoxP6.Focused == false && Visible)
             {
                 // The buttons are not disabled in this branch; they keep the state from the
                 // previous call.

@@ -291,10 +291,10 @@ namespace Parts.Tests
         }
 
         /// <summary>
-        /// With no printer, the box ticked as a user would (focused, then ticked); the warnings
-        /// shown, each answered.
+        /// With no printer, the box ticked as a user would (focused, then ticked), then the
+        /// optional next step; the warnings shown, each answered.
         /// </summary>
-        static int AvertizariLaBifaFaraImprimanta(garladex.FormAplicatie forma, string caseta)
+        static int AvertizariLaBifaFaraImprimanta(garladex.FormAplicatie forma, string caseta, Action apoi = null)
         {
             EventHandler faraImprimanta = (s, e) => AtribuireVariabile.sh_SuntInstalateImprimante = false;
             forma.Activated += faraImprimanta;
@@ -308,6 +308,7 @@ namespace Parts.Tests
                 Assert.True(bifa.Focus());
                 bifa.Checked = true;
                 Application.DoEvents();
+                if (apoi != null) { avertizari.Clear(); apoi(); Application.DoEvents(); }
                 return avertizari.Count;
             }
             finally
@@ -326,6 +327,9 @@ namespace Parts.Tests
             try
             {
                 Assert.Equal(1, AvertizariLaBifaFaraImprimanta(forma, "checkBoxBrTot"));
+                // Switching to an installation clears the sections in code: no warning for that.
+                ComboBox tip = (ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single();
+                Assert.Equal(0, AvertizariLaBifaFaraImprimanta(forma, "checkBoxBrTot", () => { tip.Focus(); tip.SelectedIndex = 1; }));
             }
             finally
             {
@@ -341,8 +345,11 @@ namespace Parts.Tests
             garladex.FormAplicatie forma = FereastraCuDosarNou();
             try
             {
-                ((ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single()).SelectedIndex = 1;
+                ComboBox tip = (ComboBox)forma.Controls.Find("comboBoxTipInstalatie", true).Single();
+                tip.SelectedIndex = 1;
                 Assert.Equal(1, AvertizariLaBifaFaraImprimanta(forma, "checkBoxP6"));
+                // Switching back to a connection clears the documents in code: no warning for that.
+                Assert.Equal(0, AvertizariLaBifaFaraImprimanta(forma, "checkBoxP6", () => { tip.Focus(); tip.SelectedIndex = 0; }));
             }
             finally
             {
