@@ -68,7 +68,7 @@ namespace welverel
                  {
                      // The check also answers false when the database can't be opened or read
                      // (moved, locked); the same read here raises that error, so the catch shows
-                     // it and the save is not taken for stored.
+                     // it instead of the save passing unseen.
                      connA.Open();
                      new SqlCeCommand("SELECT * FROM " + sh_DBTableName, connA).ExecuteReader();
                  }
